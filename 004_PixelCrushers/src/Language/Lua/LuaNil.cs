@@ -1,0 +1,32 @@
+namespace Language.Lua
+{
+    public class LuaNil : LuaValue
+    {
+        public LuaNil() { }
+
+        public static LuaNil Nil { get; set; }
+
+        /// <summary>
+        /// Nil wraps no data, so callers receive null.
+        /// </summary>
+        public override object Value => null;
+
+        public override string GetTypeCode()
+        {
+            return "TNIL";
+        }
+
+        /// <summary>
+        /// Conditions treat nil as false.
+        /// </summary>
+        public override bool GetBooleanValue()
+        {
+            return false;
+        }
+
+        public override string ToString()
+        {
+            return "nil";
+        }
+    }
+}

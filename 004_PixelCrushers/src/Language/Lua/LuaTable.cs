@@ -1,0 +1,370 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+namespace Language.Lua
+{
+	/// <summary>
+	/// Table with three stores: list holds the array part (Lua index i at list[i-1]), dict holds
+	/// every keyed entry, and the two caches mirror dict for string and int keys so lookups skip
+	/// hashing a LuaValue.
+	/// </summary>
+	public class LuaTable : LuaValue
+	{
+		public LuaTable()
+		{
+			this.list = new List<LuaValue>();
+			this.dict = new Dictionary<LuaValue, LuaValue>();
+			this.m_intKeyCache = new Dictionary<int, LuaValue>();
+			this.m_stringKeyCache = new Dictionary<string, LuaValue>();
+		}
+
+		public LuaTable(LuaTable parent) : this()
+		{
+			
+			
+		}
+
+		public LuaTable MetaTable{ get; set; }
+
+		public List<LuaValue> list;
+
+		public Dictionary<LuaValue, LuaValue> dict;
+
+		public Dictionary<int, LuaValue> m_intKeyCache; 
+
+		public Dictionary<string, LuaValue> m_stringKeyCache; 
+
+		public override object Value => this;
+
+		public override string GetTypeCode()
+		{
+			return "table";
+		}
+
+		public int Length => this.list.Count;
+
+		public int Count => this.dict.Count;
+
+		public List<LuaValue> List
+		{
+			get
+			{
+				if (this.list == null)
+				{
+					this.list = new List<LuaValue>();
+				}
+				return this.list;
+			}
+		}
+
+		public Dictionary<LuaValue, LuaValue> Dict
+		{
+			get
+			{
+				if (this.dict == null)
+				{
+					this.dict = new Dictionary<LuaValue, LuaValue>();
+				}
+				return this.dict;
+			}
+		}
+
+		#region Metheds
+
+		public override string ToString()
+		{
+			if (this.MetaTable != null)
+			{
+				var metaMethod = this.GetValueFromMetaTable("__tostring");
+				if (metaMethod != null)
+				{
+					// The metamethod must be a LuaFunction whose first result wraps a string;
+					// otherwise the casts throw.
+					return (string)((LuaFunction)metaMethod).Call(this)[0].Value;
+				}
+			}
+
+			// The capacity is a rough hint from entry counts, not the final text length.
+			StringBuilder sb = new StringBuilder(list.Count + m_stringKeyCache.Count + m_intKeyCache.Count);
+			foreach (var item in list)
+			{
+				sb.Append(item.Value);
+			}
+
+			foreach (var pair in m_stringKeyCache)
+			{
+				sb.Append(pair.Key);
+				sb.Append(pair.Value);
+			}
+
+			foreach (var pair in m_intKeyCache)
+			{
+				sb.Append(pair.Key);
+				sb.Append(pair.Value);
+			}
+			
+			return sb.ToString();
+		}
+
+		public void AddRaw(string key, LuaValue value)
+		{
+			// Add throws on a duplicate key, and a throw from the dict step leaves the cache
+			// already holding the new entry.
+			m_stringKeyCache.Add(key, value);
+			dict.Add(new LuaValue(key), value);
+		}
+
+		public IEnumerable<LuaValue> ListValues { get => list; }
+
+		public IEnumerable<LuaValue> Keys
+		{
+			get
+			{
+				// Array keys are produced 1-based to match Lua indexing; for three list items this
+				// yields 1, 2, 3, then the dict keys.
+				for (int index = 1; index <= list.Count; index++)
+				{
+					yield return new LuaValue(index);
+				}
+
+				foreach (var key in dict.Keys)
+				{
+					yield return key;
+				}
+			}
+		}
+
+		public IEnumerable<KeyValuePair<LuaValue, LuaValue>> KeyValuePairs { get => ListValues.Select((value, index) => new KeyValuePair<LuaValue, LuaValue>(new LuaValue(index + 1), value)).Concat(dict); }
+
+		public bool ContainsKey(LuaValue key)
+		{
+			switch (key.Value)
+			{
+				case string stringKey:
+					return m_stringKeyCache.ContainsKey(stringKey);
+				case int intKey:
+					return m_intKeyCache.ContainsKey(intKey);
+				default:
+					return dict.ContainsKey(key);
+			}
+		}
+		
+		public void AddValue(LuaValue value)
+		{
+			this.list.Add(value);
+		}
+
+		public bool Remove(LuaValue item)
+		{
+			return list.Remove(item);
+		}
+		
+		public void Sort()
+		{
+			// Values are compared by their underlying objects, so mixed types that cannot be
+			// compared throw during the sort.
+			this.list.Sort((a, b) => Comparer<object>.Default.Compare(a.Value, b.Value));
+		}
+		
+		public void Sort(LuaFunction compare)
+		{
+			// The comparer's first return value is turned to text and parsed, so it must read as
+			// an integer; anything else throws FormatException mid-sort.
+			this.list.Sort((a, b) => int.Parse(compare.Call(a, b)[0].ToString()));
+		}
+
+		public LuaValue GetValue(string name)
+		{
+			bool exist = m_stringKeyCache.TryGetValue(name, out var value);
+			if (exist)
+			{
+				return value;
+			}
+			return this.GetValueFromMetaTable(name);
+		}
+
+		public LuaValue GetKey(string key)
+		{
+			bool exist = m_stringKeyCache.TryGetValue(key, out var value);
+			if (exist)
+			{
+				// A hit returns the key itself wrapped as a value, not the stored value; a miss
+				// returns whatever the metatable holds under that name.
+				return new LuaValue(key);
+			}
+			return this.GetValueFromMetaTable(key);
+		}
+
+		public void SetNameValue(string name, LuaValue value)
+		{
+			m_stringKeyCache[name] = value;
+			dict[new LuaValue(name)] = value;
+		}
+
+		public void RemoveKey(string name)
+		{
+			m_stringKeyCache.Remove(name);
+			dict.Remove(new LuaValue(name));
+		}
+
+		public void SetKeyValue(LuaValue key, LuaValue value)
+		{
+			switch (key.Value)
+			{
+				case string stringKey:
+					m_stringKeyCache[stringKey] = value;
+					break;
+				case int intKey:
+					m_intKeyCache[intKey] = value;
+					break;
+			}
+			// Every key goes into dict, including string and int keys already placed in a cache,
+			// so Count and Keys see them.
+			dict[key] = value;
+		}
+
+		private bool GetIntValue(LuaValue key, out int intValue)
+		{
+			bool isInt = key.IsInt;
+			intValue = key.IntValue;
+			return isInt;
+		}
+
+		public void RemoveKey(LuaValue key)
+		{
+			switch (key.Value)
+			{
+				case string stringKey:
+					m_stringKeyCache.Remove(stringKey);
+					break;
+				case int index:
+					m_intKeyCache.Remove(index);
+					break;
+			}
+			// Removal must touch both the cache and dict, or a later cached lookup would still
+			// find the entry.
+			dict.Remove(key);
+		}
+
+		public LuaValue GetValue(LuaValue key)
+		{
+			switch (key.Value)
+			{
+				case string stringKey:
+					if (m_stringKeyCache.TryGetValue(stringKey, out var value))
+					{
+						return value;
+					}
+
+					// String and int keys return null on a miss; only keys of other types fall
+					// back to the metatable.
+					return null;
+				case int intKey:
+					// Keys 1..list.Count resolve to the array part before the int cache, so an int
+					// key also written through SetKeyValue is hidden while its index lies inside
+					// the list.
+					if (intKey > 0 && intKey <= this.list.Count)
+					{
+						return this.list[intKey - 1];
+					}
+
+					if (m_intKeyCache.TryGetValue(intKey, out var value2))
+					{
+						return value2;
+					}
+
+					return null;
+				default:
+					if (dict.TryGetValue(key, out var result))
+					{
+						return result;
+					}
+
+					return this.GetValueFromMetaTable(key);
+			}
+		}
+
+		public LuaValue GetValueFromMetaTable(string name)
+		{
+			if (this.MetaTable != null)
+			{
+				return this.MetaTable.GetValue(name);
+			}
+
+			return null;
+		}
+
+		public LuaValue GetValueFromMetaTable(LuaValue key)
+		{
+			if (this.MetaTable != null)
+			{
+				return this.MetaTable.GetValue(key);
+			}
+
+			return null;
+		}
+
+		public LuaFunction Register(string name, LuaFunc function)
+		{
+			var func = new LuaFunction(function);
+			this.SetNameValue(name, func);
+			return func;
+		}
+
+		public LuaFunction RegisterMethodFunction(string name, object target, System.Reflection.MethodInfo methodInfo)
+		{
+			var func = new LuaFunction(target, methodInfo);
+			this.SetNameValue(name, func);
+			return func;
+		}
+
+		/// <summary>
+		/// Raw access never consults the metatable.
+		/// </summary>
+		public LuaValue RawGetValue(LuaValue key)
+		{
+			switch (key.Value)
+			{
+				case string stringKey:
+					return this.RawGetValue(stringKey);
+				case int intKey:
+					if (intKey > 0)
+					{
+						// Index past the array part yields null here; unlike GetValue, the int
+						// cache is not consulted.
+						return intKey - 1 >= this.list.Count ? null : this.list[intKey - 1];
+					}
+
+					return null;
+				default:
+					if (this.dict.TryGetValue(key, out var value))
+					{
+						return value;
+					}
+
+					return null;
+			}
+		}
+		
+		private LuaValue RawGetValue(string name)
+		{
+			bool exist = m_stringKeyCache.TryGetValue(name, out var value);
+			if (exist)
+			{
+				return value;
+			}
+			return null;
+		}
+
+		public void RawSetValue(string key, LuaValue rawValue)
+		{
+			m_stringKeyCache[key] = rawValue;
+			dict[new LuaValue(key)] = rawValue;
+		}
+
+		#endregion
+	}
+}

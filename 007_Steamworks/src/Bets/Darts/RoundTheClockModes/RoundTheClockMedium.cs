@@ -1,0 +1,292 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Versioning;
+using Assets.Scripts.Shop;
+using Bets.Darts.RoundTheClockModeLogic;
+using DG.Tweening;
+using DG.Tweening.Core;
+using DG.Tweening.Core.Easing;
+using DG.Tweening.Core.Enums;
+using DG.Tweening.Plugins.Core;
+using DG.Tweening.Plugins.Core.PathCore;
+using DG.Tweening.Plugins.Options;
+using HSVPicker;
+using MS.Internal.Xml.Cache;
+using MS.Internal.Xml.XPath;
+using PlayFab.ClientModels;
+using TMPro;
+using TwitchLib.Api.Core;
+using TwitchLib.Api.Core.Asynchronous;
+using TwitchLib.Api.Core.Common;
+using TwitchLib.Api.Core.Enums;
+using TwitchLib.Api.Core.Exceptions;
+using TwitchLib.Api.Core.HttpCallHandlers;
+using TwitchLib.Api.Core.Interfaces;
+using TwitchLib.Api.Core.JsonConverters;
+using TwitchLib.Api.Core.ModelHelpers;
+using TwitchLib.Api.Core.Models;
+using TwitchLib.Api.Core.Models.Undocumented.Chatters;
+using TwitchLib.Api.Core.RateLimiter;
+using TwitchLib.Api.Core.ThirdParty.UriTemplate;
+using TwitchLib.Api.Core.ThirdParty.UriTemplate.Core;
+using TwitchLib.Api.Events;
+using TwitchLib.Api.Helix;
+using TwitchLib.Api.Helix.Models;
+using TwitchLib.Api.Helix.Models.API;
+using TwitchLib.Api.Helix.Models.Bits;
+using TwitchLib.Api.Helix.Models.Bits.CheerEmotes.GetCheerEmotes;
+using TwitchLib.Api.Helix.Models.ChannelPoints;
+using TwitchLib.Api.Helix.Models.ChannelPoints.CreateCustomReward;
+using TwitchLib.Api.Helix.Models.ChannelPoints.GetCustomReward;
+using TwitchLib.Api.Helix.Models.ChannelPoints.GetCustomRewardRedemption;
+using TwitchLib.Api.Helix.Models.ChannelPoints.UpdateCustomReward;
+using TwitchLib.Api.Helix.Models.ChannelPoints.UpdateCustomRewardRedemptionStatus;
+using TwitchLib.Api.Helix.Models.Chat.ChatBadges.GetChannelChatBadges;
+using TwitchLib.Api.Helix.Models.Chat.ChatBadges.GetGlobalChatBadges;
+using TwitchLib.Api.Helix.Models.Chat.ChatSettings;
+using TwitchLib.Api.Helix.Models.Chat.ChatSettings.UpdateChatSettings;
+using TwitchLib.Api.Helix.Models.Chat.Emotes.GetChannelEmotes;
+using TwitchLib.Api.Helix.Models.Chat.Emotes.GetEmoteSets;
+using TwitchLib.Api.Helix.Models.Chat.Emotes.GetGlobalEmotes;
+using TwitchLib.Api.Helix.Models.Clips.CreateClip;
+using TwitchLib.Api.Helix.Models.Clips.GetClips;
+using TwitchLib.Api.Helix.Models.Entitlements;
+using TwitchLib.Api.Helix.Models.Entitlements.GetCodeStatus;
+using TwitchLib.Api.Helix.Models.Entitlements.GetDropsEntitlements;
+using TwitchLib.Api.Helix.Models.Entitlements.RedeemCode;
+using TwitchLib.Api.Helix.Models.Games;
+using TwitchLib.Api.Helix.Models.Games.GetTopGames;
+using TwitchLib.Api.Helix.Models.Moderation.AutoModSettings;
+using TwitchLib.Api.Helix.Models.Moderation.AutoModSettings.UpdateAutoModSettings;
+using TwitchLib.Api.Helix.Models.Moderation.BanUser;
+using TwitchLib.Api.Helix.Models.Moderation.CheckAutoModStatus;
+using TwitchLib.Api.Helix.Models.Moderation.GetAutoModSettings;
+using TwitchLib.Api.Helix.Models.Moderation.GetBannedUsers;
+using TwitchLib.Api.Helix.Models.Moderation.GetModeratorEvent;
+using TwitchLib.Api.Helix.Models.Moderation.GetModerators;
+using TwitchLib.Api.Helix.Models.Moderation.GetModeratorsEvents;
+using TwitchLib.Api.Helix.Models.Moderation.GetUserBlockList;
+using TwitchLib.Api.Helix.Models.Moderation.ManageHeldAutoModMessages;
+using TwitchLib.Api.Helix.Models.Moderation.UnbanUser;
+using TwitchLib.Api.Helix.Models.Moderation.WarnUser;
+using TwitchLib.Api.Helix.Models.Polls.EndPoll;
+using TwitchLib.Api.Helix.Models.Polls.GetPolls;
+using TwitchLib.Api.Helix.Models.Soundtrack;
+using TwitchLib.Api.Helix.Models.Streams.CreateStreamMarker;
+using TwitchLib.Api.Helix.Models.Streams.GetFollowedStream;
+using TwitchLib.Api.Helix.Models.Streams.GetStreamKey;
+using TwitchLib.Api.Helix.Models.Streams.GetStreamMarkers;
+using TwitchLib.Api.Helix.Models.Streams.Predictions.EndPrediction;
+using TwitchLib.Api.Helix.Models.Streams.Predictions.GetPrediction;
+using TwitchLib.Api.Helix.Models.Tags;
+using TwitchLib.Api.Helix.Models.Teams.GetChannelTeams;
+using TwitchLib.Api.Helix.Models.Teams.GetTeams;
+using TwitchLib.Api.Helix.Models.Users;
+using TwitchLib.Api.Helix.Models.Users.UpdateUser;
+using TwitchLib.Api.Helix.Models.Videos.DeleteVideos;
+using TwitchLib.Api.Helix.Models.Videos.GetVideos;
+using TwitchLib.Api.Helix.Models.Whispers.SendWhisper;
+using TwitchLib.Api.Helix.ThirdParty.UriTemplate;
+using TwitchLib.Api.Helix.ThirdParty.UriTemplate.Core;
+using TwitchLib.Api.Interfaces;
+using TwitchLib.Api.Services;
+using TwitchLib.Api.Services.Events;
+using TwitchLib.Api.Services.Events.FollowerService;
+using TwitchLib.Api.Services.Events.LiveStreamMonitor;
+using TwitchLib.Api.V5;
+using TwitchLib.Api.V5.Models.Analytics.Exceptions;
+using TwitchLib.Api.V5.Models.Analytics.Reports;
+using TwitchLib.Api.V5.Models.Bits;
+using TwitchLib.Api.V5.Models.Blocks;
+using TwitchLib.Api.V5.Models.Chat;
+using TwitchLib.Api.V5.Models.Channels;
+using TwitchLib.Api.V5.Models.Channels.Exceptions;
+using TwitchLib.Api.V5.Models.Clips;
+using TwitchLib.Api.V5.Models.Collections;
+using TwitchLib.Api.V5.Models.Common;
+using TwitchLib.Api.V5.Models.Entity;
+using TwitchLib.Api.V5.Models.Follows;
+using TwitchLib.Api.V5.Models.Games;
+using TwitchLib.Api.V5.Models.Ingests;
+using TwitchLib.Api.V5.Models.NielsenTags;
+using TwitchLib.Api.V5.Models.Raids;
+using TwitchLib.Api.V5.Models.Root;
+using TwitchLib.Api.V5.Models.Search;
+using TwitchLib.Api.V5.Models.Streams;
+using TwitchLib.Api.V5.Models.Subscriptions;
+using TwitchLib.Api.V5.Models.Teams;
+using TwitchLib.Api.V5.Models.Undocumented.ChannelFeed;
+using TwitchLib.Api.V5.Models.Undocumented.Chatters;
+using TwitchLib.Api.V5.Models.Undocumented.CheerEmotes;
+using TwitchLib.Api.V5.Models.Undocumented.CheerEmotes.Internal;
+using TwitchLib.Api.V5.Models.Undocumented.Emotes;
+using TwitchLib.Api.V5.Models.Undocumented.ExtensionSkus;
+using TwitchLib.Api.V5.Models.Undocumented.Product;
+using TwitchLib.Api.V5.Models.Undocumented.Schedule;
+using TwitchLib.Api.V5.Models.Undocumented.Subscriber;
+using TwitchLib.Api.V5.Models.Undocumented.Viewer;
+using TwitchLib.Api.V5.Models.Users;
+using TwitchLib.Api.V5.Models.Videos;
+using TwitchLib.Api.Visibility;
+using TwitchLib.Client;
+using TwitchLib.Client.API.Events;
+using TwitchLib.Client.Interfaces;
+using TwitchLib.Client.Logging;
+using TwitchLib.Client.Models;
+using TwitchLib.Client.Models.Builders;
+using TwitchLib.Client.Models.Interfaces;
+using TwitchLib.Client.Models.NetCore;
+using TwitchLib.Client.Services;
+using TwitchLib.PubSub;
+using TwitchLib.PubSub.Enums;
+using TwitchLib.PubSub.Events;
+using TwitchLib.PubSub.Exceptions;
+using TwitchLib.PubSub.Interfaces;
+using TwitchLib.PubSub.Models.Responses;
+using TwitchLib.PubSub.Models.Responses.Messages;
+using TwitchLib.PubSub.Models.Responses.Messages.Redemption;
+using TwitchLib.PubSub.Models.Responses.Messages.Redemption.LeaderBoardEvent;
+using TwitchLib.Unity;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.Full.LowerResBlitTexture;
+using UnityEngine.Playables;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.PostProcessing;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+namespace Bets.Darts.RoundTheClockModes
+{
+	/// <summary>
+	/// Medium difficulty. It overrides mode and throw chances but keeps the easy level's good and
+	/// miss landing logic, because it resolves no position methods of its own.
+	/// </summary>
+	public class RoundTheClockMedium : RoundTheClockEasy
+	{
+		/// <summary>
+		/// Hides the base property in managed code. The native call still dispatches virtually, so
+		/// even a RoundTheClockEasy-typed reference to a Medium object reports Medium's mode.
+		/// </summary>
+		public unsafe EDartGameMode Mode
+		{
+			[CallerCount(0)]
+			get
+			{
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                // Uses this class's own method handle. The virtual lookup then picks the override
+                // on the actual native object.
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RoundTheClockMedium.NativeMethodInfoPtr_get_Mode_Public_Virtual_get_EDartGameMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                // Copies the boxed enum out only after the exception check has passed.
+                return *(EDartGameMode*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            }
+		}
+
+		/// <summary>
+		/// Perfect-throw chance for medium. It is hidden with `new` semantics in managed code, so
+		/// which wrapper runs depends on the static type of the reference. The native value comes
+		/// from the runtime object either way.
+		/// </summary>
+		public unsafe int _perfectThrowChance
+		{
+			[CallerCount(0)]
+			get
+			{
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                // Resolved virtually, so the result matches the runtime object even when the
+                // caller holds a base-typed reference.
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RoundTheClockMedium.NativeMethodInfoPtr_get__perfectThrowChance_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            }
+		}
+
+		/// <summary>
+		/// Good-throw chance for medium, with the same hiding and dispatch rules as the
+		/// perfect-throw chance.
+		/// </summary>
+		public unsafe int _goodThrowChance
+		{
+			[CallerCount(0)]
+			get
+			{
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                // The getter takes no arguments, so a null argument array is passed to the invoke.
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RoundTheClockMedium.NativeMethodInfoPtr_get__goodThrowChance_Protected_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(value);
+            }
+		}
+
+		/// <summary>
+		/// Creates a native Medium object and runs its native constructor. The base managed
+		/// constructor that takes a pointer only wraps it and does no native work.
+		/// </summary>
+		[CallerCount(1)]
+		public unsafe RoundTheClockMedium() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RoundTheClockMedium>.NativeClassPtr))
+		{
+			IntPtr intPtr = default(IntPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(RoundTheClockMedium.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			// A native constructor failure is rethrown here as a managed exception.
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		/// <summary>
+		/// Fills only Medium's own handles. Position methods and helper types come from
+		/// RoundTheClockEasy's static constructor through inheritance.
+		/// </summary>
+		static RoundTheClockMedium()
+		{
+			Il2CppClassPointerStore<RoundTheClockMedium>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Bets.Darts.RoundTheClockModes", "RoundTheClockMedium");
+			// Initialises the native class before tokens are resolved against it.
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RoundTheClockMedium>.NativeClassPtr);
+			// Token lookups depend on the native assembly matching these numbers. A mismatch shows
+			// up only when the member is first called.
+			RoundTheClockMedium.NativeMethodInfoPtr_get_Mode_Public_Virtual_get_EDartGameMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoundTheClockMedium>.NativeClassPtr, 100685210);
+			RoundTheClockMedium.NativeMethodInfoPtr_get__perfectThrowChance_Protected_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoundTheClockMedium>.NativeClassPtr, 100685211);
+			RoundTheClockMedium.NativeMethodInfoPtr_get__goodThrowChance_Protected_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoundTheClockMedium>.NativeClassPtr, 100685212);
+			// This handle is used only by the parameterless constructor, which must not run before
+			// it is set.
+			RoundTheClockMedium.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RoundTheClockMedium>.NativeClassPtr, 100685213);
+		}
+
+		/// <summary>
+		/// Wraps an existing native Medium object and runs no native constructor.
+		/// </summary>
+		public RoundTheClockMedium(IntPtr ptr) : base(ptr)
+		{
+		}
+
+		/// <summary>
+		/// Returns the runtime type handle for Medium. Callers should prefer Il2CppType.Of, as the
+		/// attribute message says.
+		/// </summary>
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType
+		{
+			get
+			{
+				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<RoundTheClockMedium>.NativeClassPtr));
+			}
+		}
+
+		/// <summary>
+		/// Filled by the static constructor. It shadows the base field of the same name, so each
+		/// class dispatches through its own handle.
+		/// </summary>
+		private static readonly IntPtr NativeMethodInfoPtr_get_Mode_Public_Virtual_get_EDartGameMode_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get__perfectThrowChance_Protected_Virtual_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get__goodThrowChance_Protected_Virtual_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	}
+}

@@ -1,0 +1,104 @@
+using System;
+using UnityEngine;
+
+namespace Console
+{
+	public class CC_Teleport : ConsoleCommandOptions
+	{
+		/// <summary>
+		/// The word typed in the console to invoke this command.
+		/// </summary>
+		public override string Command
+		{
+			get
+			{
+				return "teleport";
+			}
+		}
+
+		public CC_Teleport(ConsoleView consoleView) : base(consoleView)
+		{
+		}
+
+		private void Warp(Transform destination)
+		{
+			// Moves by walking to the destination's position rather than setting the transform, so
+			// the trip goes through whatever movement logic WalkTo applies; a null destination
+			// throws here.
+			NodeActions.Walking.WalkTo(destination.position);
+		}
+
+		/// <summary>
+		/// Each handler ignores its input argument; only the chosen area decides the destination.
+		/// </summary>
+		private void Briefing(string input)
+		{
+			this.Warp(this._teleportationManager.BriefingRoom);
+		}
+
+		private void Canteen(string input)
+		{
+			this.Warp(this._teleportationManager.Canteen);
+		}
+
+		private void CellBlock(string input)
+		{
+			this.Warp(this._teleportationManager.CellBlock);
+		}
+
+		private void ExecutionBlock(string input)
+		{
+			this.Warp(this._teleportationManager.ExecutionBlock);
+		}
+
+		private void ExecutionRoom(string input)
+		{
+			this.Warp(this._teleportationManager.ExecutionRoom);
+		}
+
+		private void Monitoring(string input)
+		{
+			this.Warp(this._teleportationManager.MonitoringRoom);
+		}
+
+		private void Morgue(string input)
+		{
+			this.Warp(this._teleportationManager.Morgue);
+		}
+
+		private void Office(string input)
+		{
+			this.Warp(this._teleportationManager.Office);
+		}
+
+		private void PrisonYard(string input)
+		{
+			this.Warp(this._teleportationManager.PrisonYard);
+		}
+
+		private void SearchRoom(string input)
+		{
+			this.Warp(this._teleportationManager.SearchRoom);
+		}
+
+		private void Showers(string input)
+		{
+			this.Warp(this._teleportationManager.Showers);
+		}
+
+		private void TV(string input)
+		{
+			this.Warp(this._teleportationManager.TV);
+		}
+
+		private void Workshop(string input)
+		{
+			this.Warp(this._teleportationManager.Workshop);
+		}
+
+		/// <summary>
+		/// Must be assigned before any handler runs, or Warp dereferences a null manager.
+		/// </summary>
+		public TeleportationManager _teleportationManager;
+	}
+}

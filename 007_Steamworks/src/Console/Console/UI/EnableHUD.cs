@@ -1,0 +1,19 @@
+using System;
+using Console.Console.Helpers;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace Console.Console.UI
+{
+	/// <summary>
+	/// Console command option; its option text and action go to the CommandOption base.
+	/// </summary>
+	public class EnableHUD : CommandOption
+	{
+		public override string Message { get; protected set; }
+
+		public EnableHUD(string option, UnityAction<string> call) : base(option, call)
+		{
+		}
+	}
+}

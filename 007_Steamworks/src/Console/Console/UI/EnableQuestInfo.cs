@@ -1,0 +1,19 @@
+using System;
+using Console.Console.Helpers;
+using UnityEngine;
+using UnityEngine.Events;
+
+namespace Console.Console.UI
+{
+	/// <summary>
+	/// Console command option; the option text and action pass unchanged to the CommandOption base.
+	/// </summary>
+	public class EnableQuestInfo : CommandOption
+	{
+		public override string Message { get; protected set; }
+
+		public EnableQuestInfo(string option, UnityAction<string> call) : base(option, call)
+		{
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Creator;
+
+public partial class GangContainer : MonoBehaviour
+{
+	public MembersView _membersView;
+
+	public TMP_InputField _gangNameInput;
+
+	public RawImage _gangIcon;
+
+	public Button _chooseGangIconButton;
+
+	/// <summary>
+	/// Only this class can set GangID; other code can only read it.
+	/// </summary>
+	public int GangID { get; private set; }
+
+	public MembersView MembersView => _membersView;
+
+	public TMP_InputField GangNameInput => _gangNameInput;
+
+	public RawImage GangIcon => _gangIcon;
+
+	/// <summary>
+	/// Any caller may set this flag; this class does not set it.
+	/// </summary>
+	public bool IconChoosedByPlayer { get; set; }
+
+	/// <summary>
+	/// Readiness reads only the _goodName flag; icon choice and members do not affect it.
+	/// </summary>
+	public bool IsReady => _goodName;
+
+	private void ChangeIcon()
+	{
+	}
+
+	private void ChangeGangName(string input)
+	{
+	}
+}

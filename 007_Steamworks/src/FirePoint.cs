@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class FirePoint : MonoBehaviour
+{
+	public bool IsAutonomous;
+
+	public bool IsNpc;
+
+	public Transform runAwayPosition;
+
+	public Transform FireFightNpcPosition;
+
+	public GameObject fireObject;
+
+	public Waypoint connectWaypoint;
+
+	/// <summary>
+	/// Runtime occupancy flag, hidden from the Inspector; not a design-time setting.
+	/// </summary>
+	[HideInInspector]
+	public bool IsUse;
+}

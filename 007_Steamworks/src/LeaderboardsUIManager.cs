@@ -1,0 +1,21 @@
+using Hashtable = Il2CppSystem.Collections.Hashtable;
+using UnityEngine;
+using System;
+using PlayFab;
+using Events = PlayFab.Internal.PlayFabEvents;
+using API = PlayFab.Json.PlayFabSimpleJson;
+using Requests = PlayFab.ClientModels;
+using PlayFab.ClientModels;
+using static PlayFab.PlayFabClientAPI;
+using Object = UnityEngine.Object;
+using static PlayFabManager;
+
+public class LeaderboardsUIManager : MonoBehaviour
+{
+	/// <summary>
+	/// Unity calls this each time the score table screen becomes active, not only the first time.
+	/// </summary>
+	public void OnEnable()
+	{
+	}
+}

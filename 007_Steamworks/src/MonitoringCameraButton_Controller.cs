@@ -1,0 +1,180 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+using TMPro;
+
+public partial class MonitoringCameraButton_Controller : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
+{
+    public MonitoringCamerasGroup_Controller Group { get; private set; }
+
+    /// <summary>
+    /// This subscribes to the reset event once, and OnDestroy removes that subscription.
+    /// </summary>
+    public void Init(MonitoringCamerasGroup_Controller group, MonitoringCamera_Controller camera)
+    {
+        this.Group = group;
+        this._camera = camera;
+        this.RegisterResetColorsListener();
+    }
+
+    private void OnEnable()
+    {
+        // OnEnable reads _camera, so Init must have run, or the field must be set in the
+        // Inspector, before this object is first enabled.
+        this._camera.outOfControl += this.Destroy;
+    }
+
+    private void OnDisable()
+    {
+        this._camera.outOfControl -= this.Destroy;
+    }
+
+    public void SetNumberText()
+    {
+        this.numberText.text = Group.Cameras.IndexOf(_camera).ToString();
+    }
+
+    public void RegisterResetColorsListener()
+    {
+        _camera.OnCameraGroupResetColor += this.ResetColors;
+    }
+
+    private void OnDestroy()
+    {
+        _camera.OnCameraGroupResetColor -= this.ResetColors;
+    }
+
+    private void Destroy()
+    {
+        StartCoroutine(DistroyedCamera());
+    }
+
+    private IEnumerator DistroyedCamera()
+    {
+        Camera_Secund.destroyedCamsCount++;
+        if (this.Group != null)
+        {
+            this.Group.destroyedCamsCount = this.Group.destroyedCamsCount + 1;
+        }
+        this.button.interactable = false;
+        // Deactivating this object does not stop the coroutine already running, because it was
+        // started from this component; Unity stops coroutines only when the component itself is
+        // disabled or destroyed.
+        base.gameObject.SetActive(false);
+        if (animated)
+        {
+            WaitForSecondsRealtime wait = new WaitForSecondsRealtime(0.8f);
+            MonitoringCamerasGroup_Controller group = this.Group;
+            // Only the last shown button runs the black-out, so a group loses its screen once,
+            // when its final button goes. Last throws if ShownCameraButtons is empty.
+            if (group != null && group.ShownCameraButtons.Last<MonitoringCameraButton_Controller>() == this)
+            {
+                group.blackScreen.gameObject.SetActive(true);
+                yield return wait;
+                // An alpha above 1 is drawn as fully opaque, so this step shows full black after
+                // the 0.8 s realtime wait.
+                group.blackScreen.color = new Color(0f, 0f, 0f, 1.25f);
+                yield return wait;
+                group.blackScreen.color = new Color(0f, 0f, 0f, 0f);
+                group.blackScreen.gameObject.SetActive(false);
+                yield break;
+            }
+            yield return wait;
+        }
+        yield break;
+    }
+
+    private void EnableCamera()
+    {
+        // The guard keeps the shared counter from dropping below zero.
+        if (Camera_Secund.destroyedCamsCount > 0)
+        {
+            Camera_Secund.destroyedCamsCount--;
+        }
+        HighlightEnable(false);
+    }
+
+    public void OnPointerEnter(PointerEventData eventData)
+    {
+        HighlightEnable(true);
+    }
+
+    public void OnPointerExit(PointerEventData eventData)
+    {
+        HighlightEnable(false);
+    }
+
+    public void CheckColors()
+    {
+        // Precedence is chosen group, then pointed group, then destroyed, then normal; the first
+        // two return before interactivity is restored.
+        if (Group.pressed)
+        {
+            SetColors(groupChosenColor, true);
+            return;
+        }
+        if (Group.groupPointed)
+        {
+            SetColors(groupPointedColor, false);
+            return;
+        }
+        ToggleInteractivity(true);
+        Button.ButtonClickedEvent onClick = this.button.onClick;
+        int persistentEventCount = onClick.GetPersistentEventCount();
+        for (int i = 0; i < persistentEventCount; i++)
+        {
+            // Persistent onClick listeners set in the Inspector are switched back to RuntimeOnly,
+            // so they fire again while the game runs; ResetColors sets them to Off.
+            onClick.SetPersistentListenerState(i, UnityEventCallState.RuntimeOnly);
+        }
+        if (_camera.destroyed)
+        {
+            SetColors(destroyedColor, false);
+            return;
+        }
+        SetColors(normalColor, false);
+    }
+
+    public void ResetColors()
+    {
+        ToggleInteractivity(false);
+        Button.ButtonClickedEvent onClick = this.button.onClick;
+        int persistentEventCount = onClick.GetPersistentEventCount();
+        for (int i = 0; i < persistentEventCount; i++)
+        {
+            onClick.SetPersistentListenerState(i, UnityEventCallState.Off);
+        }
+        this.SetColors(originalColors.disabledColor, false);
+    }
+
+    public TextMeshProUGUI numberText;
+
+    public GameObject questMark;
+
+    public Image cameraIcon;
+
+    public Color32 normalColor;
+
+    public Color32 groupPointedColor;
+
+    public Color32 groupChosenColor;
+
+    public Color32 chosenColor;
+
+    public Color32 destroyedColor;
+
+    public MonitoringCamera_Controller _camera;
+
+    public ColorBlock originalColors;
+
+    public Color32 originalColor;
+
+    public Button button;
+
+    public bool animated;
+}

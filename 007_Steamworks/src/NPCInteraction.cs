@@ -1,0 +1,16 @@
+using UnityEngine;
+
+/// <summary>
+/// Base for NPC interactions; subclasses override Initialize.
+/// </summary>
+public class NPCInteraction : MonoBehaviour
+{
+	public virtual void Initialize(NPC_References npc)
+	{
+	}
+
+	/// <summary>
+	/// When set, CanInteract reports false.
+	/// </summary>
+	public bool LockInteraction;
+}

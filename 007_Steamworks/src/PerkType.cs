@@ -1,0 +1,8 @@
+/// <summary>
+/// Passive is 0 and the default, and Active is 1.
+/// </summary>
+public enum PerkType
+{
+	Passive,
+	Active
+}

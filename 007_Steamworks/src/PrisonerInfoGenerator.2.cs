@@ -1,0 +1,215 @@
+using UnhollowerBaseLib;
+using System;
+
+public partial class PrisonerInfoGenerator : UnityEngine.MonoBehaviour
+{
+    private IntPtr GetFieldAddress(IntPtr fieldInfo)
+    {
+        // The field offset from il2cpp_field_get_offset is counted from the object header, so
+        // adding it to the object's base pointer gives the field's address inside that object; the
+        // NotNull variant keeps this from running on a collected or empty wrapper.
+        return IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
+    }
+
+    /// <summary>
+    /// Reads the raw object pointer held in a reference field; the caller must treat IntPtr.Zero as
+    /// an unset field.
+    /// </summary>
+    private unsafe IntPtr GetReferenceField(IntPtr fieldInfo)
+    {
+        return *(IntPtr*)GetFieldAddress(fieldInfo);
+    }
+
+    private void SetReferenceField(IntPtr fieldInfo, IntPtr valuePointer)
+    {
+        // Reference fields are written through the GC write barrier, not a plain pointer store, so
+        // the native collector learns of the new reference; a raw store here could let the
+        // referenced object be freed while the field still points at it.
+        IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo), valuePointer);
+    }
+
+    private Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>> GetSentences(IntPtr fieldInfo)
+    {
+        // A zero pointer becomes null rather than a wrapper, since building a wrapper around
+        // IntPtr.Zero would give an object that fails on first use.
+        IntPtr pointer = GetReferenceField(fieldInfo);
+        return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>>(pointer);
+    }
+
+    /// <summary>
+    /// Each getter builds a fresh managed wrapper around the same native dictionary, so two reads
+    /// give distinct wrappers over one object, and edits through either show in the game.
+    /// </summary>
+    public Il2CppSystem.Collections.Generic.Dictionary<byte, Il2CppSystem.Collections.Generic.List<byte>> _AvailableNames_k__BackingField
+    {
+        get
+        {
+            IntPtr pointer = GetReferenceField(NativeFieldInfoPtr__AvailableNames_k__BackingField);
+            return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<byte, Il2CppSystem.Collections.Generic.List<byte>>(pointer);
+        }
+        // Passing null stores IntPtr.Zero through Il2CppObjectBaseToPtr, which clears the field in
+        // the game.
+        set { SetReferenceField(NativeFieldInfoPtr__AvailableNames_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+    public string _randomFirstName
+    {
+        // Strings are copied between the native and managed forms on every access, so changing the
+        // returned string does not change the game's value; assign the property instead.
+        get { return IL2CPP.Il2CppStringToManaged(GetReferenceField(NativeFieldInfoPtr__randomFirstName)); }
+        set { SetReferenceField(NativeFieldInfoPtr__randomFirstName, IL2CPP.ManagedStringToIl2Cpp(value)); }
+    }
+    public string _randomLastName
+    {
+        get { return IL2CPP.Il2CppStringToManaged(GetReferenceField(NativeFieldInfoPtr__randomLastName)); }
+        set { SetReferenceField(NativeFieldInfoPtr__randomLastName, IL2CPP.ManagedStringToIl2Cpp(value)); }
+    }
+    public string _randomHistory
+    {
+        get { return IL2CPP.Il2CppStringToManaged(GetReferenceField(NativeFieldInfoPtr__randomHistory)); }
+        set { SetReferenceField(NativeFieldInfoPtr__randomHistory, IL2CPP.ManagedStringToIl2Cpp(value)); }
+    }
+    public unsafe float _randomTimbre
+    {
+        // Value-type fields are read and written in place with no write barrier, because they hold
+        // no references for the collector to track.
+        get { return *(float*)GetFieldAddress(NativeFieldInfoPtr__randomTimbre); }
+        set { *(float*)GetFieldAddress(NativeFieldInfoPtr__randomTimbre) = value; }
+    }
+    public unsafe byte _randomFirstNameID
+    {
+        // The byte, int and float casts must match the native field's size exactly; a wider cast
+        // would read or overwrite the next field in the object.
+        get { return *(byte*)GetFieldAddress(NativeFieldInfoPtr__randomFirstNameID); }
+        set { *(byte*)GetFieldAddress(NativeFieldInfoPtr__randomFirstNameID) = value; }
+    }
+    public unsafe byte _randomLastNameID
+    {
+        get { return *(byte*)GetFieldAddress(NativeFieldInfoPtr__randomLastNameID); }
+        set { *(byte*)GetFieldAddress(NativeFieldInfoPtr__randomLastNameID) = value; }
+    }
+    public string _randomBlock
+    {
+        get { return IL2CPP.Il2CppStringToManaged(GetReferenceField(NativeFieldInfoPtr__randomBlock)); }
+        set { SetReferenceField(NativeFieldInfoPtr__randomBlock, IL2CPP.ManagedStringToIl2Cpp(value)); }
+    }
+    public string _randomCrime
+    {
+        get { return IL2CPP.Il2CppStringToManaged(GetReferenceField(NativeFieldInfoPtr__randomCrime)); }
+        set { SetReferenceField(NativeFieldInfoPtr__randomCrime, IL2CPP.ManagedStringToIl2Cpp(value)); }
+    }
+    public string _randomIllnes
+    {
+        get { return IL2CPP.Il2CppStringToManaged(GetReferenceField(NativeFieldInfoPtr__randomIllnes)); }
+        set { SetReferenceField(NativeFieldInfoPtr__randomIllnes, IL2CPP.ManagedStringToIl2Cpp(value)); }
+    }
+    public unsafe int _randomNumber
+    {
+        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr__randomNumber); }
+        set { *(int*)GetFieldAddress(NativeFieldInfoPtr__randomNumber) = value; }
+    }
+    public unsafe int _randomSentenceTime
+    {
+        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr__randomSentenceTime); }
+        set { *(int*)GetFieldAddress(NativeFieldInfoPtr__randomSentenceTime) = value; }
+    }
+    public unsafe int _randomFingerprintsID
+    {
+        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr__randomFingerprintsID); }
+        set { *(int*)GetFieldAddress(NativeFieldInfoPtr__randomFingerprintsID) = value; }
+    }
+    public unsafe int _randomSignatureID
+    {
+        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr__randomSignatureID); }
+        set { *(int*)GetFieldAddress(NativeFieldInfoPtr__randomSignatureID) = value; }
+    }
+    public unsafe byte _randomPrefabID
+    {
+        get { return *(byte*)GetFieldAddress(NativeFieldInfoPtr__randomPrefabID); }
+        set { *(byte*)GetFieldAddress(NativeFieldInfoPtr__randomPrefabID) = value; }
+    }
+    public unsafe byte _randomMaterialsID
+    {
+        get { return *(byte*)GetFieldAddress(NativeFieldInfoPtr__randomMaterialsID); }
+        set { *(byte*)GetFieldAddress(NativeFieldInfoPtr__randomMaterialsID) = value; }
+    }
+    public unsafe int _randomVoiceID
+    {
+        get { return *(int*)GetFieldAddress(NativeFieldInfoPtr__randomVoiceID); }
+        set { *(int*)GetFieldAddress(NativeFieldInfoPtr__randomVoiceID) = value; }
+    }
+    public unsafe float _randomVoiceSliderValue
+    {
+        get { return *(float*)GetFieldAddress(NativeFieldInfoPtr__randomVoiceSliderValue); }
+        set { *(float*)GetFieldAddress(NativeFieldInfoPtr__randomVoiceSliderValue) = value; }
+    }
+    public IDCard _randomIDCard
+    {
+        get
+        {
+            IntPtr pointer = GetReferenceField(NativeFieldInfoPtr__randomIDCard);
+            return pointer == IntPtr.Zero ? null : new IDCard(pointer);
+        }
+        set { SetReferenceField(NativeFieldInfoPtr__randomIDCard, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+    public unsafe Il2CppSystem.DateTime _dateOfBirth
+    {
+        // The DateTime is copied as a whole struct in one step, so its layout here must match the
+        // native field's layout.
+        get { return *(Il2CppSystem.DateTime*)GetFieldAddress(NativeFieldInfoPtr__dateOfBirth); }
+        set { *(Il2CppSystem.DateTime*)GetFieldAddress(NativeFieldInfoPtr__dateOfBirth) = value; }
+    }
+    /// <summary>
+    /// Unlike the other members, this is a plain auto-property stored on the managed side only;
+    /// setting it does not reach the game's native object.
+    /// </summary>
+    public NPC_Stance _randomStance { get; set; }
+    public unsafe bool _isInited
+    {
+        // Read as a one-byte native bool; writing it only flips the flag and starts or skips no
+        // setup of its own.
+        get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr__isInited); }
+        set { *(bool*)GetFieldAddress(NativeFieldInfoPtr__isInited) = value; }
+    }
+    public PrisonerInfo _prisonerInfo
+    {
+        get
+        {
+            IntPtr pointer = GetReferenceField(NativeFieldInfoPtr__prisonerInfo);
+            return pointer == IntPtr.Zero ? null : new PrisonerInfo(pointer);
+        }
+        set { SetReferenceField(NativeFieldInfoPtr__prisonerInfo, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+    public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>> historySentences1
+    {
+        // Each pool is a list of lists of strings, read through GetSentences, so an unset field
+        // gives null rather than an empty list.
+        get { return GetSentences(NativeFieldInfoPtr_historySentences1); }
+        set { SetReferenceField(NativeFieldInfoPtr_historySentences1, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+    public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>> historySentences2
+    {
+        get { return GetSentences(NativeFieldInfoPtr_historySentences2); }
+        set { SetReferenceField(NativeFieldInfoPtr_historySentences2, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+    public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>> historySentences3
+    {
+        get { return GetSentences(NativeFieldInfoPtr_historySentences3); }
+        set { SetReferenceField(NativeFieldInfoPtr_historySentences3, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+    public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>> historySentences3V1
+    {
+        get { return GetSentences(NativeFieldInfoPtr_historySentences3V1); }
+        set { SetReferenceField(NativeFieldInfoPtr_historySentences3V1, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+    public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>> historySentences3V2
+    {
+        get { return GetSentences(NativeFieldInfoPtr_historySentences3V2); }
+        set { SetReferenceField(NativeFieldInfoPtr_historySentences3V2, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+    public Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>> historySentences4V1
+    {
+        get { return GetSentences(NativeFieldInfoPtr_historySentences4V1); }
+        set { SetReferenceField(NativeFieldInfoPtr_historySentences4V1, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+    }
+}

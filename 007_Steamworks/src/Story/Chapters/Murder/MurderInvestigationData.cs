@@ -1,0 +1,37 @@
+using System;
+using TMPro;
+using Assets.Scripts.Utilities;
+using Assets.Scripts.Management;
+using UnityEngine;
+using Story.Utilities;
+using Story.Events;
+using Story.Quest;
+using Object = System.Object;
+
+namespace Story.Chapters.Murder
+{
+    /// <summary>
+    /// Serializable so the three public flags are stored with the chapter data; each starts false.
+    /// </summary>
+    [Serializable]
+    public class MurderInvestigationData : StoryChapterData
+    {
+        public MurderInvestigationData(string key) : base(key)
+        {
+           
+        }
+
+        public MurderInvestigationData(MurderInvestigationData data) : base(data)
+        {
+        }
+
+       /// <summary>
+       /// Stays false until the monitoring talk has happened.
+       /// </summary>
+       public bool MonitoringTalk;
+
+       public bool FriendTalk;
+
+       public bool FriendQuest;
+    }
+}
