@@ -1,8 +1,8 @@
 using System;
-using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
+using UnhollowerBaseLib.Runtime;
 using Il2CppSystem;
 
 namespace Il2CppSystem.Drawing;

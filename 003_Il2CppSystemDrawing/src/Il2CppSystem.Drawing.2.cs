@@ -2,12 +2,12 @@ using System;
 using System.Linq;
 using System.IO;
 using System.Collections.Generic;
-using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
 namespace Il2CppSystem.Drawing
 {
     using IntPtr = System.IntPtr;

@@ -1,8 +1,8 @@
-using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
 using System;
 
 namespace Il2CppSystem.Drawing

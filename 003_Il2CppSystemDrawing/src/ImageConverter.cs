@@ -1,9 +1,9 @@
 using System;
-using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
 
 namespace Il2CppSystem.Drawing
 {

@@ -1,8 +1,8 @@
 using System;
-using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Drawing;
 

@@ -13,6 +13,186 @@ public partial class AI_Behaviour : MonoBehaviour
     {
     }
 
+    static AI_Behaviour()
+    {
+        Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AI_Behaviour");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr);
+        NativeFieldInfoPtr_BaseWaypointManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "BaseWaypointManager");
+        NativeFieldInfoPtr_DOORTOATTAK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "DOORTOATTAK");
+        NativeFieldInfoPtr_OnWaypoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "OnWaypoint");
+        NativeFieldInfoPtr_TimeToEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "TimeToEnd");
+        NativeFieldInfoPtr__AttakedTarget_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<AttakedTarget>k__BackingField");
+        NativeFieldInfoPtr__CurrentWaypoint_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<CurrentWaypoint>k__BackingField");
+        NativeFieldInfoPtr__DistanceToPlayer_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<DistanceToPlayer>k__BackingField");
+        NativeFieldInfoPtr__IsStateDelay_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<IsStateDelay>k__BackingField");
+        NativeFieldInfoPtr__NPC_References_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<NPC_References>k__BackingField");
+        NativeFieldInfoPtr__PreviousIsFreezed_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<PreviousIsFreezed>k__BackingField");
+        NativeFieldInfoPtr__PreviousWaypointManager_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<PreviousWaypointManager>k__BackingField");
+        NativeFieldInfoPtr__PreviousWaypoint_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<PreviousWaypoint>k__BackingField");
+        NativeFieldInfoPtr__PrevoiusState_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<PrevoiusState>k__BackingField");
+        NativeFieldInfoPtr__WaypointBeforeDelay_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<WaypointBeforeDelay>k__BackingField");
+        NativeFieldInfoPtr___previousUsingNavMesh_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<_previousUsingNavMesh>k__BackingField");
+        NativeFieldInfoPtr__attackCooldown = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_attackCooldown");
+        NativeFieldInfoPtr__basicSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_basicSpeed");
+        NativeFieldInfoPtr__canHelpPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_canHelpPlayer");
+        NativeFieldInfoPtr__carving = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_carving");
+        NativeFieldInfoPtr__focuesedTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_focuesedTransform");
+        NativeFieldInfoPtr__npcDamage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_npcDamage");
+        NativeFieldInfoPtr__npcState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_npcState");
+        NativeFieldInfoPtr__playerRefs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_playerRefs");
+        NativeFieldInfoPtr__previousAnimatorRootMotion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_previousAnimatorRootMotion");
+        NativeFieldInfoPtr__previousUsingIK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_previousUsingIK");
+        NativeFieldInfoPtr__targetIsPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_targetIsPlayer");
+        NativeFieldInfoPtr__waypointManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "_waypointManager");
+        NativeFieldInfoPtr_argumentWaitingCoroutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "argumentWaitingCoroutine");
+        NativeFieldInfoPtr_currentWaitingForOpponentTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "currentWaitingForOpponentTime");
+        NativeFieldInfoPtr_waitingForOpponentTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "waitingForOpponentTime");
+        NativeMethodInfoPtr_BiedaFSM_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "BiedaFSM", "System.Void");
+        NativeMethodInfoPtr_BodyLookAt_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "BodyLookAt", "System.Void", "Transform");
+        NativeMethodInfoPtr_CheckBodyLookAt_Private_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "CheckBodyLookAt", "System.Void", "Transform");
+        NativeMethodInfoPtr_Conversate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "Conversate", "System.Void");
+        NativeMethodInfoPtr_Initialize_Public_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "Initialize", "System.Void", "NPC_References");
+        NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "OnDisable", "System.Void");
+        NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "OnEnable", "System.Void");
+        NativeMethodInfoPtr_OnWaypointEnter_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "OnWaypointEnter", "System.Void");
+        NativeMethodInfoPtr_OnWaypointExit_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "OnWaypointExit", "System.Void");
+        NativeMethodInfoPtr_PatrolSequential_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "PatrolSequential", "System.Void");
+        NativeMethodInfoPtr_Patrol_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "Patrol", "System.Void");
+        NativeMethodInfoPtr_SetReferences_Public_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "SetReferences", "System.Void", "NPC_References");
+        NativeMethodInfoPtr_SetWaypoint_Public_Void_Waypoint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "SetWaypoint", "System.Void", "Waypoint");
+        NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "Start", "System.Void");
+        NativeMethodInfoPtr_TryHelpPlayer_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "TryHelpPlayer", "System.Void");
+        NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "Update", "System.Void");
+        NativeMethodInfoPtr_get_AttakedTarget_Public_get_Health_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "get_AttakedTarget", "Health");
+        NativeMethodInfoPtr_get_BasicSpeed_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "get_BasicSpeed", "System.Single");
+        NativeMethodInfoPtr_get_CurrentArgumentPlace_Public_get_ArgumentPlace_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "get_CurrentArgumentPlace", "ArgumentPlace");
+        NativeMethodInfoPtr_get_DistanceToPlayer_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "get_DistanceToPlayer", "System.Single");
+        NativeMethodInfoPtr_get_InTheMiddleOfArgument_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "get_InTheMiddleOfArgument", "System.Boolean");
+        NativeMethodInfoPtr_get_IsSnapped_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "get_IsSnapped", "System.Boolean");
+        NativeMethodInfoPtr_get_IsStateDelay_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "get_IsStateDelay", "System.Boolean");
+        NativeMethodInfoPtr_get_OnBed_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "get_OnBed", "System.Boolean");
+        NativeMethodInfoPtr_get__canNotLookAtBehaviourState_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "get__canNotLookAtBehaviourState", "System.Boolean");
+        NativeMethodInfoPtr_get__canNotLookAtCurrentWaypoint_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "get__canNotLookAtCurrentWaypoint", "System.Boolean");
+        NativeMethodInfoPtr_set_AttakedTarget_Private_set_Void_Health_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "set_AttakedTarget", "System.Void", "Health");
+        NativeMethodInfoPtr_set_CurrentArgumentPlace_Private_set_Void_ArgumentPlace_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, false, "set_CurrentArgumentPlace", "System.Void", "ArgumentPlace");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_BaseWaypointManager;
+
+    private static readonly IntPtr NativeFieldInfoPtr_DOORTOATTAK;
+
+    private static readonly IntPtr NativeFieldInfoPtr_OnWaypoint;
+
+    private static readonly IntPtr NativeFieldInfoPtr_TimeToEnd;
+
+    private static readonly IntPtr NativeFieldInfoPtr__AttakedTarget_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__CurrentWaypoint_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__DistanceToPlayer_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__IsStateDelay_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__NPC_References_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__PreviousIsFreezed_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__PreviousWaypointManager_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__PreviousWaypoint_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__PrevoiusState_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__WaypointBeforeDelay_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr___previousUsingNavMesh_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__attackCooldown;
+
+    private static readonly IntPtr NativeFieldInfoPtr__basicSpeed;
+
+    private static readonly IntPtr NativeFieldInfoPtr__canHelpPlayer;
+
+    private static readonly IntPtr NativeFieldInfoPtr__carving;
+
+    private static readonly IntPtr NativeFieldInfoPtr__focuesedTransform;
+
+    private static readonly IntPtr NativeFieldInfoPtr__npcDamage;
+
+    private static readonly IntPtr NativeFieldInfoPtr__npcState;
+
+    private static readonly IntPtr NativeFieldInfoPtr__playerRefs;
+
+    private static readonly IntPtr NativeFieldInfoPtr__previousAnimatorRootMotion;
+
+    private static readonly IntPtr NativeFieldInfoPtr__previousUsingIK;
+
+    private static readonly IntPtr NativeFieldInfoPtr__targetIsPlayer;
+
+    private static readonly IntPtr NativeFieldInfoPtr__waypointManager;
+
+    private static readonly IntPtr NativeFieldInfoPtr_argumentWaitingCoroutine;
+
+    private static readonly IntPtr NativeFieldInfoPtr_currentWaitingForOpponentTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr_waitingForOpponentTime;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BiedaFSM_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BodyLookAt_Public_Void_Transform_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CheckBodyLookAt_Private_Void_Transform_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Conversate_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnWaypointEnter_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnWaypointExit_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PatrolSequential_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Patrol_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetReferences_Public_Void_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetWaypoint_Public_Void_Waypoint_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TryHelpPlayer_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_AttakedTarget_Public_get_Health_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_BasicSpeed_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_CurrentArgumentPlace_Public_get_ArgumentPlace_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_DistanceToPlayer_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_InTheMiddleOfArgument_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsSnapped_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsStateDelay_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_OnBed_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get__canNotLookAtBehaviourState_Private_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get__canNotLookAtCurrentWaypoint_Private_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_AttakedTarget_Private_set_Void_Health_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_CurrentArgumentPlace_Private_set_Void_ArgumentPlace_0;
+
     /// <summary>
     /// Kept for older callers. It resolves the runtime type from the native class pointer each time
     /// it is read.

@@ -10,6 +10,34 @@ public partial class AI_Behaviour : MonoBehaviour
 {
     public sealed partial class _ArgumentSequence_d__123 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeFieldInfoPtr_argumentPlace;
+
+        private static readonly IntPtr NativeFieldInfoPtr_opponent;
+
+        private static readonly IntPtr NativeFieldInfoPtr_targetWaypoint;
+
+        private static readonly IntPtr NativeFieldInfoPtr_isBadGuy;
+
+        private static readonly IntPtr NativeFieldInfoPtr__limitedWaitingCoroutine_5__2;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         /// <summary>
         /// Order matters here. The nested class pointer has to be found under the outer class
         /// pointer and initialised before any field or method lookup, because every later lookup

@@ -2,6 +2,24 @@ public partial class AI_Behaviour : UnityEngine.MonoBehaviour
 {
 	public sealed partial class _CarveSequenceCoroutine_d__145 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+
+		private static readonly nint NativeFieldInfoPtr___2__current;
+
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// The runtime type is resolved from the stored native class pointer, so it is only valid
 		/// once the static constructor has run.
@@ -407,6 +425,25 @@ public partial class AI_Behaviour : UnityEngine.MonoBehaviour
 			// rethrown on the next line.
 			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), AI_Behaviour._PrisonerRiotBehaviour_d__174.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)0, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		static _PrisonerRiotBehaviour_d__174()
+		{
+			UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour>.NativeClassPtr, "<PrisonerRiotBehaviour>d__174");
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr, "<>4__this");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Object__get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<AI_Behaviour._PrisonerRiotBehaviour_d__174>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object");
+		}
+
+		public _PrisonerRiotBehaviour_d__174(nint pointer) : base(pointer)
+		{
 		}
 	}
 }

@@ -8,6 +8,10 @@ using UnityEngine;
 /// </summary>
 public class CharacterAnimator : CharacterAnimatorBase
 {
+	public CharacterAnimator(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	[SerializeField]
 	private bool _useRootMotion = true;
 

@@ -6,6 +6,14 @@ using UnityEngine.UI;
 
 public class CharactersWorkshopItemUI : MonoBehaviour
 {
+    public CharactersWorkshopItemUI()
+    {
+    }
+
+    public CharactersWorkshopItemUI(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Assigned in the Inspector; the shown code never reads it, so its role as the preview
     /// placeholder comes only from its name.

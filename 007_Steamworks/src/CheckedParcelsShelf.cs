@@ -7,6 +7,14 @@ using UnityEngine;
 
 public class CheckedParcelsShelf : MonoBehaviour, IObjectReceiver
 {
+	public CheckedParcelsShelf()
+	{
+	}
+
+	public CheckedParcelsShelf(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	private ParcelSpace _randomParcelSpace
 	{
 		get

@@ -85,8 +85,8 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_containerResponseButtons);
-            var value = *(IntPtr*) field;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_containerResponseButtons);
+            var value = *(IntPtr*) @field;
             // The field is read directly at its offset with no native call. A zero pointer yields
             // null, and every read allocates a fresh Transform wrapper.
             return value == IntPtr.Zero ? null : new UnityEngine.Transform(value);
@@ -113,8 +113,8 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_responseSlidersDic);
-            var value = *(IntPtr*) field;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_responseSlidersDic);
+            var value = *(IntPtr*) @field;
             return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, ResponseSliderData>(value);
         }
         set
@@ -133,15 +133,15 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
         {
             // The field offset is looked up on every access rather than cached, so each read or
             // write costs one runtime call before the memory access.
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_tryNumber);
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_tryNumber);
             // Int fields are read and written in place with no write barrier, since they hold no
             // references. No range checking or clamping happens on this side.
-            return *(int*) field;
+            return *(int*) @field;
         }
         set
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_tryNumber);
-            *(int*) field = value;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_tryNumber);
+            *(int*) @field = value;
         }
     }
 
@@ -155,13 +155,13 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_tryChance);
-            return *(int*) field;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_tryChance);
+            return *(int*) @field;
         }
         set
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_tryChance);
-            *(int*) field = value;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_tryChance);
+            *(int*) @field = value;
         }
     }
 
@@ -171,13 +171,13 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_respectUpdate);
-            return *(int*) field;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_respectUpdate);
+            return *(int*) @field;
         }
         set
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_respectUpdate);
-            *(int*) field = value;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr_respectUpdate);
+            *(int*) @field = value;
         }
     }
 
@@ -224,8 +224,8 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__Npc_k__BackingField);
-            var value = *(IntPtr*) field;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__Npc_k__BackingField);
+            var value = *(IntPtr*) @field;
             return value == IntPtr.Zero ? null : new NPC_References(value);
         }
         set
@@ -260,13 +260,13 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__RespectButtonIndex_k__BackingField);
-            return *(int*) field;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__RespectButtonIndex_k__BackingField);
+            return *(int*) @field;
         }
         set
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__RespectButtonIndex_k__BackingField);
-            *(int*) field = value;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__RespectButtonIndex_k__BackingField);
+            *(int*) @field = value;
         }
     }
 
@@ -299,8 +299,8 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__NegotiatorPerks_k__BackingField);
-            var value = *(IntPtr*) field;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__NegotiatorPerks_k__BackingField);
+            var value = *(IntPtr*) @field;
             return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<prk_Negotiator>(value);
         }
         set
@@ -342,8 +342,8 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__IntimidationPerks_k__BackingField);
-            var value = *(IntPtr*) field;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__IntimidationPerks_k__BackingField);
+            var value = *(IntPtr*) @field;
             return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<prk_Intimidation>(value);
         }
         set
@@ -602,13 +602,13 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__maxDayBribeTakeByPlayer);
-            return *(int*) field;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__maxDayBribeTakeByPlayer);
+            return *(int*) @field;
         }
         set
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__maxDayBribeTakeByPlayer);
-            *(int*) field = value;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__maxDayBribeTakeByPlayer);
+            *(int*) @field = value;
         }
     }
 
@@ -622,13 +622,13 @@ public class ChooseConversationManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__dayBribeTakeByPlayer);
-            return *(int*) field;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__dayBribeTakeByPlayer);
+            return *(int*) @field;
         }
         set
         {
-            var field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__dayBribeTakeByPlayer);
-            *(int*) field = value;
+            var @field = this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(ChooseConversationManager.NativeFieldInfoPtr__dayBribeTakeByPlayer);
+            *(int*) @field = value;
         }
     }
 

@@ -6,6 +6,14 @@ using UnityEngine;
 
 public class CompareManager : MonoBehaviour
 {
+	public CompareManager()
+	{
+	}
+
+	public CompareManager(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	private void Awake()
 	{
 		this.Compare();

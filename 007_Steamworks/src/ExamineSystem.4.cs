@@ -121,6 +121,20 @@ public partial class ExamineSystem : MonoBehaviour
 			IntPtr returnedPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
+
+		public __c__DisplayClass149_0(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static __c__DisplayClass149_0()
+		{
+			Il2CppClassPointerStore<ExamineSystem.__c__DisplayClass149_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ExamineSystem>.NativeClassPtr, "<>c__DisplayClass149_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExamineSystem.__c__DisplayClass149_0>.NativeClassPtr);
+			NativeFieldInfoPtr_item = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExamineSystem.__c__DisplayClass149_0>.NativeClassPtr, "item");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExamineSystem.__c__DisplayClass149_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__OverrideContraband_b__0_Internal_Boolean_Contraband_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExamineSystem.__c__DisplayClass149_0>.NativeClassPtr, false, "<OverrideContraband>b__0", "System.Boolean", "Contraband");
+			NativeMethodInfoPtr__OverrideContraband_b__1_Internal_Boolean_Contraband_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ExamineSystem.__c__DisplayClass149_0>.NativeClassPtr, false, "<OverrideContraband>b__1", "System.Boolean", "Contraband");
+		}
 	}
 
 	public unsafe Parcel Parcel

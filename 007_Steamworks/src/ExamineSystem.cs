@@ -6,6 +6,14 @@ using UnityEngine;
 
 public partial class ExamineSystem : MonoBehaviour
 {
+    public ExamineSystem()
+    {
+    }
+
+    public ExamineSystem(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Each pointer identifies a native field or method. All of them must be resolved before any
     /// member of this wrapper is used, or the invokes receive a zero handle.

@@ -6,6 +6,14 @@ using UnityEngine;
 /// </summary>
 public class FaceModifier : MonoBehaviour
 {
+	public FaceModifier()
+	{
+	}
+
+	public FaceModifier(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Static read-only ints holding shader property identifiers, used in place of property name
 	/// strings.

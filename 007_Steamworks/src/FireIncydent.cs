@@ -3,6 +3,14 @@ using UnityEngine.Events;
 
 public class FireIncydent : MonoBehaviour
 {
+    public FireIncydent()
+    {
+    }
+
+    public FireIncydent(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public float _timeToStartAutoExtinction;
 
     public bool autoExtinction;

@@ -2,6 +2,14 @@ using UnityEngine;
 
 public class FirePoint : MonoBehaviour
 {
+	public FirePoint()
+	{
+	}
+
+	public FirePoint(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public bool IsAutonomous;
 
 	public bool IsNpc;

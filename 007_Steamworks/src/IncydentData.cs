@@ -408,11 +408,11 @@ public class IncydentData : Il2CppSystem.Object
         {
             // Throws if this wrapper has no native object, before any address is worked out.
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcRandom_k__BackingField));
+            IntPtr @field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcRandom_k__BackingField));
             // The store goes through the GC write barrier so the collector sees the new reference.
             // A plain pointer write here could let the collector miss it and free or move the
             // referenced object. A null value stores zero and empties the slot.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -438,10 +438,10 @@ public class IncydentData : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcPassOut_k__BackingField));
+            IntPtr @field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcPassOut_k__BackingField));
             // Stores through the write barrier for the same reason as the other backing-field
             // setters.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -467,9 +467,9 @@ public class IncydentData : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__guardRandom_k__BackingField));
+            IntPtr @field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__guardRandom_k__BackingField));
             // Write-barriered store. A null value empties the slot.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -494,9 +494,9 @@ public class IncydentData : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcRandomNaughty_k__BackingField));
+            IntPtr @field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcRandomNaughty_k__BackingField));
             // Write-barriered store. A null value empties the slot.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -521,9 +521,9 @@ public class IncydentData : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcNaughtyPlayer_k__BackingField));
+            IntPtr @field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcNaughtyPlayer_k__BackingField));
             // Write-barriered store. A null value empties the slot.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -548,9 +548,9 @@ public class IncydentData : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcTarget_k__BackingField));
+            IntPtr @field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcTarget_k__BackingField));
             // Write-barriered store. A null value empties the slot.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -575,9 +575,9 @@ public class IncydentData : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcNaughtyAttack_k__BackingField));
+            IntPtr @field = (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IncydentData.NativeFieldInfoPtr__npcNaughtyAttack_k__BackingField));
             // Write-barriered store. A null value empties the slot.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -210,4 +210,288 @@ public partial class ItemToInspect : MonoBehaviour
 		// after any rebuild.
 		ItemToInspect.NativeMethodInfoPtr__BackToStartTransform_b__138_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemToInspect>.NativeClassPtr, 100675827);
 	}
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__rotateSpeed;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__distanceToPlayer;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__contrabandChance;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__outline;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__white;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__notSearchedColor;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__clearColor;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__leaveColor;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__meshes;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__contraband;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__collider;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__open;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__closed;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__openEvent;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__closeEvent;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__opened;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_lockCurrentOutlineState;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__startRotation;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__startParent;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__startPosition;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__startScale;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__playerTransform;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__camera;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__shortClickDuration;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__moveDuration;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__holdingLeftTime;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__holdingRightTime;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__xAngle;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__yAngle;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__inHands;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__rotating;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__putOnRelease;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__isOpen;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_Parcel;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_AllowedItems;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_CanPutDown;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_CanRotate;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_Checked;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__ContrabandObject_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_OnInspect;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_OnCancel;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_OnOpen;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__NameID_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_OnPickUp;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_OnPutDown;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__Searched_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__LockTake_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__Owner_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__SixthSenseInfluence_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__CanOverrideContraband_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__OnSearch_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__OnSecure_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__OnTake_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__OnLeave_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__invertMouseY;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__invertMouseX;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__sensitivity;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get__toOpen_Private_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get__usesContraband_Protected_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get__inHandsPosition_Private_get_Vector3_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get__canTake_Private_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get__longRightClick_Private_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get__longLeftClick_Private_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_ContrabandObject_Public_get_Contraband_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_ContrabandObject_Protected_set_Void_Contraband_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_add_OnInspect_Public_add_Void_Action_1_ItemToInspect_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnInspect_Public_rem_Void_Action_1_ItemToInspect_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_add_OnCancel_Public_add_Void_Action_1_ItemToInspect_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnCancel_Public_rem_Void_Action_1_ItemToInspect_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_add_OnOpen_Public_add_Void_Action_1_ItemToInspect_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnOpen_Public_rem_Void_Action_1_ItemToInspect_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_NameID_Public_get_String_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_NameID_Private_set_Void_String_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Name_Private_set_Void_String_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_InteractionDescription_Public_Virtual_Final_New_get_String_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_InteractionType_Public_Virtual_Final_New_get_InteractionTypeEnum_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_InteractionType_Public_Virtual_Final_New_set_Void_InteractionTypeEnum_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_CanInteract_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Searched_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Searched_Protected_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_LockTake_Public_Static_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_LockTake_Private_Static_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_ContrabandHolder_Public_Virtual_Final_New_get_ContrabandHolder_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Contraband_Public_Virtual_Final_New_get_Item_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Owner_Public_Virtual_Final_New_get_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Owner_Protected_set_Void_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_SixthSenseInfluence_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_SixthSenseInfluence_Public_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_HasContraband_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_HasIllegalContraband_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_CanOverrideContraband_Public_Virtual_Final_New_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_CanOverrideContraband_Private_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_OnSearch_Public_Virtual_Final_New_get_Action_1_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_OnSearch_Public_Virtual_Final_New_set_Void_Action_1_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_OnSecure_Public_Virtual_Final_New_get_Action_1_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_OnSecure_Public_Virtual_Final_New_set_Void_Action_1_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_OnTake_Public_Virtual_Final_New_get_Action_1_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_OnTake_Public_Virtual_Final_New_set_Void_Action_1_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_OnLeave_Public_Virtual_Final_New_get_Action_1_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_OnLeave_Public_Virtual_Final_New_set_Void_Action_1_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_LockCurrentOutlineState_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_LockCurrentOutlineState_Public_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Interact_Public_Virtual_Final_New_Void_Transform_InteractionTypeEnum_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_PickUp_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSecureOrTake_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_MoveToPlayer_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddHints_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_EnableHover_Public_Virtual_Final_New_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ForceHover_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_DisableHover_Public_Virtual_Final_New_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckHolding_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_PutDown_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_BackToStartTransform_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_RemoveHints_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetOpen_Private_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetLayer_Private_Void_String_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_EnableCollider_Private_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetName_Public_Void_String_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Rotate_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SaveStartTransform_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetReferences_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ToggleDependencies_Protected_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ToggleLock_Public_Static_Void_Nullable_1_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetRandomContraband_Public_Virtual_New_Void_Nullable_1_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_TryExecuteSixthSenseInfluence_Protected_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OverrideContraband_Public_Virtual_New_Boolean_Item_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClearContraband_Public_Virtual_Final_New_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetOwner_Public_Virtual_Final_New_Void_NPC_References_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddEvents_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_RemoveEvents_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetInvertMouseY_Private_Void_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetInvertMouseX_Private_Void_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetSensitivityMouse_Private_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ExecuteGuardInterruption_Public_Virtual_Final_New_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__BackToStartTransform_b__138_0_Private_Void_0;
 }

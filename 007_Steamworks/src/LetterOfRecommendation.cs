@@ -2,8 +2,16 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 
-public class LetterOfRecommendation
+public class LetterOfRecommendation : Il2CppSystem.Object
 {
+	public LetterOfRecommendation()
+	{
+	}
+
+	public LetterOfRecommendation(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public PrisonerInfo GetPrisonerInfo()
 	{
 		return this._prisonerInfo;

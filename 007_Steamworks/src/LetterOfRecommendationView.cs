@@ -8,6 +8,14 @@ using UnityEngine.UI;
 /// </summary>
 public class LetterOfRecommendationView : UnityEngine.MonoBehaviour
 {
+    public LetterOfRecommendationView()
+    {
+    }
+
+    public LetterOfRecommendationView(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     // Fields
     public TMPro.TextMeshProUGUI _prisonerName;
     public TMPro.TextMeshProUGUI _prisonerNumber;

@@ -53,6 +53,34 @@ public class LoadSceneManager : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
+    public static unsafe void LoadSceneAsynch(int id)
+    {
+        IntPtr ex = IntPtr.Zero;
+        IntPtr* ptr = stackalloc IntPtr[1];
+        ptr[0] = (IntPtr)(&id);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSceneAsynch_Private_Static_Void_Int32_0, IntPtr.Zero, (void**)ptr, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public static unsafe void LoadSceneAsynch(Scenes scene)
+    {
+        IntPtr ex = IntPtr.Zero;
+        IntPtr* ptr = stackalloc IntPtr[1];
+        ptr[0] = (IntPtr)(&scene);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSceneAsynch_Public_Static_Void_Scenes_0, IntPtr.Zero, (void**)ptr, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    public static unsafe bool ShouldLoadRiotScene(Scenes scene)
+    {
+        IntPtr ex = IntPtr.Zero;
+        IntPtr* ptr = stackalloc IntPtr[1];
+        ptr[0] = (IntPtr)(&scene);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldLoadRiotScene_Private_Static_Boolean_Scenes_0, IntPtr.Zero, (void**)ptr, ref ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     [CallerCount(1)]
     public unsafe LoadSceneManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoadSceneManager>.NativeClassPtr))
     {

@@ -1,17 +1,8 @@
 using System;
 using UnityEngine;
-using Telveza;
 using UnhollowerBaseLib;
 using UnhollowerRuntimeLib;
 using UnhollowerBaseLib.Attributes;
-using OpenRTM.Core;
-using OpenRTM.Experience;
-using OpenRTM.GameManagement;
-using OpenRTM.GameTypes;
-using OpenRTM.Minigames;
-using OpenRTM.Stats;
-using OpenRTM.UI;
-using OpenRTM.UI.Social;
 using UnityEngine.Audio;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;

@@ -60,7 +60,7 @@ public class MixerChannelsManager : MonoBehaviour
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 176632, XrefRangeEnd = 176650, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public MixerChannelsManager()
+	public unsafe MixerChannelsManager()
 		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MixerChannelsManager>.NativeClassPtr))
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -4,6 +4,14 @@ using UnityEngine.UI;
 
 public class MonitoringLoadingScreen : MonoBehaviour
 {
+    public MonitoringLoadingScreen()
+    {
+    }
+
+    public MonitoringLoadingScreen(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public Image progressBarImage;
 
     public CanvasGroup canvasGroup;

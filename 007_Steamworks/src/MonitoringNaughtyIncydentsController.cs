@@ -1,6 +1,4 @@
-using Il2CppMC_Scripts_Configuration;
 using Il2CppSystem.Collections.Generic;
-using MC.Runtime.AI;
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -2,6 +2,14 @@ using UnityEngine;
 
 public class MonitoringOutlineHoverSelectionController : MonoBehaviour
 {
+	public MonitoringOutlineHoverSelectionController()
+	{
+	}
+
+	public MonitoringOutlineHoverSelectionController(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	// Properties
 	public MonitoringOutlineSelectPanel TargetOutline { get; }
 	public MonitoringOutlineSelectPanel GuardOutline { get; }

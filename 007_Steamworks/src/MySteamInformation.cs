@@ -5,6 +5,26 @@ using UnhollowerBaseLib.Attributes;
 
 public abstract partial class MySteamInformation : Il2CppSystem.Object
 {
+    public enum BranchTypeFullVersion
+    {
+    }
+
+    public enum BranchTypeDemoVersion
+    {
+    }
+
+    public enum BranchTypePrologueVersion
+    {
+    }
+
+    public enum BranchTypeBetaVersion
+    {
+    }
+
+    public enum GameVersion
+    {
+    }
+
     private static readonly IntPtr NativeFieldInfoPtr_fullVersionBranches;
     private static readonly IntPtr NativeFieldInfoPtr_demoVersionBranches;
     private static readonly IntPtr NativeFieldInfoPtr_prologueVersionBranches;

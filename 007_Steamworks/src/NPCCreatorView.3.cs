@@ -6,26 +6,15 @@ using UnityEngine.UI;
 
 public partial class NPCCreatorView : MonoBehaviour
 {
-    /// <summary>
-    /// Carries no arguments, so handlers read the new prefab, material or prisoner from this view's
-    /// properties when notified.
-    /// </summary>
-    public delegate void OnStatusChanged();
-
     public SteamWorkshopCharactersCreatorManager steamWorkshopCharactersCreatorManager;
     public ChoosePrisonNameUI _choosePrisonNameUI;
     public Tutorial.Tutorial _prisonersCreatorTutorial;
 
     public TutorialUI _tutorialUI;
     public CharactersWorkshopItemUI selectedWorkshopItem;
-    public GameObject CurrentPrisonerObject { get; set; }
     public int _currentVoiceID;
     public int _prevPrisonerID;
     public NPC_References _currentPrisonerReferences;
-    public List<PrisonerInfo> Prisoners { get; set; }
-    public int CurrentPrisonerID { get; set; }
-    public int CurrentMaterialID { get; set; }
-    public int CurrentPrefabID { get; set; }
     /// <summary>
     /// These are plain delegate fields, null until a handler is added; invoking one with no
     /// subscribers throws, so raise them with ?.Invoke().

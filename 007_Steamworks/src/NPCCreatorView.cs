@@ -390,4 +390,28 @@ public unsafe partial class NPCCreatorView : UnityEngine.MonoBehaviour
             return result == System.IntPtr.Zero ? null : new UnityEngine.Transform(result);
         }
     }
+
+    static NPCCreatorView()
+    {
+        UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NPCCreatorView");
+        UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr);
+        NativeMethodInfoPtr_InitSingleton_Public_Virtual_Final_New_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "InitSingleton", "System.Void");
+        NativeMethodInfoPtr_get_CurrentPrisonerObject_Public_get_GameObject_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_CurrentPrisonerObject", "GameObject");
+        NativeMethodInfoPtr_set_CurrentPrisonerObject_Private_set_Void_GameObject_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "set_CurrentPrisonerObject", "System.Void", "GameObject");
+        NativeMethodInfoPtr_get__currentPrisonerInfo_Private_get_PrisonerInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get__currentPrisonerInfo", "PrisonerInfo");
+        NativeMethodInfoPtr_get__currentPrisonerButton_Private_get_PrisonerButton_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get__currentPrisonerButton", "PrisonerButton");
+        NativeMethodInfoPtr_get__currentVoiceProfile_Private_get_NPC_VoiceProfile_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get__currentVoiceProfile", "NPC_VoiceProfile");
+        NativeMethodInfoPtr_get_Prisoners_Public_get_List_1_PrisonerInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_Prisoners", "System.Collections.Generic.List<PrisonerInfo>");
+        NativeMethodInfoPtr_set_Prisoners_Private_set_Void_List_1_PrisonerInfo_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "set_Prisoners", "System.Void", "System.Collections.Generic.List<PrisonerInfo>");
+        NativeMethodInfoPtr_get_MaterialSprites_Public_get_List_1_Sprite_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_MaterialSprites", "System.Collections.Generic.List<Sprite>");
+        NativeMethodInfoPtr_get_PrefabSprites_Public_get_List_1_Sprite_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_PrefabSprites", "System.Collections.Generic.List<Sprite>");
+        NativeMethodInfoPtr_get_PrisonerButtons_Public_get_List_1_CreatorButton_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_PrisonerButtons", "System.Collections.Generic.List<CreatorButton>");
+        NativeMethodInfoPtr_get_CurrentPrisonerID_Public_get_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_CurrentPrisonerID", "System.Int32");
+        NativeMethodInfoPtr_get_CurrentMaterialID_Public_get_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_CurrentMaterialID", "System.Int32");
+        NativeMethodInfoPtr_get_CurrentPrefabID_Public_get_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_CurrentPrefabID", "System.Int32");
+        NativeMethodInfoPtr_get_PrefabBodyButtons_Public_get_List_1_CreatorButton_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_PrefabBodyButtons", "System.Collections.Generic.List<CreatorButton>");
+        NativeMethodInfoPtr_set_PrefabBodyButtons_Public_set_Void_List_1_CreatorButton_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "set_PrefabBodyButtons", "System.Void", "System.Collections.Generic.List<CreatorButton>");
+        NativeMethodInfoPtr_get_BodiesContent_Public_get_Transform_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_BodiesContent", "Transform");
+        NativeMethodInfoPtr_get_SkinsContent_Public_get_Transform_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_SkinsContent", "Transform");
+    }
 }

@@ -5,6 +5,14 @@ using UnityEngine;
 /// </summary>
 public class NPCInteraction : MonoBehaviour
 {
+	public NPCInteraction()
+	{
+	}
+
+	public NPCInteraction(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public virtual void Initialize(NPC_References npc)
 	{
 	}

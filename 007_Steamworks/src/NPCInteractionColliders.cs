@@ -7,6 +7,14 @@ using UnityEngine.UI;
 
 public class NPCInteractionColliders : MonoBehaviour
 {
+    public NPCInteractionColliders()
+    {
+    }
+
+    public NPCInteractionColliders(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
 
     public CapsuleCollider? headCollider;
     public CapsuleCollider? bodyCollider;

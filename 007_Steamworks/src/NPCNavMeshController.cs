@@ -364,10 +364,10 @@ public class NPCNavMeshController : MonoBehaviour
         set
         {
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = value2 + (int)IL2CPP.il2cpp_field_get_offset(NPCNavMeshController.NativeFieldInfoPtr__navMeshAgent);
+            IntPtr @field = value2 + (int)IL2CPP.il2cpp_field_get_offset(NPCNavMeshController.NativeFieldInfoPtr__navMeshAgent);
             // The store goes through the GC write barrier instead of a raw pointer write, so the
             // collector sees the new reference. Assigning null writes a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -394,10 +394,10 @@ public class NPCNavMeshController : MonoBehaviour
         set
         {
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = value2 + (int)IL2CPP.il2cpp_field_get_offset(NPCNavMeshController.NativeFieldInfoPtr__navMeshObstacle);
+            IntPtr @field = value2 + (int)IL2CPP.il2cpp_field_get_offset(NPCNavMeshController.NativeFieldInfoPtr__navMeshObstacle);
             // Uses the write barrier for the same reason as the agent setter; null clears the
             // field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -7,6 +7,14 @@ using UnityEngine.Events;
 /// </summary>
 public class NPC_Data : MonoBehaviour
 {
+    public NPC_Data()
+    {
+    }
+
+    public NPC_Data(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     // Fields
     public NPC_References _npcRefs;
     private bool _innocent;

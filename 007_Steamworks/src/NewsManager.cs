@@ -5,6 +5,14 @@ using TMPro;
 
 public class NewsManager : MonoBehaviour
 {
+	public NewsManager()
+	{
+	}
+
+	public NewsManager(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public string url;
 
 	public NewsPanelTextureHelper newsPanelTextureHelper;

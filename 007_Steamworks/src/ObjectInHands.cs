@@ -118,7 +118,7 @@ public class ObjectInHands : MonoBehaviour
     /// The description string is produced by the virtual getter, so a subclass may return different
     /// text. A null native string maps to null.
     /// </summary>
-    public unsafe string InteractionDescription {
+    public unsafe virtual string InteractionDescription {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 135405, XrefRangeEnd = 135409, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         get {
@@ -148,7 +148,7 @@ public class ObjectInHands : MonoBehaviour
     /// The value comes from the virtual getter, not from the _canInteract field. The two can differ
     /// when a subclass overrides it.
     /// </summary>
-    public unsafe bool CanInteract { [CallerCount(0)] get {
+    public unsafe virtual bool CanInteract { [CallerCount(0)] get {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** param = null;
@@ -236,7 +236,7 @@ public class ObjectInHands : MonoBehaviour
     }
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 135574, RefRangeEnd = 135576, XrefRangeStart = 135552, XrefRangeEnd = 135574, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe void MoveToPlayer(IObjectInHandsContainer receiverManager)
+    public unsafe virtual void MoveToPlayer(IObjectInHandsContainer receiverManager)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;

@@ -9,6 +9,14 @@ using FMODUnity;
 /// </summary>
 public class ObjectToUse : MonoBehaviour
 {
+	public ObjectToUse()
+	{
+	}
+
+	public ObjectToUse(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	string _nameID;
 
 	

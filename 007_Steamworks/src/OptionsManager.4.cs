@@ -689,4 +689,155 @@ public partial class OptionsManager : MonoBehaviour
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(OptionsManager.NativeFieldInfoPtr_OnMasterVolumeChanged), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    public OptionsManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static OptionsManager()
+    {
+        Il2CppClassPointerStore<OptionsManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "OptionsManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr);
+        NativeFieldInfoPtr_OnChangeShadows = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "OnChangeShadows");
+        NativeFieldInfoPtr_OnMasterVolumeChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "OnMasterVolumeChanged");
+        NativeFieldInfoPtr__Instance_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "<Instance>k__BackingField");
+        NativeFieldInfoPtr__OptionsData_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "<OptionsData>k__BackingField");
+        NativeFieldInfoPtr__postProcessController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "_postProcessController");
+        NativeFieldInfoPtr_autoPauseToggle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "autoPauseToggle");
+        NativeFieldInfoPtr_censorshipToggle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "censorshipToggle");
+        NativeFieldInfoPtr_changeBindingsManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "changeBindingsManager");
+        NativeFieldInfoPtr_codeRedeemButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "codeRedeemButton");
+        NativeFieldInfoPtr_codeRedeemInputField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "codeRedeemInputField");
+        NativeFieldInfoPtr_defaultOptionsButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "defaultOptionsButton");
+        NativeFieldInfoPtr_difficultyChooseDropdownMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "difficultyChooseDropdownMenu");
+        NativeFieldInfoPtr_faceTrakingToggle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "faceTrakingToggle");
+        NativeFieldInfoPtr_invertMouseX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "invertMouseX");
+        NativeFieldInfoPtr_invertMouseY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "invertMouseY");
+        NativeFieldInfoPtr_languageChooseDropdownMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "languageChooseDropdownMenu");
+        NativeFieldInfoPtr_noBobToggle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "noBobToggle");
+        NativeFieldInfoPtr_sensitivityAimRatioSlider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "sensitivityAimRatioSlider");
+        NativeFieldInfoPtr_sensitivityGunRatioSlider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "sensitivityGunRatioSlider");
+        NativeFieldInfoPtr_sensitivityMouseSlider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "sensitivityMouseSlider");
+        NativeFieldInfoPtr_sprintFov = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "sprintFov");
+        NativeFieldInfoPtr_tipsToggle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "tipsToggle");
+        NativeFieldInfoPtr_tutorialsToggle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "tutorialsToggle");
+        NativeFieldInfoPtr_twitchOptionsController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "twitchOptionsController");
+        NativeFieldInfoPtr_usePlayfabToggle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, "usePlayfabToggle");
+        NativeMethodInfoPtr_GetResolutionsAvailable_Public_Static_List_1_Resolution_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "GetResolutionsAvailable", "System.Collections.Generic.List<Resolution>");
+        NativeMethodInfoPtr_OnRedeemCodeButtonClicked_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "OnRedeemCodeButtonClicked", "System.Void");
+        NativeMethodInfoPtr_ResetInputKeybindings_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "ResetInputKeybindings", "System.Void");
+        NativeMethodInfoPtr_ResetOptionsAccessibilityTab_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "ResetOptionsAccessibilityTab", "System.Void");
+        NativeMethodInfoPtr_ResetOptionsControlsCard_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "ResetOptionsControlsCard", "System.Void");
+        NativeMethodInfoPtr_ResetOptionsGraphicsCard_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "ResetOptionsGraphicsCard", "System.Void");
+        NativeMethodInfoPtr_ResetOptionsOthersCard_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "ResetOptionsOthersCard", "System.Void");
+        NativeMethodInfoPtr_ResetOptionsVolumeTab_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "ResetOptionsVolumeTab", "System.Void");
+        NativeMethodInfoPtr_SetDisplaySelectList_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "SetDisplaySelectList", "System.Void");
+        NativeMethodInfoPtr_SetInputBindings_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "SetInputBindings", "System.Void");
+        NativeMethodInfoPtr_SetLoadedSettings_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "SetLoadedSettings", "System.Void");
+        NativeMethodInfoPtr_SetScreenResolutionList_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "SetScreenResolutionList", "System.Void");
+        NativeMethodInfoPtr_SetShadowsType_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "SetShadowsType", "System.Void");
+        NativeMethodInfoPtr_SetUIElementsAudioValue_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "SetUIElementsAudioValue", "System.Void");
+        NativeMethodInfoPtr_SetUIElementsControlsValue_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "SetUIElementsControlsValue", "System.Void");
+        NativeMethodInfoPtr_SetUIElementsGraphicsValue_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "SetUIElementsGraphicsValue", "System.Void");
+        NativeMethodInfoPtr_SetUIElementsOthersValue_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "SetUIElementsOthersValue", "System.Void");
+        NativeMethodInfoPtr_UpdateBindingsDisplay_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "UpdateBindingsDisplay", "System.Void");
+        NativeMethodInfoPtr_UpdateBindingsOverridesSave_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "UpdateBindingsOverridesSave", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr_get_UsePlayfabToggle_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "get_UsePlayfabToggle", "Toggle");
+        NativeMethodInfoPtr_get__control_Private_get_InputActionAsset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionsManager>.NativeClassPtr, false, "get__control", "InputActionAsset");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_OnChangeShadows;
+
+    private static readonly IntPtr NativeFieldInfoPtr_OnMasterVolumeChanged;
+
+    private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__OptionsData_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__postProcessController;
+
+    private static readonly IntPtr NativeFieldInfoPtr_autoPauseToggle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_censorshipToggle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_changeBindingsManager;
+
+    private static readonly IntPtr NativeFieldInfoPtr_codeRedeemButton;
+
+    private static readonly IntPtr NativeFieldInfoPtr_codeRedeemInputField;
+
+    private static readonly IntPtr NativeFieldInfoPtr_defaultOptionsButton;
+
+    private static readonly IntPtr NativeFieldInfoPtr_difficultyChooseDropdownMenu;
+
+    private static readonly IntPtr NativeFieldInfoPtr_faceTrakingToggle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_invertMouseX;
+
+    private static readonly IntPtr NativeFieldInfoPtr_invertMouseY;
+
+    private static readonly IntPtr NativeFieldInfoPtr_languageChooseDropdownMenu;
+
+    private static readonly IntPtr NativeFieldInfoPtr_noBobToggle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_sensitivityAimRatioSlider;
+
+    private static readonly IntPtr NativeFieldInfoPtr_sensitivityGunRatioSlider;
+
+    private static readonly IntPtr NativeFieldInfoPtr_sensitivityMouseSlider;
+
+    private static readonly IntPtr NativeFieldInfoPtr_sprintFov;
+
+    private static readonly IntPtr NativeFieldInfoPtr_tipsToggle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_tutorialsToggle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_twitchOptionsController;
+
+    private static readonly IntPtr NativeFieldInfoPtr_usePlayfabToggle;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetResolutionsAvailable_Public_Static_List_1_Resolution_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnRedeemCodeButtonClicked_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetInputKeybindings_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetOptionsAccessibilityTab_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetOptionsControlsCard_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetOptionsGraphicsCard_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetOptionsOthersCard_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetOptionsVolumeTab_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetDisplaySelectList_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetInputBindings_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetLoadedSettings_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetScreenResolutionList_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetShadowsType_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetUIElementsAudioValue_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetUIElementsControlsValue_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetUIElementsGraphicsValue_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetUIElementsOthersValue_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateBindingsDisplay_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateBindingsOverridesSave_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_UsePlayfabToggle_Public_get_Toggle_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get__control_Private_get_InputActionAsset_0;
 }

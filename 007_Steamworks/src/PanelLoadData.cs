@@ -9,6 +9,10 @@ using UnityEngine.UI;
 
 public class PanelLoadData : MonoBehaviour
 {
+	public PanelLoadData(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	[UsedImplicitly]
 	public PanelLoadData()
 	{

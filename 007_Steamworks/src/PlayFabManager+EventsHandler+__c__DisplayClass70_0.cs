@@ -17,6 +17,16 @@ public partial class PlayFabManager : MonoBehaviour
         // Nested type: PlayFabManager.EventsHandler.<>c__DisplayClass70_0
         public sealed partial class __c__DisplayClass70_0 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_onSuccess;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_onFailure;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_data;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
             /// <summary>
             /// Forwards to the native closure body with no arguments; the call is dispatched by the
             /// method pointer resolved in the static constructor, so it fails if that lookup found

@@ -8,6 +8,82 @@ public partial class PlayFabManager : UnityEngine.MonoBehaviour
 {
     public partial class EventsHandler : Il2CppSystem.Object
     {
+        static EventsHandler()
+        {
+            Il2CppClassPointerStore<EventsHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, "EventsHandler");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr);
+            NativeFieldInfoPtr_GUARDS_REACTIONS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, "GUARDS_REACTIONS");
+            NativeFieldInfoPtr_MINIGAME_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, "MINIGAME_NAME");
+            NativeFieldInfoPtr_MINIGAME_SKIPPED = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, "MINIGAME_SKIPPED");
+            NativeFieldInfoPtr_PRISONERS_REACTIONS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, "PRISONERS_REACTIONS");
+            NativeFieldInfoPtr_ROUTINE_ENTRY_INDEX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, "ROUTINE_ENTRY_INDEX");
+            NativeFieldInfoPtr_ROUTINE_NAME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, "ROUTINE_NAME");
+            NativeFieldInfoPtr_ROUTINE_STATUS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, "ROUTINE_STATUS");
+            NativeMethodInfoPtr_ConsciousnessLostRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_ConsciousnessLostData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "ConsciousnessLostRequestEnqueue", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "ConsciousnessLostData");
+            NativeMethodInfoPtr_ConsciousnessLostRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_ConsciousnessLostData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "ConsciousnessLostRequest", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "ConsciousnessLostData");
+            NativeMethodInfoPtr_ContrabandRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_ContrabandData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "ContrabandRequestEnqueue", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "ContrabandData");
+            NativeMethodInfoPtr_ContrabandRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_ContrabandData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "ContrabandRequest", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "ContrabandData");
+            NativeMethodInfoPtr_DayTimeRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_DayTimeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "DayTimeRequestEnqueue", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "DayTimeData");
+            NativeMethodInfoPtr_DayTimeRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_DayTimeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "DayTimeRequest", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "DayTimeData");
+            NativeMethodInfoPtr_FinishMinigameRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_MinigameData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "FinishMinigameRequestEnqueue", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "MinigameData");
+            NativeMethodInfoPtr_FinishMinigameRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_MinigameData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "FinishMinigameRequest", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "MinigameData");
+            NativeMethodInfoPtr_FinishRoutineRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_RoutineData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "FinishRoutineRequestEnqueue", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "RoutineData");
+            NativeMethodInfoPtr_FinishRoutineRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_RoutineData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "FinishRoutineRequest", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "RoutineData");
+            NativeMethodInfoPtr_GameOverRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_GameOverData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "GameOverRequestEnqueue", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "GameOverData");
+            NativeMethodInfoPtr_GameOverRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_GameOverData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "GameOverRequest", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "GameOverData");
+            NativeMethodInfoPtr_PlayFabManagerRiotTasksRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_RiotTasksData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "PlayFabManagerRiotTasksRequest", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "RiotTasksData");
+            NativeMethodInfoPtr_RiotNegotationsRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_RiotNegotiationsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "RiotNegotationsRequestEnqueue", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "RiotNegotiationsData");
+            NativeMethodInfoPtr_RiotNegotationsRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_RiotNegotiationsData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, false, "RiotNegotationsRequest", "System.Void", "System.Action<WriteEventResponse>", "System.Action<PlayFabError>", "RiotNegotiationsData");
+        }
+
+        public EventsHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_GUARDS_REACTIONS;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MINIGAME_NAME;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MINIGAME_SKIPPED;
+
+        private static readonly IntPtr NativeFieldInfoPtr_PRISONERS_REACTIONS;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ROUTINE_ENTRY_INDEX;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ROUTINE_NAME;
+
+        private static readonly IntPtr NativeFieldInfoPtr_ROUTINE_STATUS;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ConsciousnessLostRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_ConsciousnessLostData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ConsciousnessLostRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_ConsciousnessLostData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ContrabandRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_ContrabandData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ContrabandRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_ContrabandData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DayTimeRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_DayTimeData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DayTimeRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_DayTimeData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FinishMinigameRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_MinigameData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FinishMinigameRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_MinigameData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FinishRoutineRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_RoutineData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FinishRoutineRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_RoutineData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GameOverRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_GameOverData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GameOverRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_GameOverData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_PlayFabManagerRiotTasksRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_RiotTasksData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RiotNegotationsRequestEnqueue_Internal_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_RiotNegotiationsData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RiotNegotationsRequest_Private_Static_Void_Action_1_WriteEventResponse_Action_1_PlayFabError_RiotNegotiationsData_0;
+
         /// <summary>
         /// Event key name shared with native code; it lives in a native static field, not a managed
         /// one.

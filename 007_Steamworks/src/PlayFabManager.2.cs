@@ -55,56 +55,5 @@ public partial class PlayFabManager : MonoBehaviour {
     /// Starts false and is not tied to currentStatus in the shown code, so the two can disagree.
     /// </summary>
     public static bool loggedIn = false;
-    public partial class RequestHandler : Il2CppSystem.Object
-    {
-        public static RequestType START_NEW_GAME;
-        public static RequestType FINISH_PROLOGUE;
-        public static RequestType DID_PLAYER_FINISH_PROLOGUE;
-        public static RequestType CHECK_REWARD_QUICK_BUY;
-        public static RequestType CHANGE_PRISON_MONEY;
-        public static RequestType CHANGE_PLAYER_MONEY;
-        public static RequestType GET_PLAYED_GAMES_NUMBER_STATISTICS;
-        public static RequestType INCREASE_BRIEFING_COUNT;
-        public static RequestType INCREASE_SECURE_CONTRABAND_VALUE;
-        public static RequestType INCREASE_TAKEN_CONTRABAND_VALUE;
-        public static RequestType INCREASE_PACIFIED_PRISONERS_USING_GUN;
-        public static RequestType INCREASE_PACIFIED_PRISONERS_USING_GUN_MONTHLY;
-        public static RequestType INCREASE_PACIFIED_PRISONERS_USING_NIGHTSTICK;
-        public static RequestType INCREASE_PACIFIED_PRISONERS_USING_NIGHTSTICK_MONTHLY;
-        public static RequestType INCREASE_PACIFIED_PRISONERS_USING_PEPPER_SPRAY;
-        public static RequestType INCREASE_PACIFIED_PRISONERS_USING_TESER;
-        public static RequestType INCREASE_PACIFIED_PRISONERS_USING_TESER_MONTHLY;
-        public static RequestType INCREASE_PACIFIED_PRISONERS;
-        public static RequestType INCREASE_PACIFIED_GUARDS_USING_GUN;
-        public static RequestType INCREASE_PACIFIED_GUARDS_USING_NIGHTSTICK;
-        public static RequestType INCREASE_PACIFIED_GUARDS_USING_PEPPER_SPRAY;
-        public static RequestType INCREASE_PACIFIED_GUARDS_USING_TESER;
-        public static RequestType INCREASE_PACIFIED_GUARDS;
-        public static RequestType PACIFIED_PRISONERS;
-        public static RequestType PACIFIED_PRISONERS_MONTHLY;
-        public static RequestType PACIFIED_GUARDS;
-        public static RequestType PACIFIED_GUARDS_MONTHLY;
-        public static RequestType MOST_CONTRABAND_FOUNDS;
-        public static RequestType MOST_CONTRABAND_FOUNDS_MONTHLY;
-        public static RequestType MOST_CONTRABAND_SECURED;
-        public static RequestType MOST_CONTRABAND_SECURED_MONTHLY;
-        public static RequestType MOST_CONTRABAND_STOLEN;
-        public static RequestType MOST_CONTRABAND_STOLEN_MONTHLY;
-        public static RequestType PLAYING_TIME;
-        public static RequestType PLAYING_TIME_MONTHLY;
-        public static RequestType TOTAL_MONEY;
-        public static RequestType PLAYER_MONEY;
-        public static RequestType PRISON_MONEY;
-
-        public static RequestType INCREASE_PLAYER_DEATHS;
-        public static RequestType INCREASE_PLAYING_TIME;
-        public static RequestType PRISONERS_CREATED_BY_OWN;
-        public static RequestType ROUTINE_FINISHED_AMOUNT;
-        /// <summary>
-        /// Inside RequestHandler this RequestType hides the outer int PlayedGamesNumber. Code in
-        /// this class must qualify it as PlayFabManager.PlayedGamesNumber to reach the counter.
-        /// </summary>
-        public static RequestType PlayedGamesNumber;
-    }
 
 }

@@ -157,7 +157,7 @@ public partial class PlayFabManager : MonoBehaviour
 			new GetPlayerStatisticsRequest
 			{
 				StatisticNames = new List<string>() {
-						PlayFabManager.GET_PLAYED_GAMES_NUMBER_STATISTICS
+						RequestHandler.GET_PLAYED_GAMES_NUMBER_STATISTICS
 				}
 			},
 			(result) =>
@@ -165,7 +165,7 @@ public partial class PlayFabManager : MonoBehaviour
 				
 				// First throws if no statistic has a matching name. That exception is raised
 				// inside the success callback, not passed to the error handler.
-				var ObjectTryGetValue = result.Statistics.Where(statistic => statistic.StatisticName == PlayFabManager.GET_PLAYED_GAMES_NUMBER_STATISTICS).First<StatisticValue>();
+				var ObjectTryGetValue = result.Statistics.Where(statistic => statistic.StatisticName == RequestHandler.GET_PLAYED_GAMES_NUMBER_STATISTICS).First<StatisticValue>();
 
 				// The game count comes from the statistic's Version, not its Value, and the count
 				// is one lower than the version. For example, Version 5 gives 4 played games and

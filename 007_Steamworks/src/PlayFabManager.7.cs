@@ -11,6 +11,8 @@ public partial class PlayFabManager : MonoBehaviour
     {
         public sealed partial class __c__DisplayClass91_0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_onFailure;
+
             public unsafe Il2CppSystem.Action<PlayFabError> onFailure
             {
                 get
@@ -48,11 +50,26 @@ public partial class PlayFabManager : MonoBehaviour
                     IL2CPP.il2cpp_gc_wbarrier_set_field(il2cpp_ToPtrOnStack, (IntPtr)((byte*)(void*)il2cpp_ToPtrOnStack + (int)IL2CPP.il2cpp_field_get_offset(PlayFabManager.EventsHandler.__c__DisplayClass91_0.NativeFieldInfoPtr_onFailure)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+
+            static __c__DisplayClass91_0()
+            {
+                Il2CppClassPointerStore<PlayFabManager.EventsHandler.__c__DisplayClass91_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, "<>c__DisplayClass91_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabManager.EventsHandler.__c__DisplayClass91_0>.NativeClassPtr);
+                NativeFieldInfoPtr_onFailure = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabManager.EventsHandler.__c__DisplayClass91_0>.NativeClassPtr, "onFailure");
+            }
+
+            public __c__DisplayClass91_0(nint pointer) : base(pointer)
+            {
+            }
         }
     }
 
     public abstract partial class MyLeaderboards : Il2CppSystem.Object
     {
+        public enum Category
+        {
+        }
+
         private static readonly nint NativeFieldInfoPtr_Leaderboards;
 
         public MyLeaderboards(nint a) : base(a)
@@ -523,6 +540,24 @@ public partial class PlayFabManager : MonoBehaviour
             // array lasts only until this call returns.
             IL2CPP.il2cpp_runtime_invoke(PlayFabManager.__c.NativeMethodInfoPtr__IncreasePacifiedPrisonersRequestEnqueue_b__18_0_Internal_Void_ExecuteCloudScriptResult_0, self, (void**)args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        public __c(nint pointer) : base(pointer)
+        {
+        }
+
+        static __c()
+        {
+            Il2CppClassPointerStore<PlayFabManager.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabManager.__c>.NativeClassPtr);
+            NativeMethodInfoPtr__IncreasePacifiedPrisonersRequestEnqueue_b__18_0_Internal_Void_ExecuteCloudScriptResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager.__c>.NativeClassPtr, false, "<IncreasePacifiedPrisonersRequestEnqueue>b__18_0", "System.Void", "ExecuteCloudScriptResult");
+            NativeMethodInfoPtr__IncreasePlayerDeathsRequestEnqueue_b__17_0_Internal_Void_ExecuteCloudScriptResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager.__c>.NativeClassPtr, false, "<IncreasePlayerDeathsRequestEnqueue>b__17_0", "System.Void", "ExecuteCloudScriptResult");
+            NativeMethodInfoPtr__IncreasePlayerDeathsRequestEnqueue_b__17_1_Internal_Void_PlayFabError_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager.__c>.NativeClassPtr, false, "<IncreasePlayerDeathsRequestEnqueue>b__17_1", "System.Void", "PlayFabError");
+            NativeMethodInfoPtr__IncreasePlayingTimeRequestEnqueue_b__16_0_Internal_Void_ExecuteCloudScriptResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager.__c>.NativeClassPtr, false, "<IncreasePlayingTimeRequestEnqueue>b__16_0", "System.Void", "ExecuteCloudScriptResult");
+            NativeMethodInfoPtr__IncreasePlayingTimeRequestEnqueue_b__16_1_Internal_Void_PlayFabError_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager.__c>.NativeClassPtr, false, "<IncreasePlayingTimeRequestEnqueue>b__16_1", "System.Void", "PlayFabError");
+            NativeMethodInfoPtr__PrisonersCreatedByOwnRequestEnqueue_b__15_0_Internal_Void_ExecuteCloudScriptResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager.__c>.NativeClassPtr, false, "<PrisonersCreatedByOwnRequestEnqueue>b__15_0", "System.Void", "ExecuteCloudScriptResult");
+            NativeMethodInfoPtr__PrisonersCreatedByOwnRequestEnqueue_b__15_1_Internal_Void_PlayFabError_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager.__c>.NativeClassPtr, false, "<PrisonersCreatedByOwnRequestEnqueue>b__15_1", "System.Void", "PlayFabError");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager.__c>.NativeClassPtr, false, ".ctor", "System.Void");
         }
     }
 }

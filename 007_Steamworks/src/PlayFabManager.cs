@@ -227,6 +227,31 @@ public partial class PlayFabManager : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	static PlayFabManager()
+	{
+		Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayFabManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr);
+		NativeMethodInfoPtr_get_PlayFabId_Public_Static_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "get_PlayFabId", "System.String");
+		NativeMethodInfoPtr_PrisonersCreatedByOwnRequestEnqueue_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "PrisonersCreatedByOwnRequestEnqueue", "System.Void");
+		NativeMethodInfoPtr_IncreasePlayerDeathsRequestEnqueue_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "IncreasePlayerDeathsRequestEnqueue", "System.Void");
+		NativeMethodInfoPtr_DidPlayerFinishPrologue_Public_Static_Void_Action_1_ExecuteCloudScriptResult_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "DidPlayerFinishPrologue", "System.Void", "System.Action<ExecuteCloudScriptResult>", "System.Action");
+		NativeMethodInfoPtr_DidPlayerQuickBuy_Public_Static_Void_Action_1_ExecuteCloudScriptResult_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "DidPlayerQuickBuy", "System.Void", "System.Action<ExecuteCloudScriptResult>", "System.Action");
+		NativeMethodInfoPtr_IncreaseRoutineFinishedAmountRequestEnqueue_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "IncreaseRoutineFinishedAmountRequestEnqueue", "System.Void");
+		NativeMethodInfoPtr_IncreaseBriefingCountRequestEnqueue_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "IncreaseBriefingCountRequestEnqueue", "System.Void");
+		NativeMethodInfoPtr_GetLeaderBoardsAroundPlayerRequestEnqueue_Public_Static_Void_GetLeaderboardAroundPlayerRequest_Action_1_GetLeaderboardAroundPlayerResult_Action_1_PlayFabError_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "GetLeaderBoardsAroundPlayerRequestEnqueue", "System.Void", "GetLeaderboardAroundPlayerRequest", "System.Action<GetLeaderboardAroundPlayerResult>", "System.Action<PlayFabError>");
+		NativeMethodInfoPtr_GetPlayedGamesNumberStatistic_Public_Static_Void_List_1_String_Action_1_GetPlayerStatisticsResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "GetPlayedGamesNumberStatistic", "System.Void", "System.Collections.Generic.List<System.String>", "System.Action<GetPlayerStatisticsResult>");
+		NativeMethodInfoPtr_StoryProgressRequestEnqueue_Internal_Static_Void_StoryProgressData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "StoryProgressRequestEnqueue", "System.Void", "StoryProgressData");
+		NativeMethodInfoPtr_FinishSideQuestRequestEnqueue_Public_Static_Void_FinishSideQuestData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "FinishSideQuestRequestEnqueue", "System.Void", "FinishSideQuestData");
+		NativeMethodInfoPtr_SetLevelOfDifficultyRequestEnqueue_Public_Static_Void_LevelOfDifficultyData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "SetLevelOfDifficultyRequestEnqueue", "System.Void", "LevelOfDifficultyData");
+		NativeMethodInfoPtr_StartSideQuestRequestEnqueue_Public_Static_Void_StartSideQuestData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "StartSideQuestRequestEnqueue", "System.Void", "StartSideQuestData");
+		NativeMethodInfoPtr_PlayerDeathRequestEnqueue_Public_Static_Void_PlayerDeathData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "PlayerDeathRequestEnqueue", "System.Void", "PlayerDeathData");
+		NativeMethodInfoPtr_StartRoutineRequestEnqueue_Public_Static_Void_StartRoutineData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "StartRoutineRequestEnqueue", "System.Void", "StartRoutineData");
+		NativeMethodInfoPtr_FPSDataRequestEnqueue_Public_Static_Void_FPSData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "FPSDataRequestEnqueue", "System.Void", "FPSData");
+		NativeMethodInfoPtr_QuitGameRequestEnqueue_Public_Static_Void_QuitGameData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "QuitGameRequestEnqueue", "System.Void", "QuitGameData");
+		NativeMethodInfoPtr_EndDayRequestEnqueue_Public_Static_Void_EndDayData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, "EndDayRequestEnqueue", "System.Void", "EndDayData");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
 	/// <summary>
 	/// Each field and method handle is resolved once when the class is set up and stays read-only
 	/// afterwards. Every call above depends on the matching handle being valid.

@@ -9,6 +9,16 @@ public partial class PlayFabManager : MonoBehaviour
     {
         public sealed partial class __c__DisplayClass76_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_onSuccess;
+
+            private static readonly IntPtr NativeFieldInfoPtr_onFailure;
+
+            private static readonly IntPtr NativeFieldInfoPtr_data;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
             /// <summary>
             /// Runs once before any member of this wrapper is used. Every later field read, write
             /// or invoke depends on the handles resolved here, so a lookup that fails leaves them

@@ -169,6 +169,21 @@ public partial class PlayFabManager : MonoBehaviour
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ContrabandRequest_b__1_Internal_Void_PlayFabError_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
+
+            static __c__DisplayClass79_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventsHandler>.NativeClassPtr, "<>c__DisplayClass79_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr);
+                NativeFieldInfoPtr_onSuccess = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr, "onSuccess");
+                NativeFieldInfoPtr_onFailure = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr, "onFailure");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__ContrabandRequest_b__0_Internal_Void_WriteEventResponse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr, false, "<ContrabandRequest>b__0", "System.Void", "WriteEventResponse");
+                NativeMethodInfoPtr__ContrabandRequest_b__1_Internal_Void_PlayFabError_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass79_0>.NativeClassPtr, false, "<ContrabandRequest>b__1", "System.Void", "PlayFabError");
+            }
+
+            public __c__DisplayClass79_0(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }

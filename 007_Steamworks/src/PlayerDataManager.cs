@@ -229,6 +229,198 @@ public partial class PlayerDataManager : MonoBehaviour
 		}
 	}
 
+	public unsafe PlayerDataManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr))
+	{
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public PlayerDataManager(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public unsafe int PlayerMoney
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerMoney_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+	}
+
+	public unsafe int PrisonMoney
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default;
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrisonMoney_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+	}
+
+	public unsafe bool HasMoney(MoneyType moneyType, int amount)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&moneyType);
+		args[1] = (IntPtr)(&amount);
+		IntPtr exc = default;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasMoney_Public_Boolean_MoneyType_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	public unsafe bool UpdateMoney(MoneyType moneyType, int amount, string operationName, int operationID)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&moneyType);
+		args[1] = (IntPtr)(&amount);
+		args[2] = IL2CPP.ManagedStringToIl2Cpp(operationName);
+		args[3] = (IntPtr)(&operationID);
+		IntPtr exc = default;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMoney_Public_Boolean_MoneyType_Int32_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	public unsafe bool UpdatePlayerMoney(int amount, string operationName, int operationID)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&amount);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(operationName);
+		args[2] = (IntPtr)(&operationID);
+		IntPtr exc = default;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePlayerMoney_Public_Boolean_Int32_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	public unsafe bool UpdatePrisonMoney(int amount, string operationName, int operationID)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&amount);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(operationName);
+		args[2] = (IntPtr)(&operationID);
+		IntPtr exc = default;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePrisonMoney_Public_Boolean_Int32_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	public unsafe void UpdateRespect(NPC_Type npcType, int amount, string operationName, int operationID, bool updateUI)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[5];
+		args[0] = (IntPtr)(&npcType);
+		args[1] = (IntPtr)(&amount);
+		args[2] = IL2CPP.ManagedStringToIl2Cpp(operationName);
+		args[3] = (IntPtr)(&operationID);
+		args[4] = (IntPtr)(&updateUI);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRespect_Public_Void_NPC_Type_Int32_String_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetItemLevel(ShopSystem.ShopItemData itemData, int level)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(itemData);
+		args[1] = (IntPtr)(&level);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetItemLevel_Public_Void_ShopItemData_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetSkinBought(ShopSystem.ShopItemData itemData, string skinID)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(itemData);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(skinID);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSkinBought_Public_Void_ShopItemData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe static bool LoadDataFromFile()
+	{
+		IntPtr exc = default;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadDataFromFile_Public_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	public unsafe void SaveDataToFile()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveDataToFile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe static void NewGame(GameModeType gameMode)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&gameMode);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewGame_Public_Static_Void_GameModeType_0, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe static void DeleteData(PlayerData playerData)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(playerData);
+		IntPtr exc = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteData_Public_Static_Void_PlayerData_0, IntPtr.Zero, (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static PlayerDataManager()
+	{
+		Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerDataManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeMethodInfoPtr_get_PlayerDatas_Public_Static_get_List_1_PlayerData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_PlayerDatas", "System.Collections.Generic.List<PlayerData>");
+		NativeMethodInfoPtr_set_PlayerDatas_Private_Static_set_Void_List_1_PlayerData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "set_PlayerDatas", "System.Void", "System.Collections.Generic.List<PlayerData>");
+		NativeMethodInfoPtr_get_PlayerActualData_Public_get_PlayerData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_PlayerActualData", "PlayerData");
+		NativeMethodInfoPtr_get_Instance_Public_Static_get_PlayerDataManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_Instance", "PlayerDataManager");
+		NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_PlayerDataManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "set_Instance", "System.Void", "PlayerDataManager");
+		NativeMethodInfoPtr_get_PlayerMoneyOperations_Public_get_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_PlayerMoneyOperations", "System.Collections.Generic.List<System.String>");
+		NativeMethodInfoPtr_get_PrisonMoneyOperations_Public_get_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_PrisonMoneyOperations", "System.Collections.Generic.List<System.String>");
+		NativeMethodInfoPtr_get_PrisonersRespectOperations_Public_get_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_PrisonersRespectOperations", "System.Collections.Generic.List<System.String>");
+		NativeMethodInfoPtr_get_GuardsRespectOperations_Public_get_List_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_GuardsRespectOperations", "System.Collections.Generic.List<System.String>");
+		NativeMethodInfoPtr_get_IsIsolationWardFree_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_IsIsolationWardFree", "System.Boolean");
+		NativeMethodInfoPtr_get_PunishStayInCellDayCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_PunishStayInCellDayCount", "System.Int32");
+		NativeMethodInfoPtr_InitSingleton_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "InitSingleton", "System.Void");
+		NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "Init", "System.Void");
+		NativeMethodInfoPtr_get_DayCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_DayCount", "System.Int32");
+		NativeMethodInfoPtr_get_SkippedDays_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_SkippedDays", "System.Int32");
+		NativeMethodInfoPtr_get_PlayerMoney_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_PlayerMoney", "System.Int32");
+		NativeMethodInfoPtr_get_PrisonMoney_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "get_PrisonMoney", "System.Int32");
+		NativeMethodInfoPtr_HasMoney_Public_Boolean_MoneyType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "HasMoney", "System.Boolean", "MoneyType", "System.Int32");
+		NativeMethodInfoPtr_UpdateMoney_Public_Boolean_MoneyType_Int32_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "UpdateMoney", "System.Boolean", "MoneyType", "System.Int32", "System.String", "System.Int32");
+		NativeMethodInfoPtr_UpdatePlayerMoney_Public_Boolean_Int32_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "UpdatePlayerMoney", "System.Boolean", "System.Int32", "System.String", "System.Int32");
+		NativeMethodInfoPtr_UpdatePrisonMoney_Public_Boolean_Int32_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "UpdatePrisonMoney", "System.Boolean", "System.Int32", "System.String", "System.Int32");
+		NativeMethodInfoPtr_UpdateRespect_Public_Void_NPC_Type_Int32_String_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "UpdateRespect", "System.Void", "NPC_Type", "System.Int32", "System.String", "System.Int32", "System.Boolean");
+		NativeMethodInfoPtr_SetItemLevel_Public_Void_ShopItemData_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "SetItemLevel", "System.Void", "ShopItemData", "System.Int32");
+		NativeMethodInfoPtr_SetSkinBought_Public_Void_ShopItemData_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "SetSkinBought", "System.Void", "ShopItemData", "System.String");
+		NativeMethodInfoPtr_LoadDataFromFile_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "LoadDataFromFile", "System.Boolean");
+		NativeMethodInfoPtr_SaveDataToFile_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "SaveDataToFile", "System.Void");
+		NativeMethodInfoPtr_NewGame_Public_Static_Void_GameModeType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "NewGame", "System.Void", "GameModeType");
+		NativeMethodInfoPtr_DeleteData_Public_Static_Void_PlayerData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDataManager>.NativeClassPtr, false, "DeleteData", "System.Void", "PlayerData");
+	}
+
 	/// <summary>
 	/// Each field and method handle below is filled in once when the type is first set up and is
 	/// then used by every call; a zero handle would make the matching invoke fail.

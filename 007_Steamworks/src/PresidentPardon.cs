@@ -5,6 +5,10 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class PresidentPardon : Il2CppSystem.Object
 {
+    public enum PresidentPardonType
+    {
+    }
+
     /// <summary>
     /// Wraps an existing native object by its pointer; it does not create a new object in the game.
     /// </summary>

@@ -212,4 +212,120 @@ public partial class PrisonerInfoGenerator : UnityEngine.MonoBehaviour
         get { return GetSentences(NativeFieldInfoPtr_historySentences4V1); }
         set { SetReferenceField(NativeFieldInfoPtr_historySentences4V1, IL2CPP.Il2CppObjectBaseToPtr(value)); }
     }
+
+    public PrisonerInfoGenerator()
+    {
+    }
+
+    public PrisonerInfoGenerator(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static PrisonerInfoGenerator()
+    {
+        Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PrisonerInfoGenerator");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr);
+        NativeFieldInfoPtr__AvailableNames_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "<AvailableNames>k__BackingField");
+        NativeFieldInfoPtr__CrimeID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "<CrimeID>k__BackingField");
+        NativeFieldInfoPtr__dateOfBirth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_dateOfBirth");
+        NativeFieldInfoPtr__isInited = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_isInited");
+        NativeFieldInfoPtr__prisonerInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_prisonerInfo");
+        NativeFieldInfoPtr__randomBlock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomBlock");
+        NativeFieldInfoPtr__randomCrime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomCrime");
+        NativeFieldInfoPtr__randomFingerprintsID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomFingerprintsID");
+        NativeFieldInfoPtr__randomFirstName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomFirstName");
+        NativeFieldInfoPtr__randomFirstNameID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomFirstNameID");
+        NativeFieldInfoPtr__randomHistory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomHistory");
+        NativeFieldInfoPtr__randomIDCard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomIDCard");
+        NativeFieldInfoPtr__randomIllnes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomIllnes");
+        NativeFieldInfoPtr__randomLastName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomLastName");
+        NativeFieldInfoPtr__randomLastNameID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomLastNameID");
+        NativeFieldInfoPtr__randomMaterialsID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomMaterialsID");
+        NativeFieldInfoPtr__randomNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomNumber");
+        NativeFieldInfoPtr__randomPrefabID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomPrefabID");
+        NativeFieldInfoPtr__randomSentenceTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomSentenceTime");
+        NativeFieldInfoPtr__randomSignatureID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomSignatureID");
+        NativeFieldInfoPtr__randomTimbre = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomTimbre");
+        NativeFieldInfoPtr__randomVoiceID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomVoiceID");
+        NativeFieldInfoPtr__randomVoiceSliderValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "_randomVoiceSliderValue");
+        NativeFieldInfoPtr_historySentences = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historySentences");
+        NativeFieldInfoPtr_historySentences1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historySentences1");
+        NativeFieldInfoPtr_historySentences2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historySentences2");
+        NativeFieldInfoPtr_historySentences3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historySentences3");
+        NativeFieldInfoPtr_historySentences3V1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historySentences3V1");
+        NativeFieldInfoPtr_historySentences3V2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historySentences3V2");
+        NativeFieldInfoPtr_historySentences4V1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historySentences4V1");
+        NativeFieldInfoPtr_historySentences4V2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historySentences4V2");
+        NativeFieldInfoPtr_historySentences5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historySentences5");
+        NativeFieldInfoPtr_historySentences6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historySentences6");
+        NativeFieldInfoPtr_historys = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonerInfoGenerator>.NativeClassPtr, "historys");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr__AvailableNames_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__CrimeID_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__dateOfBirth;
+
+    private static readonly IntPtr NativeFieldInfoPtr__isInited;
+
+    private static readonly IntPtr NativeFieldInfoPtr__prisonerInfo;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomBlock;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomCrime;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomFingerprintsID;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomFirstName;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomFirstNameID;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomHistory;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomIDCard;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomIllnes;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomLastName;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomLastNameID;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomMaterialsID;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomNumber;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomPrefabID;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomSentenceTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomSignatureID;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomTimbre;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomVoiceID;
+
+    private static readonly IntPtr NativeFieldInfoPtr__randomVoiceSliderValue;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historySentences;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historySentences1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historySentences2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historySentences3;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historySentences3V1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historySentences3V2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historySentences4V1;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historySentences4V2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historySentences5;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historySentences6;
+
+    private static readonly IntPtr NativeFieldInfoPtr_historys;
 }

@@ -213,13 +213,13 @@ public class PrisonersDataUploader : MonoBehaviour
 			{
 				// The offset is looked up on every access rather than cached; the field is a
 				// 32-bit int at that offset from the object start.
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)@field;
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				*(int*)field = value;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				*(int*)@field = value;
 			}
 		}
 
@@ -227,8 +227,8 @@ public class PrisonersDataUploader : MonoBehaviour
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				IntPtr intPtr2 = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				IntPtr intPtr2 = *(IntPtr*)@field;
 				// Zero means no current value, returned as null.
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -250,8 +250,8 @@ public class PrisonersDataUploader : MonoBehaviour
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__www_5__2);
-				IntPtr intPtr2 = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__www_5__2);
+				IntPtr intPtr2 = *(IntPtr*)@field;
 				// Zero means no request has been created yet or it was cleared; returned as null.
 				if (intPtr2 == IntPtr.Zero)
 				{

@@ -5,6 +5,10 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class PrisonersExtensionsManager : MonoBehaviour
 {
+    public enum UploadType
+    {
+    }
+
     public partial class UploadItemData : Il2CppSystem.Object
     {
         public unsafe string basePath

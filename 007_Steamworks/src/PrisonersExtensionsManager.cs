@@ -378,4 +378,81 @@ public partial class PrisonersExtensionsManager : MonoBehaviour
 
         private static readonly IntPtr NativeMethodInfoPtr_GetScreenShotFullFilePath_Internal_String_0;
     }
+
+    public PrisonersExtensionsManager()
+    {
+    }
+
+    public PrisonersExtensionsManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static PrisonersExtensionsManager()
+    {
+        Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PrisonersExtensionsManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr);
+        NativeFieldInfoPtr_DownloadedMaterials = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "DownloadedMaterials");
+        NativeFieldInfoPtr_FaceBasePath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "FaceBasePath");
+        NativeFieldInfoPtr_FaceFileExtension = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "FaceFileExtension");
+        NativeFieldInfoPtr_FaceModifierFileNamePrefix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "FaceModifierFileNamePrefix");
+        NativeFieldInfoPtr_FaceRelativeBasePath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "FaceRelativeBasePath");
+        NativeFieldInfoPtr_SkinBasePath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "SkinBasePath");
+        NativeFieldInfoPtr_SkinFileExtension = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "SkinFileExtension");
+        NativeFieldInfoPtr_SkinFileNamePrefix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "SkinFileNamePrefix");
+        NativeFieldInfoPtr_SkinRelativeBasePath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "SkinRelativeBasePath");
+        NativeFieldInfoPtr_UploadedMaterials = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "UploadedMaterials");
+        NativeFieldInfoPtr__Instance_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "<Instance>k__BackingField");
+        NativeFieldInfoPtr_customizedBodyButtonPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "customizedBodyButtonPrefab");
+        NativeFieldInfoPtr_lightsContainer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "lightsContainer");
+        NativeFieldInfoPtr_mainCameraPostProcessVolume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "mainCameraPostProcessVolume");
+        NativeFieldInfoPtr_npcCreatorView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "npcCreatorView");
+        NativeFieldInfoPtr_previousMaterialId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "previousMaterialId");
+        NativeFieldInfoPtr_rawImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "rawImage");
+        NativeFieldInfoPtr_screenShotManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "screenShotManager");
+        NativeFieldInfoPtr_screenshotPostProcessVolume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "screenshotPostProcessVolume");
+        NativeFieldInfoPtr_steamWorkshopCharactersLoaderManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "steamWorkshopCharactersLoaderManager");
+        NativeFieldInfoPtr_uploadBodyImageButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PrisonersExtensionsManager>.NativeClassPtr, "uploadBodyImageButton");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_DownloadedMaterials;
+
+    private static readonly IntPtr NativeFieldInfoPtr_FaceBasePath;
+
+    private static readonly IntPtr NativeFieldInfoPtr_FaceFileExtension;
+
+    private static readonly IntPtr NativeFieldInfoPtr_FaceModifierFileNamePrefix;
+
+    private static readonly IntPtr NativeFieldInfoPtr_FaceRelativeBasePath;
+
+    private static readonly IntPtr NativeFieldInfoPtr_SkinBasePath;
+
+    private static readonly IntPtr NativeFieldInfoPtr_SkinFileExtension;
+
+    private static readonly IntPtr NativeFieldInfoPtr_SkinFileNamePrefix;
+
+    private static readonly IntPtr NativeFieldInfoPtr_SkinRelativeBasePath;
+
+    private static readonly IntPtr NativeFieldInfoPtr_UploadedMaterials;
+
+    private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr_customizedBodyButtonPrefab;
+
+    private static readonly IntPtr NativeFieldInfoPtr_lightsContainer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_mainCameraPostProcessVolume;
+
+    private static readonly IntPtr NativeFieldInfoPtr_npcCreatorView;
+
+    private static readonly IntPtr NativeFieldInfoPtr_previousMaterialId;
+
+    private static readonly IntPtr NativeFieldInfoPtr_rawImage;
+
+    private static readonly IntPtr NativeFieldInfoPtr_screenShotManager;
+
+    private static readonly IntPtr NativeFieldInfoPtr_screenshotPostProcessVolume;
+
+    private static readonly IntPtr NativeFieldInfoPtr_steamWorkshopCharactersLoaderManager;
+
+    private static readonly IntPtr NativeFieldInfoPtr_uploadBodyImageButton;
 }

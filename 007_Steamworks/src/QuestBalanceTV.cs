@@ -2,6 +2,14 @@
 /// Balance values for the television activity, extending the shared incident balance settings.
 /// </summary>
 public class QuestBalanceTV : QuestBalanceIncydents {
+	public QuestBalanceTV()
+	{
+	}
+
+	public QuestBalanceTV(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	// Properties
 	public float AllTime { get; }
 	public float RequiredTime { get; }

@@ -211,7 +211,7 @@ public partial class QuestBase : MonoBehaviour
 		/// <summary>
 		/// Allocates the native object first, then runs its native constructor on it.
 		/// </summary>
-		[CallerCount(Count = 1)]
+		[CallerCount(1)]
 		public unsafe __c__DisplayClass53_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuestBase.__c__DisplayClass53_0>.NativeClassPtr))
 		{
 			IntPtr intPtr = IntPtr.Zero;
@@ -230,7 +230,7 @@ public partial class QuestBase : MonoBehaviour
 			}
 		}
 
-		[CallerCount(Count = 0)]
+		[CallerCount(0)]
 		public unsafe void _InitPrisonersInQuest_b__0(NPC_References p)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -294,7 +294,7 @@ public partial class QuestBase : MonoBehaviour
 		/// Native singleton-style holder of the static callbacks used by quest logic; the
 		/// per-callback cached fields are listed below.
 		/// </summary>
-		[CallerCount(Count = 1)]
+		[CallerCount(1)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuestBase.__c>.NativeClassPtr))
 		{
 			IntPtr intPtr = IntPtr.Zero;
@@ -302,7 +302,7 @@ public partial class QuestBase : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		[CallerCount(Count = 0)]
+		[CallerCount(0)]
 		public unsafe void _InitPrisonersInQuest_b__53_1(NPC_References p)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -314,7 +314,7 @@ public partial class QuestBase : MonoBehaviour
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144667, XrefRangeEnd = 144669, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		[CallerCount(Count = 0)]
+		[CallerCount(0)]
 		public unsafe bool _InitNextNaughtyIncydent_b__66_0(NPC_References x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -328,7 +328,7 @@ public partial class QuestBase : MonoBehaviour
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
-		[CallerCount(Count = 0)]
+		[CallerCount(0)]
 		public unsafe int _GetRandomIncydentKind_b__67_0(NaughtyIncydent x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -340,7 +340,7 @@ public partial class QuestBase : MonoBehaviour
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
-		[CallerCount(Count = 0)]
+		[CallerCount(0)]
 		public unsafe bool _GetRandomIncydentKind_b__67_2(NaughtyIncydent x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -352,7 +352,7 @@ public partial class QuestBase : MonoBehaviour
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
-		[CallerCount(Count = 0)]
+		[CallerCount(0)]
 		public unsafe bool _GetActualPossibleIncydents_b__68_0(NaughtyIncydent x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -364,7 +364,7 @@ public partial class QuestBase : MonoBehaviour
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
-		[CallerCount(Count = 0)]
+		[CallerCount(0)]
 		public unsafe bool _GetActualPossibleIncydents_b__68_1(NaughtyIncydent x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -376,7 +376,7 @@ public partial class QuestBase : MonoBehaviour
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
-		[CallerCount(Count = 0)]
+		[CallerCount(0)]
 		public unsafe bool _GetActualPossibleIncydents_b__68_2(NaughtyIncydent x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -388,7 +388,7 @@ public partial class QuestBase : MonoBehaviour
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
-		[CallerCount(Count = 0)]
+		[CallerCount(0)]
 		public unsafe bool _GetActualPossibleIncydents_b__68_3(NaughtyIncydent x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -400,7 +400,7 @@ public partial class QuestBase : MonoBehaviour
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
 
-		[CallerCount(Count = 0)]
+		[CallerCount(0)]
 		public unsafe bool _GetActualPossibleIncydents_b__68_4(NaughtyIncydent x)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -411,93 +411,5 @@ public partial class QuestBase : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
-
-		/// <summary>
-		/// Cached native delegates and the method pointers they wrap are resolved once in the
-		/// static constructor and then read only.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr___9;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__53_1;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__65_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__66_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__67_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__67_2;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__68_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__68_1;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__68_2;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__68_3;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__68_4;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__68_5;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__68_6;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__68_7;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__78_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__79_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__80_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__81_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__87_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__117_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr___9__122_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__InitPrisonersInQuest_b__53_1_Internal_Void_NPC_References_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__RandomizeStartTimeIncydents_b__65_0_Internal_Single_Single_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__InitNextNaughtyIncydent_b__66_0_Internal_Boolean_NPC_References_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetRandomIncydentKind_b__67_0_Internal_Int32_NaughtyIncydent_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetRandomIncydentKind_b__67_2_Internal_Boolean_NaughtyIncydent_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetActualPossibleIncydents_b__68_0_Internal_Boolean_NaughtyIncydent_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetActualPossibleIncydents_b__68_1_Internal_Boolean_NaughtyIncydent_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetActualPossibleIncydents_b__68_2_Internal_Boolean_NaughtyIncydent_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetActualPossibleIncydents_b__68_3_Internal_Boolean_NaughtyIncydent_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetActualPossibleIncydents_b__68_4_Internal_Boolean_NaughtyIncydent_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetActualPossibleIncydents_b__68_5_Internal_Boolean_NaughtyIncydent_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetActualPossibleIncydents_b__68_6_Internal_Boolean_NaughtyIncydent_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetActualPossibleIncydents_b__68_7_Internal_Boolean_NaughtyIncydent_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetNotBusyNPC_b__78_0_Internal_Boolean_NPC_References_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetRandomToNaughtyNpc_b__79_0_Internal_Boolean_NPC_References_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetIdleNPC_b__80_0_Internal_Boolean_NPC_References_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetNaughtyFightNpc_b__81_0_Internal_Boolean_NPC_References_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__GetNotBusyGuards_b__87_0_Internal_Boolean_NPC_References_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__RandomizeNaughtyPrisoner_b__117_0_Internal_Boolean_NPC_References_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__RandomExceptStatePrisonerList_b__122_0_Internal_Boolean_NPC_References_0;
 	}
 }

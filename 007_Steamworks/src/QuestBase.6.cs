@@ -71,6 +71,28 @@ public partial class QuestBase : MonoBehaviour
 				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2)) = value;
 			}
 		}
+
+		static _NaughtyIncydentEnumerator_d__64()
+		{
+			Il2CppClassPointerStore<_NaughtyIncydentEnumerator_d__64>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<QuestBase>.NativeClassPtr, "<NaughtyIncydentEnumerator>d__64");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_NaughtyIncydentEnumerator_d__64>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_NaughtyIncydentEnumerator_d__64>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_forceStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_NaughtyIncydentEnumerator_d__64>.NativeClassPtr, "forceStart");
+			NativeFieldInfoPtr_amount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_NaughtyIncydentEnumerator_d__64>.NativeClassPtr, "amount");
+			NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_NaughtyIncydentEnumerator_d__64>.NativeClassPtr, "<i>5__2");
+		}
+
+		public _NaughtyIncydentEnumerator_d__64(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_forceStart;
+
+		private static readonly IntPtr NativeFieldInfoPtr_amount;
+
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
 	}
 
 	/// <summary>

@@ -1,12 +1,4 @@
 using System;
-using Assets.Script.BalanceFile;
-using Assets.Scripts.DialoguesCore;
-using DialoguesCore;
-using DocumentCheck;
-using Documents;
-using Items.Items.ObjectItems;
-using UI;
-using UI.ClueWindows;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -252,4 +252,137 @@ public partial class QuestShower : QuestEscortBase
         if(exc!=IntPtr.Zero)
             throw new Il2CppException(exc);
     }
+
+    public QuestShower(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static QuestShower()
+    {
+        Il2CppClassPointerStore<QuestShower>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "QuestShower");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<QuestShower>.NativeClassPtr);
+        NativeFieldInfoPtr__Instance_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "<Instance>k__BackingField");
+        NativeFieldInfoPtr__IsSmellyInLockerRoom_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "<IsSmellyInLockerRoom>k__BackingField");
+        NativeFieldInfoPtr__allPrisonersToShower = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_allPrisonersToShower");
+        NativeFieldInfoPtr__chanceAppearSmellyPrisoner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_chanceAppearSmellyPrisoner");
+        NativeFieldInfoPtr__countPrisonerToEndShowerManagement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_countPrisonerToEndShowerManagement");
+        NativeFieldInfoPtr__countShowerPrisoner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_countShowerPrisoner");
+        NativeFieldInfoPtr__isIncydent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_isIncydent");
+        NativeFieldInfoPtr__isSmellyGuyFirst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_isSmellyGuyFirst");
+        NativeFieldInfoPtr__npcsToClear = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_npcsToClear");
+        NativeFieldInfoPtr__prisonerEndStayCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_prisonerEndStayCount");
+        NativeFieldInfoPtr__prisonersLockerRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_prisonersLockerRoom");
+        NativeFieldInfoPtr__questBalanceShower = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_questBalanceShower");
+        NativeFieldInfoPtr__respectPerShowerPrisoner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_respectPerShowerPrisoner");
+        NativeFieldInfoPtr__showerCabins = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_showerCabins");
+        NativeFieldInfoPtr__timeToEndShowerManagement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_timeToEndShowerManagement");
+        NativeFieldInfoPtr__tutorials = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "_tutorials");
+        NativeFieldInfoPtr_prisonersVisibleEndQuestWaypoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "prisonersVisibleEndQuestWaypoints");
+        NativeFieldInfoPtr_teleportContainer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "teleportContainer");
+        NativeFieldInfoPtr_teleportEndPointAfterShowerRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "teleportEndPointAfterShowerRoom");
+        NativeFieldInfoPtr_teleportPointBeforShowerInsideRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "teleportPointBeforShowerInsideRoom");
+        NativeFieldInfoPtr_teleportPointBeforShowerRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "teleportPointBeforShowerRoom");
+        NativeMethodInfoPtr_BackPreviousState_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "BackPreviousState", "System.Void", "NPC_References");
+        NativeMethodInfoPtr_BackToLastManager_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "BackToLastManager", "System.Void", "NPC_References");
+        NativeMethodInfoPtr_CheckEndManagement_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "CheckEndManagement", "System.Boolean");
+        NativeMethodInfoPtr_ForceResetSectorImpact_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "ForceResetSectorImpact", "System.Void");
+        NativeMethodInfoPtr_GetQuestNPCPrisonerOverheadBark_Public_Virtual_String_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "GetQuestNPCPrisonerOverheadBark", "System.String", "NPC_References");
+        NativeMethodInfoPtr_GetQuestNPCPrisonerUniversalDialogue_Public_Virtual_String_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "GetQuestNPCPrisonerUniversalDialogue", "System.String", "NPC_References");
+        NativeMethodInfoPtr_GoToPosition_Private_Void_NPC_References_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "GoToPosition", "System.Void", "NPC_References", "Transform");
+        NativeMethodInfoPtr_IsPrisonerInQuestRoomArea_Private_Boolean_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "IsPrisonerInQuestRoomArea", "System.Boolean", "NPC_References");
+        NativeMethodInfoPtr_KillPrisonerFromQuest_Public_Virtual_Boolean_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "KillPrisonerFromQuest", "System.Boolean", "NPC_References");
+        NativeMethodInfoPtr_PrisonerEndBehaviour_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "PrisonerEndBehaviour", "System.Void", "NPC_References");
+        NativeMethodInfoPtr_PrisonerGoToStayPoint_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "PrisonerGoToStayPoint", "System.Void", "NPC_References");
+        NativeMethodInfoPtr_RemovePrisonerFromQuestRoom_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "RemovePrisonerFromQuestRoom", "System.Void", "NPC_References");
+        NativeMethodInfoPtr_ResetPrisonerQuestData_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "ResetPrisonerQuestData", "System.Void", "NPC_References");
+        NativeMethodInfoPtr_ResetPrisoners_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "ResetPrisoners", "System.Void");
+        NativeMethodInfoPtr_SetSectorImpactOnEnd_Public_Virtual_Final_New_Void_AI_Sector_AI_Sector_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "SetSectorImpactOnEnd", "System.Void", "AI_Sector", "AI_Sector");
+        NativeMethodInfoPtr_SetSectorImpactOnStart_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "SetSectorImpactOnStart", "System.Void");
+        NativeMethodInfoPtr_TeleportBackStateNpc_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "TeleportBackStateNpc", "System.Void", "NPC_References");
+        NativeMethodInfoPtr_TeleportEndPointTrigger_Public_Void_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "TeleportEndPointTrigger", "System.Void", "Collider");
+        NativeMethodInfoPtr_UpdateQuestBenefits_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, "UpdateQuestBenefits", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__IsSmellyInLockerRoom_k__BackingField;
+
+    private static readonly IntPtr NativeFieldInfoPtr__allPrisonersToShower;
+
+    private static readonly IntPtr NativeFieldInfoPtr__chanceAppearSmellyPrisoner;
+
+    private static readonly IntPtr NativeFieldInfoPtr__countPrisonerToEndShowerManagement;
+
+    private static readonly IntPtr NativeFieldInfoPtr__countShowerPrisoner;
+
+    private static readonly IntPtr NativeFieldInfoPtr__isIncydent;
+
+    private static readonly IntPtr NativeFieldInfoPtr__isSmellyGuyFirst;
+
+    private static readonly IntPtr NativeFieldInfoPtr__npcsToClear;
+
+    private static readonly IntPtr NativeFieldInfoPtr__prisonerEndStayCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr__prisonersLockerRoom;
+
+    private static readonly IntPtr NativeFieldInfoPtr__questBalanceShower;
+
+    private static readonly IntPtr NativeFieldInfoPtr__respectPerShowerPrisoner;
+
+    private static readonly IntPtr NativeFieldInfoPtr__showerCabins;
+
+    private static readonly IntPtr NativeFieldInfoPtr__timeToEndShowerManagement;
+
+    private static readonly IntPtr NativeFieldInfoPtr__tutorials;
+
+    private static readonly IntPtr NativeFieldInfoPtr_prisonersVisibleEndQuestWaypoints;
+
+    private static readonly IntPtr NativeFieldInfoPtr_teleportContainer;
+
+    private static readonly IntPtr NativeFieldInfoPtr_teleportEndPointAfterShowerRoom;
+
+    private static readonly IntPtr NativeFieldInfoPtr_teleportPointBeforShowerInsideRoom;
+
+    private static readonly IntPtr NativeFieldInfoPtr_teleportPointBeforShowerRoom;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BackPreviousState_Private_Void_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_BackToLastManager_Private_Void_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CheckEndManagement_Private_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ForceResetSectorImpact_Public_Virtual_Final_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetQuestNPCPrisonerOverheadBark_Public_Virtual_String_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetQuestNPCPrisonerUniversalDialogue_Public_Virtual_String_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GoToPosition_Private_Void_NPC_References_Transform_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsPrisonerInQuestRoomArea_Private_Boolean_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_KillPrisonerFromQuest_Public_Virtual_Boolean_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PrisonerEndBehaviour_Private_Void_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_PrisonerGoToStayPoint_Private_Void_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_RemovePrisonerFromQuestRoom_Private_Void_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetPrisonerQuestData_Private_Void_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetPrisoners_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetSectorImpactOnEnd_Public_Virtual_Final_New_Void_AI_Sector_AI_Sector_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetSectorImpactOnStart_Public_Virtual_Final_New_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TeleportBackStateNpc_Private_Void_NPC_References_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_TeleportEndPointTrigger_Public_Void_Collider_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateQuestBenefits_Public_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -39,6 +39,19 @@ public partial class QuestShower : QuestEscortBase
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(__c__DisplayClass69_0.NativeFieldInfoPtr_npc)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        public __c__DisplayClass69_0(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static __c__DisplayClass69_0()
+        {
+            Il2CppClassPointerStore<QuestShower.__c__DisplayClass69_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "<>c__DisplayClass69_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<QuestShower.__c__DisplayClass69_0>.NativeClassPtr);
+            NativeFieldInfoPtr_npc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestShower.__c__DisplayClass69_0>.NativeClassPtr, "npc");
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_npc;
     }
 
     [ObfuscatedName("QuestShower/<>c__DisplayClass72_0")]

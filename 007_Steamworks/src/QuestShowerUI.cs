@@ -124,7 +124,7 @@ public class QuestShowerUI : MonoBehaviour
 	}
 
 	[CallerCount(1)]
-	public QuestShowerUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuestShowerUI>.NativeClassPtr))
+	public unsafe QuestShowerUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuestShowerUI>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(QuestShowerUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);

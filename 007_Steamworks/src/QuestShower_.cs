@@ -52,6 +52,17 @@ public partial class QuestShower : QuestEscortBase
 			IL2CPP.il2cpp_runtime_invoke(QuestShower.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
+
+		public __c(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static __c()
+		{
+			Il2CppClassPointerStore<QuestShower.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<QuestShower>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<QuestShower.__c>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestShower.__c>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 
 	[ObfuscatedName("QuestShower/<>c__DisplayClass37_0")]

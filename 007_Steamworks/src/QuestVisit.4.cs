@@ -68,7 +68,7 @@ public partial class QuestVisit : QuestBase
 			{
 				// The field is read at a runtime offset within the native object. A zero pointer
 				// yields null rather than an empty wrapper.
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass68_0.NativeFieldInfoPtr_npc);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass68_0.NativeFieldInfoPtr_npc);
 				return (*(IntPtr*)(void*)intPtr == IntPtr.Zero) ? null : new NPC_References(*(IntPtr*)(void*)intPtr);
 			}
 			set
@@ -76,7 +76,7 @@ public partial class QuestVisit : QuestBase
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores through the GC write barrier rather than a raw pointer write, so the
 				// native collector sees the new reference. Assigning null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass68_0.NativeFieldInfoPtr_npc), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass68_0.NativeFieldInfoPtr_npc), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -141,13 +141,13 @@ public partial class QuestVisit : QuestBase
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass71_0.NativeFieldInfoPtr_npc);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass71_0.NativeFieldInfoPtr_npc);
 				return (*(IntPtr*)(void*)intPtr == IntPtr.Zero) ? null : new NPC_References(*(IntPtr*)(void*)intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass71_0.NativeFieldInfoPtr_npc), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass71_0.NativeFieldInfoPtr_npc), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -219,13 +219,13 @@ public partial class QuestVisit : QuestBase
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass72_0.NativeFieldInfoPtr_npc);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass72_0.NativeFieldInfoPtr_npc);
 				return (*(IntPtr*)(void*)intPtr == IntPtr.Zero) ? null : new NPC_References(*(IntPtr*)(void*)intPtr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass72_0.NativeFieldInfoPtr_npc), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(QuestVisit.__c__DisplayClass72_0.NativeFieldInfoPtr_npc), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -342,4 +342,78 @@ public partial class QuestVisit : QuestBase
 		IL2CPP.il2cpp_runtime_invoke(QuestVisit.NativeMethodInfoPtr_RemovePrisonerInQuestList_Private_Void_NPC_References_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
+
+	static QuestVisit()
+	{
+		Il2CppClassPointerStore<QuestVisit>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "QuestVisit");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr);
+		NativeFieldInfoPtr__Instance_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "<Instance>k__BackingField");
+		NativeFieldInfoPtr__tutorials = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "_tutorials");
+		NativeFieldInfoPtr_DoorIntimateRoomPrisoner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "DoorIntimateRoomPrisoner");
+		NativeFieldInfoPtr_DoorIntimateRoomCorridorPrisoner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "DoorIntimateRoomCorridorPrisoner");
+		NativeFieldInfoPtr_DoorIntimateRoomGuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "DoorIntimateRoomGuest");
+		NativeFieldInfoPtr_DoorVisitRoomGuest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "DoorVisitRoomGuest");
+		NativeFieldInfoPtr__questBalanceVisit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "_questBalanceVisit");
+		NativeFieldInfoPtr__countPrisonerToEndManagement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "_countPrisonerToEndManagement");
+		NativeFieldInfoPtr_incydenttttt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "incydenttttt");
+		NativeFieldInfoPtr_teleportContainer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "teleportContainer");
+		NativeFieldInfoPtr_teleportStartPointInsideQuestRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "teleportStartPointInsideQuestRoom");
+		NativeFieldInfoPtr_teleportStartPointOutsideQuestRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "teleportStartPointOutsideQuestRoom");
+		NativeFieldInfoPtr_teleportEndPointOutsideQuestRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "teleportEndPointOutsideQuestRoom");
+		NativeFieldInfoPtr_teleportGuestStartInitPointInsideQuestRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "teleportGuestStartInitPointInsideQuestRoom");
+		NativeFieldInfoPtr_teleportGuestStartPointQuestRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "teleportGuestStartPointQuestRoom");
+		NativeFieldInfoPtr_teleportGuestEndPointQuestRoom = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "teleportGuestEndPointQuestRoom");
+		NativeFieldInfoPtr_visitPlaces = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "visitPlaces");
+		NativeFieldInfoPtr_visitIntimatePlace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "visitIntimatePlace");
+		NativeFieldInfoPtr_guestsPrefabs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "guestsPrefabs");
+		NativeFieldInfoPtr_prisonersVisibleEndQuestWaypoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "prisonersVisibleEndQuestWaypoints");
+		NativeFieldInfoPtr__allPrisonersToVisit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "_allPrisonersToVisit");
+		NativeFieldInfoPtr__countEndVisitPrisoner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "_countEndVisitPrisoner");
+		NativeFieldInfoPtr__countInstantiateGuests = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "_countInstantiateGuests");
+		NativeFieldInfoPtr__prisonerEndStayCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "_prisonerEndStayCount");
+		NativeFieldInfoPtr__npcsToClear = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "_npcsToClear");
+		NativeFieldInfoPtr__respectPerEndVisitPrisoner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "_respectPerEndVisitPrisoner");
+		NativeFieldInfoPtr__currentPrisoner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, "_currentPrisoner");
+		NativeMethodInfoPtr_get_Instance_Public_Static_get_QuestVisit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "get_Instance", "QuestVisit");
+		NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_QuestVisit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "set_Instance", "System.Void", "QuestVisit");
+		NativeMethodInfoPtr_InitSingleton_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "InitSingleton", "System.Void");
+		NativeMethodInfoPtr_get_CanPrisonersDie_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "get_CanPrisonersDie", "System.Boolean");
+		NativeMethodInfoPtr_get_CanPrisonersBeBeaten_Public_Virtual_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "get_CanPrisonersBeBeaten", "System.Boolean");
+		NativeMethodInfoPtr_get_IsActive_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "get_IsActive", "System.Boolean");
+		NativeMethodInfoPtr_get_QuestBalance_Public_Virtual_get_QuestBalance_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "get_QuestBalance", "QuestBalance");
+		NativeMethodInfoPtr_InitQuest_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "InitQuest", "System.Void");
+		NativeMethodInfoPtr_InitBalance_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "InitBalance", "System.Void");
+		NativeMethodInfoPtr_StartQuest_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "StartQuest", "System.Void");
+		NativeMethodInfoPtr_RandomizeQuestPrisoners_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "RandomizeQuestPrisoners", "System.Void");
+		NativeMethodInfoPtr_StartEntry2KeepPrisoners_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "StartEntry2KeepPrisoners", "System.Void");
+		NativeMethodInfoPtr_InitializeTwitchListener_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "InitializeTwitchListener", "System.Void");
+		NativeMethodInfoPtr_AddPrisonerInQuestList_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "AddPrisonerInQuestList", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_RemovePrisonerInQuestList_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "RemovePrisonerInQuestList", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_RemovePrisonerFromVisitIntimateRoom_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "RemovePrisonerFromVisitIntimateRoom", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_RemoveGuestFromVisitIntimateRoom_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "RemoveGuestFromVisitIntimateRoom", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_EndPrisonerVisit_Public_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "EndPrisonerVisit", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_AddCountVisitEndPrisoner_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "AddCountVisitEndPrisoner", "System.Void");
+		NativeMethodInfoPtr_RemovePrisonerFromQuest_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "RemovePrisonerFromQuest", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_CheckEndTimeManagement_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "CheckEndTimeManagement", "System.Boolean");
+		NativeMethodInfoPtr_GoToPosition_Private_Void_NPC_References_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "GoToPosition", "System.Void", "NPC_References", "Transform");
+		NativeMethodInfoPtr_TeleportBackStateNpc_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "TeleportBackStateNpc", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_BackPreviousState_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "BackPreviousState", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_BackToLastManager_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "BackToLastManager", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_get_CanNpcVisitIntimate_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "get_CanNpcVisitIntimate", "System.Boolean");
+		NativeMethodInfoPtr_TeleportEndPointTrigger_Public_Void_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "TeleportEndPointTrigger", "System.Void", "Collider");
+		NativeMethodInfoPtr_TeleportGuestEndPointTrigger_Public_Void_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "TeleportGuestEndPointTrigger", "System.Void", "Collider");
+		NativeMethodInfoPtr_KillPrisonerFromQuest_Public_Virtual_Boolean_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "KillPrisonerFromQuest", "System.Boolean", "NPC_References");
+		NativeMethodInfoPtr_ResetPrisoners_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "ResetPrisoners", "System.Void");
+		NativeMethodInfoPtr_ResetPrisonerQuestData_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "ResetPrisonerQuestData", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_PrisonerEndBehaviour_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "PrisonerEndBehaviour", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_PrisonerGoToStayPoint_Private_Void_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "PrisonerGoToStayPoint", "System.Void", "NPC_References");
+		NativeMethodInfoPtr_IsPrisonerInQuestRoomArea_Private_Boolean_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "IsPrisonerInQuestRoomArea", "System.Boolean", "NPC_References");
+		NativeMethodInfoPtr_SetSectorImpactOnEnd_Public_Void_AI_Sector_AI_Sector_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "SetSectorImpactOnEnd", "System.Void", "AI_Sector", "AI_Sector");
+		NativeMethodInfoPtr_UpdateQuestBenefits_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "UpdateQuestBenefits", "System.Void");
+		NativeMethodInfoPtr_UpdateQuestBenefitsEndBySkillAuthority_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "UpdateQuestBenefitsEndBySkillAuthority", "System.Void");
+		NativeMethodInfoPtr_IsPrisonerVisitState_Private_Boolean_NPC_References_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "IsPrisonerVisitState", "System.Boolean", "NPC_References");
+		NativeMethodInfoPtr_RegisterLuaMethod_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "RegisterLuaMethod", "System.Void");
+		NativeMethodInfoPtr_UnregisterLuaMethod_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, "UnregisterLuaMethod", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<QuestVisit>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
 }

@@ -21,12 +21,10 @@ using Quaternion = UnityEngine.Quaternion;
 using Vector3 = UnityEngine.Vector3;
 using Vector2 = UnityEngine.Vector2;
 using Transform = UnityEngine.Transform;
-using Hints;
 using TMPro.Examples;
 using TMPro.SpriteAssetUtilities;
 using UnityEngine.Events;
-using Prisoners;
-using ScrollRectExtensions;
+using TipsSystem;
 
 public class ReceptionFolderController : FolderController
 {

@@ -2,6 +2,14 @@ using UnityEngine;
 
 public class ReleasingTable : MonoBehaviour
 {
+    public ReleasingTable()
+    {
+    }
+
+    public ReleasingTable(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Static and shared by all desks; nothing in this class assigns it.
     /// </summary>

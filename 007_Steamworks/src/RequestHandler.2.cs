@@ -10,9 +10,26 @@ public partial class PlayFabManager
 {
     public partial class RequestHandler : Il2CppSystem.Object
     {
+        static RequestHandler()
+        {
+            Il2CppClassPointerStore<RequestHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayFabManager>.NativeClassPtr, "RequestHandler");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RequestHandler>.NativeClassPtr);
+        }
+
+        public RequestHandler(IntPtr pointer) : base(pointer)
+        {
+        }
 
         public sealed partial class __c__DisplayClass48_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_onSuccess;
+
+            private static readonly IntPtr NativeFieldInfoPtr_onFailure;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_PDM_0;
+
             /// <summary>
             /// Callback for a successful cloud script result, stored in the native object rather
             /// than in managed memory.

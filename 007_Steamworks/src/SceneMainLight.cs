@@ -7,6 +7,10 @@ using UnityEngine;
 
 public partial class SceneMainLight : MonoBehaviour
 {
+    public enum UpdateMode
+    {
+    }
+
     /// <summary>
     /// Managed proxy over the native main-light component; fields are read and written in place in
     /// native memory and the methods forward to native code.

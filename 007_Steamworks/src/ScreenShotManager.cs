@@ -5,6 +5,14 @@ using Object = UnityEngine.Object;
 
 public partial class ScreenShotManager : MonoBehaviour
 {
+    public ScreenShotManager()
+    {
+    }
+
+    public ScreenShotManager(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public int captureWidth;
     public int captureHeight;
     public GameObject hideGameObject;

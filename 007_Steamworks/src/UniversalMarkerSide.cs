@@ -6,6 +6,14 @@ using UnityEngine;
 /// </summary>
 public class UniversalMarkerSide : MonoBehaviour
 {
+    public UniversalMarkerSide()
+    {
+    }
+
+    public UniversalMarkerSide(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public UnityEngine.UI.Image MarkerImage => _markerImage;
     public TMPro.TextMeshProUGUI DistanceText => _distanceText;
     public UnityEngine.CanvasGroup CanvasGroup => _canvasGroup;

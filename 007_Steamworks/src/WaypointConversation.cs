@@ -121,18 +121,18 @@ public class WaypointConversation : Waypoint
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field address is computed on each access from the object base plus the native
             // offset; no managed copy of the value is kept.
-            IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startConversationTrigger);
+            IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startConversationTrigger);
             // Each read converts the native string into a new managed string, so changes made
             // afterwards on either side are not shared.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
         }
         set
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startConversationTrigger);
+            IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startConversationTrigger);
             // The write barrier tells the native garbage collector about the new reference; a
             // plain pointer store could let the string be collected while it is still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.ManagedStringToIl2Cpp(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -141,14 +141,14 @@ public class WaypointConversation : Waypoint
         get
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endConversationTrigger);
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+            IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endConversationTrigger);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
         }
         set
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endConversationTrigger);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.ManagedStringToIl2Cpp(value));
+            IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endConversationTrigger);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
 
@@ -157,8 +157,8 @@ public class WaypointConversation : Waypoint
         get
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__thisNPC);
-            IntPtr target = *(IntPtr*)field;
+            IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__thisNPC);
+            IntPtr target = *(IntPtr*)@field;
             // A zero native reference maps to null; otherwise a new wrapper is created on every
             // read, so two reads give distinct managed objects for the same native character.
             return target == IntPtr.Zero ? null : new NPC_References(target);
@@ -166,10 +166,10 @@ public class WaypointConversation : Waypoint
         set
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__thisNPC);
+            IntPtr @field = self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__thisNPC);
             // Passing null stores a zero reference; the barrier is needed here for the same reason
             // as with the string fields.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

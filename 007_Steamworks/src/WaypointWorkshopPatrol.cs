@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using Waypoints;
 
 /// <summary>
 /// Managed wrapper over a native WaypointWorkshopPatrol object. Every member forwards to the native

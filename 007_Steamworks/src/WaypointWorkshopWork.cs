@@ -2,7 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using Waypoints;
 
 /// <summary>
 /// Managed wrapper over a native WaypointWorkshopWork object. It has the same enter, exit and

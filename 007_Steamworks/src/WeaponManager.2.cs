@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Player.Controllers.Remote.WeaponExtensions;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -324,4 +324,236 @@ public partial class WeaponManager : MonoBehaviour
         // which throws before a missing result is dereferenced.
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
+
+	public WeaponManager(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	static WeaponManager()
+	{
+		Il2CppClassPointerStore<WeaponManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WeaponManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr);
+		NativeFieldInfoPtr_ThrowObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "ThrowObject");
+		NativeFieldInfoPtr__IsLocked_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "<IsLocked>k__BackingField");
+		NativeFieldInfoPtr__IsUpdateLocked_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "<IsUpdateLocked>k__BackingField");
+		NativeFieldInfoPtr__ShootHit_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "<ShootHit>k__BackingField");
+		NativeFieldInfoPtr__Spread_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "<Spread>k__BackingField");
+		NativeFieldInfoPtr__blockStaminaDiminish = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_blockStaminaDiminish");
+		NativeFieldInfoPtr__blocking = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_blocking");
+		NativeFieldInfoPtr__currentUseAnimation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_currentUseAnimation");
+		NativeFieldInfoPtr__currentWeapon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_currentWeapon");
+		NativeFieldInfoPtr__damageTrigger = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_damageTrigger");
+		NativeFieldInfoPtr__externalWeapon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_externalWeapon");
+		NativeFieldInfoPtr__fppAnimator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_fppAnimator");
+		NativeFieldInfoPtr__fppCamera = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_fppCamera");
+		NativeFieldInfoPtr__fppModelBasicOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_fppModelBasicOffset");
+		NativeFieldInfoPtr__fppModelTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_fppModelTransform");
+		NativeFieldInfoPtr__lastWeapon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_lastWeapon");
+		NativeFieldInfoPtr__middleFingerController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_middleFingerController");
+		NativeFieldInfoPtr__pepperSprayController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_pepperSprayController");
+		NativeFieldInfoPtr__playerReferences = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_playerReferences");
+		NativeFieldInfoPtr__rifle2GunRig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_rifle2GunRig");
+		NativeFieldInfoPtr__rifleGunRig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_rifleGunRig");
+		NativeFieldInfoPtr__riotGunRig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_riotGunRig");
+		NativeFieldInfoPtr__shotgunGunRig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_shotgunGunRig");
+		NativeFieldInfoPtr__smgGunRig = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_smgGunRig");
+		NativeFieldInfoPtr__switchWeaponParam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_switchWeaponParam");
+		NativeFieldInfoPtr__switching = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_switching");
+		NativeFieldInfoPtr__taserManulaController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_taserManulaController");
+		NativeFieldInfoPtr__weaponIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_weaponIndex");
+		NativeFieldInfoPtr__weaponIndexParam = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "_weaponIndexParam");
+		NativeMethodInfoPtr_AddWeponsDebug_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "AddWeponsDebug", "System.Void");
+		NativeMethodInfoPtr_Block_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "Block", "System.Boolean");
+		NativeMethodInfoPtr_FindIndex_Private_Int32_Weapon_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "FindIndex", "System.Int32", "Weapon");
+		NativeMethodInfoPtr_HidePreviousWeaponInstantly_Private_Void_Weapon_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "HidePreviousWeaponInstantly", "System.Void", "Weapon");
+		NativeMethodInfoPtr_HidePreviousWeapon_Private_IEnumerator_Weapon_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "HidePreviousWeapon", "System.Collections.IEnumerator", "Weapon");
+		NativeMethodInfoPtr_HideWeapon_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "HideWeapon", "System.Void");
+		NativeMethodInfoPtr_InitWeapons_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "InitWeapons", "System.Void");
+		NativeMethodInfoPtr_LuaSwitchWeaponNightstick_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "LuaSwitchWeaponNightstick", "System.Void");
+		NativeMethodInfoPtr_LuaSwitchWeapon_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "LuaSwitchWeapon", "System.Void", "System.String");
+		NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "OnDestroy", "System.Void");
+		NativeMethodInfoPtr_PlayRandomEvent_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "PlayRandomEvent", "System.Void");
+		NativeMethodInfoPtr_RegisterLuaMethod_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "RegisterLuaMethod", "System.Void");
+		NativeMethodInfoPtr_ResumeLastWeapon_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "ResumeLastWeapon", "System.Void");
+		NativeMethodInfoPtr_SetExternalWeapon_Public_Boolean_ObjectToUse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "SetExternalWeapon", "System.Boolean", "ObjectToUse");
+		NativeMethodInfoPtr_SetReferences_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "SetReferences", "System.Void");
+		NativeMethodInfoPtr_SetWeaponToHandsInstantly_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "SetWeaponToHandsInstantly", "System.Void");
+		NativeMethodInfoPtr_SetWeaponToHands_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "SetWeaponToHands", "System.Void");
+		NativeMethodInfoPtr_ShowNextWeaponInstantly_Private_Void_Weapon_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "ShowNextWeaponInstantly", "System.Void", "Weapon");
+		NativeMethodInfoPtr_ShowNextWeapon_Private_IEnumerator_Weapon_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "ShowNextWeapon", "System.Collections.IEnumerator", "Weapon");
+		NativeMethodInfoPtr_SpecjalUse_Public_Void_Weapon_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "SpecjalUse", "System.Void", "Weapon");
+		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "Start", "System.Void");
+		NativeMethodInfoPtr_StopUseCurrentWeapon_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "StopUseCurrentWeapon", "System.Void");
+		NativeMethodInfoPtr_SwitchWeaponsInstantly_Private_Void_Weapon_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "SwitchWeaponsInstantly", "System.Void", "Weapon");
+		NativeMethodInfoPtr_ThrowExternalWeapon_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "ThrowExternalWeapon", "System.Void");
+		NativeMethodInfoPtr_ThrowObjectInHands_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "ThrowObjectInHands", "System.Void");
+		NativeMethodInfoPtr_ToggleLock_Public_Void_Nullable_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "ToggleLock", "System.Void", "System.Nullable<System.Boolean>");
+		NativeMethodInfoPtr_ToggleMeshes_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "ToggleMeshes", "System.Void");
+		NativeMethodInfoPtr_ToggleUpdateLock_Public_Void_Nullable_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "ToggleUpdateLock", "System.Void", "System.Nullable<System.Boolean>");
+		NativeMethodInfoPtr_UnregisterLuaMethod_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "UnregisterLuaMethod", "System.Void");
+		NativeMethodInfoPtr_UpdateCurrentWeapon_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "UpdateCurrentWeapon", "System.Void");
+		NativeMethodInfoPtr_UpdateExternalWeapon_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "UpdateExternalWeapon", "System.Boolean");
+		NativeMethodInfoPtr_UpdateInput_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "UpdateInput", "System.Void");
+		NativeMethodInfoPtr_UpdateReloading_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "UpdateReloading", "System.Void");
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "Update", "System.Void");
+		NativeMethodInfoPtr_Use_Public_Void_Weapon_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "Use", "System.Void", "Weapon");
+		NativeMethodInfoPtr_WeaponNameToKind_Public_WeaponKindEnum_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "WeaponNameToKind", "WeaponKindEnum", "System.String");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeMethodInfoPtr_add_ThrowObject_Public_add_Void_Action_1_ObjectToUse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "add_ThrowObject", "System.Void", "System.Action<ObjectToUse>");
+		NativeMethodInfoPtr_get_ExternalWeapon_Public_get_ObjectToUse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "get_ExternalWeapon", "ObjectToUse");
+		NativeMethodInfoPtr_get_IsLocked_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "get_IsLocked", "System.Boolean");
+		NativeMethodInfoPtr_get_IsUpdateLocked_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "get_IsUpdateLocked", "System.Boolean");
+		NativeMethodInfoPtr_get_ShootHit_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "get_ShootHit", "Vector3");
+		NativeMethodInfoPtr_get_Spread_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "get_Spread", "System.Single");
+		NativeMethodInfoPtr_get_WalkieTalkie_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "get_WalkieTalkie", "GameObject");
+		NativeMethodInfoPtr_remove_ThrowObject_Public_rem_Void_Action_1_ObjectToUse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, false, "remove_ThrowObject", "System.Void", "System.Action<ObjectToUse>");
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_ThrowObject;
+
+	private static readonly IntPtr NativeFieldInfoPtr__IsLocked_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__IsUpdateLocked_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__ShootHit_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__Spread_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__blockStaminaDiminish;
+
+	private static readonly IntPtr NativeFieldInfoPtr__blocking;
+
+	private static readonly IntPtr NativeFieldInfoPtr__currentUseAnimation;
+
+	private static readonly IntPtr NativeFieldInfoPtr__currentWeapon;
+
+	private static readonly IntPtr NativeFieldInfoPtr__damageTrigger;
+
+	private static readonly IntPtr NativeFieldInfoPtr__externalWeapon;
+
+	private static readonly IntPtr NativeFieldInfoPtr__fppAnimator;
+
+	private static readonly IntPtr NativeFieldInfoPtr__fppCamera;
+
+	private static readonly IntPtr NativeFieldInfoPtr__fppModelBasicOffset;
+
+	private static readonly IntPtr NativeFieldInfoPtr__fppModelTransform;
+
+	private static readonly IntPtr NativeFieldInfoPtr__lastWeapon;
+
+	private static readonly IntPtr NativeFieldInfoPtr__middleFingerController;
+
+	private static readonly IntPtr NativeFieldInfoPtr__pepperSprayController;
+
+	private static readonly IntPtr NativeFieldInfoPtr__playerReferences;
+
+	private static readonly IntPtr NativeFieldInfoPtr__rifle2GunRig;
+
+	private static readonly IntPtr NativeFieldInfoPtr__rifleGunRig;
+
+	private static readonly IntPtr NativeFieldInfoPtr__riotGunRig;
+
+	private static readonly IntPtr NativeFieldInfoPtr__shotgunGunRig;
+
+	private static readonly IntPtr NativeFieldInfoPtr__smgGunRig;
+
+	private static readonly IntPtr NativeFieldInfoPtr__switchWeaponParam;
+
+	private static readonly IntPtr NativeFieldInfoPtr__switching;
+
+	private static readonly IntPtr NativeFieldInfoPtr__taserManulaController;
+
+	private static readonly IntPtr NativeFieldInfoPtr__weaponIndex;
+
+	private static readonly IntPtr NativeFieldInfoPtr__weaponIndexParam;
+
+	private static readonly IntPtr NativeMethodInfoPtr_AddWeponsDebug_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Block_Public_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FindIndex_Private_Int32_Weapon_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HidePreviousWeaponInstantly_Private_Void_Weapon_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HidePreviousWeapon_Private_IEnumerator_Weapon_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_HideWeapon_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InitWeapons_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LuaSwitchWeaponNightstick_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LuaSwitchWeapon_Public_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PlayRandomEvent_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterLuaMethod_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ResumeLastWeapon_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetExternalWeapon_Public_Boolean_ObjectToUse_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetReferences_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetWeaponToHandsInstantly_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetWeaponToHands_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShowNextWeaponInstantly_Private_Void_Weapon_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ShowNextWeapon_Private_IEnumerator_Weapon_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SpecjalUse_Public_Void_Weapon_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StopUseCurrentWeapon_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SwitchWeaponsInstantly_Private_Void_Weapon_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ThrowExternalWeapon_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ThrowObjectInHands_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ToggleLock_Public_Void_Nullable_1_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ToggleMeshes_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ToggleUpdateLock_Public_Void_Nullable_1_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UnregisterLuaMethod_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateCurrentWeapon_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateExternalWeapon_Private_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateInput_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateReloading_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Use_Public_Void_Weapon_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WeaponNameToKind_Public_WeaponKindEnum_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_add_ThrowObject_Public_add_Void_Action_1_ObjectToUse_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_ExternalWeapon_Public_get_ObjectToUse_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsLocked_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsUpdateLocked_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_ShootHit_Public_get_Vector3_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Spread_Public_get_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_WalkieTalkie_Public_get_GameObject_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_remove_ThrowObject_Public_rem_Void_Action_1_ObjectToUse_0;
 }

@@ -93,5 +93,24 @@ public partial class WeaponManager : UnityEngine.MonoBehaviour
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(_ShowNextWeapon_d__125.NativeFieldInfoPtr_targetWeapon)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		public _ShowNextWeapon_d__125(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static _ShowNextWeapon_d__125()
+		{
+			Il2CppClassPointerStore<WeaponManager._ShowNextWeapon_d__125>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WeaponManager>.NativeClassPtr, "<ShowNextWeapon>d__125");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WeaponManager._ShowNextWeapon_d__125>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager._ShowNextWeapon_d__125>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager._ShowNextWeapon_d__125>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_targetWeapon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WeaponManager._ShowNextWeapon_d__125>.NativeClassPtr, "targetWeapon");
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_targetWeapon;
 	}
 }

@@ -51,6 +51,15 @@ namespace UnhollowerBaseLib
         }
 
         public static implicit operator T[](Il2CppArrayBase<T> array) => array?.ToArray();
+
+        /// <summary>Wraps a native array of a generic element type in the array proxy that fits it.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero) return null;
+            if (typeof(T) == typeof(string)) return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
+            Type array = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(array.MakeGenericType(typeof(T)), pointer);
+        }
     }
 
     public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
@@ -63,7 +72,7 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppStructArray(T[] managedArray) : this(managedArray.Length)
+        public Il2CppStructArray(T[] managedArray) : this((long)managedArray.Length)
         {
             for (int i = 0; i < managedArray.Length; i++) this[i] = managedArray[i];
         }
@@ -87,7 +96,7 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppReferenceArray(T[] managedArray) : this(managedArray.Length)
+        public Il2CppReferenceArray(T[] managedArray) : this((long)managedArray.Length)
         {
             for (int i = 0; i < managedArray.Length; i++) this[i] = managedArray[i];
         }
@@ -111,7 +120,7 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppStringArray(string[] managedArray) : this(managedArray.Length)
+        public Il2CppStringArray(string[] managedArray) : this((long)managedArray.Length)
         {
             for (int i = 0; i < managedArray.Length; i++) this[i] = managedArray[i];
         }

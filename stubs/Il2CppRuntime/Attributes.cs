@@ -47,3 +47,12 @@ namespace UnhollowerBaseLib.Runtime.VersionSpecific.Type { public interface INat
 namespace UnhollowerBaseLib.Abstractions.PropInvoke { public interface IPropInvoke { } }
 namespace UnhollowerRuntimeLib.XrefScans { public static class XrefScanner { } }
 namespace UnhollowerRuntimeLib.XRefScans { public static class XRefScanner { } }
+
+namespace UnhollowerBaseLib.Attributes
+{
+    /// <summary>Marks a member of a class the program derives itself that the native side is not to see.</summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field)]
+    public class HideFromIl2CppAttribute : Attribute
+    {
+    }
+}

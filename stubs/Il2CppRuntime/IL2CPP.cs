@@ -70,7 +70,7 @@ namespace UnhollowerBaseLib
             {
                 if (!NativeMemoryStore.MethodsByName.TryGetValue((clazz, key), out NativeMethod method))
                 {
-                    method = new NativeMethod { Pointer = NativeMemoryStore.NewHandle(), Class = NativeMemoryStore.ClassOf(clazz), Name = methodName };
+                    method = new NativeMethod { Pointer = NativeMemoryStore.NewHandle(), Class = NativeMemoryStore.ClassOf(clazz), Name = methodName, ArgCount = argTypes?.Length ?? 0 };
                     NativeMemoryStore.MethodsByName[(clazz, key)] = method;
                     NativeMemoryStore.Methods[method.Pointer] = method;
                 }
@@ -111,9 +111,9 @@ namespace UnhollowerBaseLib
             else Buffer.MemoryCopy(value, (void*)f.StaticStorage, f.Size, f.Size);
         }
 
-        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value)
+        public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr arg1)
         {
-            *(IntPtr*)targetAddress = value;
+            *(IntPtr*)targetAddress = arg1;
         }
 
         public static IntPtr il2cpp_object_new(IntPtr klass)

@@ -172,7 +172,10 @@ namespace UnhollowerBaseLib
             {
                 if (!ArgCounts.TryGetValue(method, out int n))
                 {
-                    n = FindWrapper(method)?.GetParameters().Length ?? 0;
+                    NativeMethod m;
+                    lock (NativeMemoryStore.Sync) NativeMemoryStore.Methods.TryGetValue(method, out m);
+                    // A wrapper of a static class can't name its class to the runtime: the by-name binding's count serves.
+                    n = FindWrapper(method)?.GetParameters().Length ?? Math.Max(m?.ArgCount ?? 0, 0);
                     ArgCounts[method] = n;
                 }
                 return n;

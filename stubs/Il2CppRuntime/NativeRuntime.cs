@@ -46,6 +46,8 @@ namespace UnhollowerBaseLib.Runtime
         public NativeClass Class;
         public string Name;
         public int Token;
+        /// <summary>The argument count a by-name binding gave (-1 if bound by token).</summary>
+        public int ArgCount = -1;
     }
 
     internal static unsafe class NativeMemoryStore

@@ -11,7 +11,19 @@ namespace UnityEngine
         private Shader() { }
 
         public static Shader Find(string name) => new Shader { name = name };
-        public static int PropertyToID(string name) => name.GetHashCode();
+        private static readonly Dictionary<int, string> PropertyNames = new Dictionary<int, string>();
+
+        public static int PropertyToID(string name)
+        {
+            lock (PropertyNames) PropertyNames[name.GetHashCode()] = name;
+            return name.GetHashCode();
+        }
+
+        /// <summary>The property name an id stands for, so id and name address the same material property.</summary>
+        internal static string PropertyName(int id)
+        {
+            lock (PropertyNames) return PropertyNames.TryGetValue(id, out string n) ? n : "#" + id;
+        }
     }
 
     public class Material : Object
@@ -41,6 +53,13 @@ namespace UnityEngine
         public void EnableKeyword(string keyword) => properties["keyword:" + keyword] = true;
         public void DisableKeyword(string keyword) => properties.Remove("keyword:" + keyword);
         public bool IsKeywordEnabled(string keyword) => properties.ContainsKey("keyword:" + keyword);
+        public void SetFloat(int nameID, float value) => SetFloat(Shader.PropertyName(nameID), value);
+        public float GetFloat(int nameID) => GetFloat(Shader.PropertyName(nameID));
+        public void SetInt(int nameID, int value) => SetInt(Shader.PropertyName(nameID), value);
+        public void SetColor(int nameID, Color value) => SetColor(Shader.PropertyName(nameID), value);
+        public void SetVector(int nameID, Vector4 value) => SetVector(Shader.PropertyName(nameID), value);
+        public void SetTexture(int nameID, Texture value) => SetTexture(Shader.PropertyName(nameID), value);
+        public void SetMatrix(int nameID, Matrix4x4 value) => properties[Shader.PropertyName(nameID)] = value;
     }
 
     public class Texture : Object
@@ -72,6 +91,46 @@ namespace UnityEngine
         public Color[] GetPixels() => (Color[])pixels.Clone();
         public void SetPixels(Color[] colors) => pixels = (Color[])colors.Clone();
         public void Apply() { }
+
+        /// <summary>The pixels as a PNG file (8-bit RGBA, rows bottom-up as stored, no filtering).</summary>
+        public byte[] EncodeToPNG()
+        {
+            var raw = new System.IO.MemoryStream();
+            using (var z = new System.IO.Compression.ZLibStream(raw, System.IO.Compression.CompressionLevel.Optimal, true))
+                for (int y = height - 1; y >= 0; y--)
+                {
+                    z.WriteByte(0);
+                    for (int x = 0; x < width; x++) { Color32 c = GetPixel(x, y); z.Write(new[] { c.r, c.g, c.b, c.a }); }
+                }
+            var png = new System.IO.MemoryStream();
+            png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
+            byte[] header = new byte[13];
+            System.Buffers.Binary.BinaryPrimitives.WriteInt32BigEndian(header, width);
+            System.Buffers.Binary.BinaryPrimitives.WriteInt32BigEndian(header.AsSpan(4), height);
+            header[8] = 8;
+            header[9] = 6;
+            Chunk(png, "IHDR", header);
+            Chunk(png, "IDAT", raw.ToArray());
+            Chunk(png, "IEND", new byte[0]);
+            return png.ToArray();
+        }
+
+        private static void Chunk(System.IO.Stream s, string type, byte[] data)
+        {
+            byte[] len = new byte[4], crc = new byte[4];
+            System.Buffers.Binary.BinaryPrimitives.WriteInt32BigEndian(len, data.Length);
+            byte[] body = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(System.Text.Encoding.ASCII.GetBytes(type), data));
+            uint c = 0xFFFFFFFF;
+            foreach (byte b in body)
+            {
+                c ^= b;
+                for (int k = 0; k < 8; k++) c = (c & 1) != 0 ? 0xEDB88320 ^ (c >> 1) : c >> 1;
+            }
+            System.Buffers.Binary.BinaryPrimitives.WriteUInt32BigEndian(crc, ~c);
+            s.Write(len);
+            s.Write(body);
+            s.Write(crc);
+        }
     }
 
     public enum TextureFormat

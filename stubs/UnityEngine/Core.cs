@@ -26,8 +26,17 @@ namespace UnityEngine
 
         public string name
         {
-            get { lock (Names) return Names.TryGetValue(Pointer, out string n) ? n : GetType().Name; }
-            set { lock (Names) Names[Pointer] = value; }
+            get
+            {
+                // A component is named after its game object, as in the engine.
+                if (this is Component c && c.gameObject is GameObject go) return go.name;
+                lock (Names) return Names.TryGetValue(Pointer, out string n) ? n : GetType().Name;
+            }
+            set
+            {
+                if (this is Component c && c.gameObject is GameObject go) go.name = value;
+                else lock (Names) Names[Pointer] = value;
+            }
         }
 
         public HideFlags hideFlags { get; set; }
@@ -258,12 +267,27 @@ namespace UnityEngine
         public static void print(object message) => Debug.Log(message);
     }
 
-    public class YieldInstruction
+    public class YieldInstruction : Il2CppSystem.Object
     {
+        public YieldInstruction()
+        {
+        }
+
+        public YieldInstruction(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 
     public sealed class Coroutine : YieldInstruction
     {
+        public Coroutine()
+        {
+        }
+
+        public Coroutine(IntPtr pointer) : base(pointer)
+        {
+        }
+
         internal MonoBehaviour Owner;
         internal IEnumerator Routine;
         internal bool Done;
@@ -275,6 +299,11 @@ namespace UnityEngine
         internal readonly float Seconds;
 
         public WaitForSeconds(float seconds) { Seconds = seconds; }
+
+        public WaitForSeconds(IntPtr pointer) : base(pointer) { }
+
+        // An int argument would otherwise pick the pointer constructor (IntPtr is nint, a better match than float).
+        public WaitForSeconds(int seconds) : this((float)seconds) { }
     }
 
     public sealed class WaitForSecondsRealtime : YieldInstruction
@@ -286,6 +315,9 @@ namespace UnityEngine
 
     public sealed class WaitForEndOfFrame : YieldInstruction
     {
+        public WaitForEndOfFrame() { }
+
+        public WaitForEndOfFrame(IntPtr pointer) : base(pointer) { }
     }
 
     public sealed class WaitForFixedUpdate : YieldInstruction
@@ -321,22 +353,28 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static void Log(object message) => Console.WriteLine(message);
-        public static void Log(object message, Object context) => Console.WriteLine(message);
-        public static void LogFormat(string format, params object[] args) => Console.WriteLine(format, args);
-        public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
-        public static void LogWarning(object message, Object context) => Console.WriteLine("Warning: " + message);
-        public static void LogWarningFormat(string format, params object[] args) => Console.WriteLine("Warning: " + string.Format(format, args));
-        public static void LogError(object message) => Console.WriteLine("Error: " + message);
-        public static void LogError(object message, Object context) => Console.WriteLine("Error: " + message);
-        public static void LogErrorFormat(string format, params object[] args) => Console.WriteLine("Error: " + string.Format(format, args));
-        public static void LogException(Exception exception) => Console.WriteLine("Exception: " + exception);
+        private static void Write(string message, LogType type)
+        {
+            Console.WriteLine(type == LogType.Log ? message : type + ": " + message);
+            Application.Logged(message, type);
+        }
+
+        public static void Log(object message) => Write(message?.ToString(), LogType.Log);
+        public static void Log(object message, Object context) => Write(message?.ToString(), LogType.Log);
+        public static void LogFormat(string format, params object[] args) => Write(string.Format(format, args), LogType.Log);
+        public static void LogWarning(object message) => Write(message?.ToString(), LogType.Warning);
+        public static void LogWarning(object message, Object context) => Write(message?.ToString(), LogType.Warning);
+        public static void LogWarningFormat(string format, params object[] args) => Write(string.Format(format, args), LogType.Warning);
+        public static void LogError(object message) => Write(message?.ToString(), LogType.Error);
+        public static void LogError(object message, Object context) => Write(message?.ToString(), LogType.Error);
+        public static void LogErrorFormat(string format, params object[] args) => Write(string.Format(format, args), LogType.Error);
+        public static void LogException(Exception exception) => Write(exception.ToString(), LogType.Exception);
         public static void DrawLine(Vector3 start, Vector3 end) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }
         public static void DrawRay(Vector3 start, Vector3 dir) { }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
-        public static void Assert(bool condition) { if (!condition) Console.WriteLine("Assertion failed"); }
+        public static void Assert(bool condition) { if (!condition) Write("Assertion failed", LogType.Assert); }
         public static bool isDebugBuild => true;
     }
 }

@@ -9,8 +9,24 @@ namespace UnityEngine
 {
     public sealed class GameObject : Object
     {
-        internal readonly List<Component> Components = new List<Component>();
-        private bool activeSelfFlag = true;
+        // The state lives beside the native object, so every proxy of one game object sees it.
+        private sealed class GameObjectState
+        {
+            internal readonly List<Component> Components = new List<Component>();
+            internal bool Active = true;
+            internal string Tag = "Untagged";
+            internal int Layer;
+        }
+
+        private GameObjectState Data => State<GameObjectState>();
+
+        internal List<Component> Components => Data.Components;
+
+        private bool activeSelfFlag
+        {
+            get => Data.Active;
+            set => Data.Active = value;
+        }
 
         public GameObject() : this("New Game Object")
         {
@@ -36,13 +52,27 @@ namespace UnityEngine
 
         public GameObject gameObject => this;
 
-        public string tag { get; set; } = "Untagged";
+        public string tag
+        {
+            get => Data.Tag;
+            set => Data.Tag = value;
+        }
 
-        public int layer { get; set; }
+        public int layer
+        {
+            get => Data.Layer;
+            set => Data.Layer = value;
+        }
 
         public bool isStatic { get; set; }
 
         public bool activeSelf => activeSelfFlag;
+
+        public bool active
+        {
+            get => activeInHierarchy;
+            set => SetActive(value);
+        }
 
         public bool activeInHierarchy => activeSelfFlag && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
@@ -112,6 +142,8 @@ namespace UnityEngine
             foreach (Component c in Components.ToArray()) PlayerLoop.Send(c, methodName, value);
         }
 
+        public void SendMessage(string methodName, object value, SendMessageOptions options) => SendMessage(methodName, value);
+
         public void BroadcastMessage(string methodName) => BroadcastMessage(methodName, null);
 
         public void BroadcastMessage(string methodName, object value)
@@ -149,8 +181,24 @@ namespace UnityEngine
 
     public class Transform : Component, IEnumerable<Transform>
     {
-        internal readonly List<Transform> Children = new List<Transform>();
-        private Transform parentTransform;
+        private sealed class TransformState
+        {
+            internal readonly List<Transform> Children = new List<Transform>();
+            internal Transform Parent;
+            internal Vector3 LocalPosition;
+            internal Quaternion LocalRotation = Quaternion.identity;
+            internal Vector3 LocalScale = Vector3.one;
+        }
+
+        private TransformState Data => State<TransformState>();
+
+        internal List<Transform> Children => Data.Children;
+
+        private Transform parentTransform
+        {
+            get => Data.Parent;
+            set => Data.Parent = value;
+        }
 
         public Transform(IntPtr pointer) : base(pointer)
         {
@@ -160,11 +208,23 @@ namespace UnityEngine
         {
         }
 
-        public Vector3 localPosition { get; set; }
+        public Vector3 localPosition
+        {
+            get => Data.LocalPosition;
+            set => Data.LocalPosition = value;
+        }
 
-        public Quaternion localRotation { get; set; } = Quaternion.identity;
+        public Quaternion localRotation
+        {
+            get => Data.LocalRotation;
+            set => Data.LocalRotation = value;
+        }
 
-        public Vector3 localScale { get; set; } = Vector3.one;
+        public Vector3 localScale
+        {
+            get => Data.LocalScale;
+            set => Data.LocalScale = value;
+        }
 
         public Transform parent
         {

@@ -125,6 +125,8 @@ namespace UnityEngine
         public int x, y;
 
         public Vector2Int(int x, int y) { this.x = x; this.y = y; }
+
+        public static implicit operator Vector2(Vector2Int v) => new Vector2(v.x, v.y);
     }
 
     public struct Vector3Int
@@ -311,6 +313,18 @@ namespace UnityEngine
         public float m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33;
 
         public static Matrix4x4 identity => new Matrix4x4 { m00 = 1, m11 = 1, m22 = 1, m33 = 1 };
+
+        public static Matrix4x4 Rotate(Quaternion q)
+        {
+            float x = q.x, y = q.y, z = q.z, w = q.w;
+            return new Matrix4x4
+            {
+                m00 = 1 - 2 * (y * y + z * z), m01 = 2 * (x * y - z * w), m02 = 2 * (x * z + y * w),
+                m10 = 2 * (x * y + z * w), m11 = 1 - 2 * (x * x + z * z), m12 = 2 * (y * z - x * w),
+                m20 = 2 * (x * z - y * w), m21 = 2 * (y * z + x * w), m22 = 1 - 2 * (x * x + y * y),
+                m33 = 1
+            };
+        }
     }
 
     public struct Bounds
@@ -385,6 +399,7 @@ namespace UnityEngine
         public static float value => (float)rng.NextDouble();
         public static float Range(float min, float max) => min + (float)rng.NextDouble() * (max - min);
         public static int Range(int min, int max) => max <= min ? min : rng.Next(min, max);
+        public static int RandomRange(int min, int max) => Range(min, max);
         public static Vector3 insideUnitSphere => new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f)).normalized * value;
         public static Vector2 insideUnitCircle => new Vector2(Range(-1f, 1f), Range(-1f, 1f)).normalized * value;
         public static Quaternion rotation => Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f));

@@ -4,18 +4,11 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
-using UnityEngine.Rendering;
 using UnityEngine.Events;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
 using UnityEngine.EventSystems;
-using Cinemachine;
-using ADOFAI;
-using ADOFAI.MapEditor;
 using TMPro;
-using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.Layouts;
-using Steamworks;
 
 namespace FMODUnity
 {

@@ -64,6 +64,38 @@ namespace IngameDebugConsole
         public CircularBuffer(IntPtr pointer) : base(pointer)
         {
         }
+
+        public unsafe CircularBuffer(int capacity) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CircularBuffer<T>>.NativeClassPtr))
+        {
+            IntPtr exc = IntPtr.Zero;
+            void** args = stackalloc void*[1];
+            args[0] = &capacity;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe T this[int index]
+        {
+            get
+            {
+                IntPtr exc = IntPtr.Zero;
+                void** args = stackalloc void*[1];
+                args[0] = &index;
+                IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_T_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.PointerToValueGeneric<T>(__retval, false, true);
+            }
+        }
+
+        public unsafe void Add(T value)
+        {
+            IntPtr exc = IntPtr.Zero;
+            void** args = stackalloc void*[1];
+            // A value type goes by its data, a reference by its native object.
+            args[0] = typeof(T).IsValueType ? &value : (void*)IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
         
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public new static Il2CppSystem.Type Il2CppType
@@ -83,7 +115,7 @@ namespace IngameDebugConsole
             get
             {
                 IntPtr objectPointer = (IntPtr)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_arr));
-                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(objectPointer);
+                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)objectPointer);
             }
             set
             {

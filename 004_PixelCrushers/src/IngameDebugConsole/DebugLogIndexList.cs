@@ -48,6 +48,29 @@ public class DebugLogIndexList : Il2CppSystem.Object
 	}
 
 	// Methods
+	public unsafe int this[int index]
+	{
+		get
+		{
+			nint num = default(nint);
+			void** intPtr = stackalloc void*[1];
+			*intPtr = &index;
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void Add(int index)
+	{
+		nint num = default(nint);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = &index;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+		Il2CppException.RaiseExceptionIfNecessary(num);
+	}
+
 	[CallerCount(0)]
 	public unsafe void Clear()
 	{

@@ -30,7 +30,7 @@ namespace Account
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 332438, XrefRangeEnd = 332487, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void Open()
+        public unsafe override void Open()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr num = default;
@@ -44,7 +44,7 @@ namespace Account
         }
 
         [CallerCount(1)]
-        public unsafe void OnDestroyScreen()
+        public unsafe override void OnDestroyScreen()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr num = default;
@@ -137,8 +137,8 @@ namespace Account
             get
             {
                 // Reads the raw field slot at its native offset, bypassing any native accessor.
-                IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountChoosingScreenManager.NativeFieldInfoPtr__accountPanels));
-                IntPtr intPtr = *(IntPtr*)((void*)field);
+                IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountChoosingScreenManager.NativeFieldInfoPtr__accountPanels));
+                IntPtr intPtr = *(IntPtr*)((void*)@field);
                 Il2CppReferenceArray<AccountPanel> result;
                 // An empty native slot maps to null rather than to a wrapper around a zero
                 // pointer.
@@ -166,8 +166,8 @@ namespace Account
         {
             get
             {
-                IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountChoosingScreenManager.NativeFieldInfoPtr_quitButton));
-                IntPtr intPtr = *(IntPtr*)((void*)field);
+                IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountChoosingScreenManager.NativeFieldInfoPtr_quitButton));
+                IntPtr intPtr = *(IntPtr*)((void*)@field);
                 Button result;
                 if (intPtr == IntPtr.Zero)
                 {

@@ -187,8 +187,8 @@ namespace Account
         {
             get
             {
-                IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountInfo.NativeFieldInfoPtr__avatar));
-                IntPtr intPtr = *(IntPtr*)((void*)field);
+                IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountInfo.NativeFieldInfoPtr__avatar));
+                IntPtr intPtr = *(IntPtr*)((void*)@field);
                 Sprite result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -211,8 +211,8 @@ namespace Account
         {
             get
             {
-                IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountInfo.NativeFieldInfoPtr__name));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)field));
+                IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountInfo.NativeFieldInfoPtr__name));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)@field));
             }
             set
             {
@@ -227,8 +227,8 @@ namespace Account
         {
             get
             {
-                IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountInfo.NativeFieldInfoPtr__password));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)field));
+                IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountInfo.NativeFieldInfoPtr__password));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)@field));
             }
             set
             {
@@ -243,10 +243,10 @@ namespace Account
         {
             get
             {
-                IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountInfo.NativeFieldInfoPtr__accountType));
+                IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(AccountInfo.NativeFieldInfoPtr__accountType));
                 // A value-type field is read by plain pointer dereference. It holds no reference,
                 // so no write barrier is needed when setting it either.
-                return *(AccountType*)((void*)field);
+                return *(AccountType*)((void*)@field);
             }
             set
             {

@@ -3,14 +3,16 @@ namespace Account
     /// <summary>
     /// Base for every screen on the in-game computer; subclasses supply opening and teardown.
     /// </summary>
-    public abstract class ComputerScreen : UnityEngine.MonoBehaviour
+    public class ComputerScreen : UnityEngine.MonoBehaviour
     {
         public ComputerManager Manager { get; set; }
 
-        public abstract void Open();
+        public virtual void Open() { }
 
-        public abstract void OnDestroyScreen();
+        public virtual void OnDestroyScreen() { }
 
         protected ComputerScreen() { }
+
+        public ComputerScreen(System.IntPtr pointer) : base(pointer) { }
     }
 }

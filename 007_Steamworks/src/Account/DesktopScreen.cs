@@ -22,5 +22,7 @@ namespace Account
         public Account.Window.WindowManager WindowsManager => _windowManager;
 
         protected DesktopScreen() { }
+
+        protected DesktopScreen(System.IntPtr pointer) : base(pointer) { }
     }
 }

@@ -66,7 +66,7 @@ namespace Account
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 332267, XrefRangeEnd = 332274, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void Open()
+		public unsafe override void Open()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
@@ -133,7 +133,7 @@ namespace Account
 		}
 
 		[CallerCount(1)]
-		public unsafe void OnDestroyScreen()
+		public unsafe override void OnDestroyScreen()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;

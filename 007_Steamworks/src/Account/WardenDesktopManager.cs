@@ -34,7 +34,7 @@ namespace Account
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 332729, XrefRangeEnd = 332745, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void Open()
+        public unsafe override void Open()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = default(IntPtr);
@@ -84,7 +84,7 @@ namespace Account
         }
 
         [CallerCount(1)]
-        public unsafe void OnDestroyScreen()
+        public unsafe override void OnDestroyScreen()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr value = default(IntPtr);

@@ -2,8 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-namespace Assembly_CSharp
-{
 	public class FaceUISliders : UnityEngine.MonoBehaviour
 	{
 		/// <summary>
@@ -389,4 +387,3 @@ namespace Assembly_CSharp
 			Ptr__ctor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FaceUISliders>.NativeClassPtr, 100663556);
 		}
 	}
-}

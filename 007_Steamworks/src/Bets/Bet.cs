@@ -160,7 +160,7 @@ namespace Bets {
 		/// Played is dispatched virtually, while IsPlaying is read without dispatch. The two can
 		/// come from different classes' code on a subclass instance.
 		/// </summary>
-		public unsafe bool Played
+		public unsafe virtual bool Played
 		{
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 374422, XrefRangeEnd = 374430, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[CallerCount(0)]
@@ -271,7 +271,7 @@ namespace Bets {
 
 		[CallerCount(4)]
 		[CachedScanResults(RefRangeStart = 374556, RefRangeEnd = 374560, XrefRangeStart = 374541, XrefRangeEnd = 374556, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void Start()
+		public unsafe virtual void Start()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Bets;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using NPC;
 using TMPro;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -8,6 +8,14 @@ namespace Bets
     [RegisterTypeInIl2Cpp]
     public class RulesPanel : MonoBehaviour
     {
+        public RulesPanel()
+        {
+        }
+
+        public RulesPanel(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public Button _confirmButton;
         public Il2CppSystem.Action OnConfirm;
 

@@ -45,7 +45,7 @@ namespace Bets
 			}
 		}
 
-		protected override void Start()
+		public override void Start()
 		{
 			base.Start();
 		}

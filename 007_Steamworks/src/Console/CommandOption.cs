@@ -108,7 +108,7 @@ namespace Console
 			}
 		}
 
-		public unsafe string Message
+		public unsafe virtual string Message
 		{
 			// Many callers read Message, so its behavior should not change here; subclasses supply
 			// their own text by overriding it natively.

@@ -169,7 +169,7 @@ public class ConsoleCommandBase : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe string Command
+	public unsafe virtual string Command
 	{
 		[CallerCount(0)]
 		get
@@ -186,7 +186,7 @@ public class ConsoleCommandBase : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	public unsafe void Invoke(string input)
+	public unsafe virtual void Invoke(string input)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

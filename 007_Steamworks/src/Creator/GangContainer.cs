@@ -6,6 +6,14 @@ namespace Creator;
 
 public partial class GangContainer : MonoBehaviour
 {
+	public GangContainer()
+	{
+	}
+
+	public GangContainer(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public MembersView _membersView;
 
 	public TMP_InputField _gangNameInput;

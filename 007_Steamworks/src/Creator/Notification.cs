@@ -7,6 +7,10 @@ namespace Creator
 {
 	public partial class Notification : Il2CppSystem.Object
 	{
+		public enum NotificationType
+		{
+		}
+
 		public unsafe string Title
 		{
 			[CallerCount(3)]

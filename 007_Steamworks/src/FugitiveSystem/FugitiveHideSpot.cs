@@ -398,7 +398,7 @@ namespace FugitiveSystem
 				get
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 					// The state is an int read straight from the field offset; writing it changes
 					// where the iterator resumes.
 					return *(int*)((byte*)(void*)thisPtr + (nint)intPtr);
@@ -406,7 +406,7 @@ namespace FugitiveSystem
 				set
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+					IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 					*(int*)((byte*)(void*)thisPtr + (nint)intPtr) = value;
 				}
 			}
@@ -416,7 +416,7 @@ namespace FugitiveSystem
 				get
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+					IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 					IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)thisPtr + (nint)intPtr);
 					return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr2);
 				}
@@ -434,7 +434,7 @@ namespace FugitiveSystem
 				get
 				{
 					IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+					IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 					IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)thisPtr + (nint)intPtr);
 					// Returns a new wrapper for the owning spot each time, so wrappers from two
 					// calls are not the same managed instance.
@@ -457,7 +457,7 @@ namespace FugitiveSystem
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The field offset is looked up on every access and added to the native object
 				// address; the wrapper itself holds no copy of the field.
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sectorType);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sectorType);
 				return *(SectorType*)((byte*)(void*)thisPtr + (nint)intPtr);
 			}
 			set
@@ -465,7 +465,7 @@ namespace FugitiveSystem
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Value-type fields such as this enum are stored directly at the field offset,
 				// with no write barrier, because they hold no reference.
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sectorType);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sectorType);
 				*(SectorType*)((byte*)(void*)thisPtr + (nint)intPtr) = value;
 			}
 		}
@@ -475,7 +475,7 @@ namespace FugitiveSystem
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nameID);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nameID);
 				// Returns a managed copy; changing the returned string does not change the field,
 				// so assign through the setter.
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)thisPtr + (nint)intPtr));
@@ -495,7 +495,7 @@ namespace FugitiveSystem
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__waypoint);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__waypoint);
 				IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)thisPtr + (nint)intPtr);
 				// A zero native pointer maps to null, so callers must handle a spot with no
 				// waypoint assigned.
@@ -513,7 +513,7 @@ namespace FugitiveSystem
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__doors);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__doors);
 				IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)thisPtr + (nint)intPtr);
 				// Returns a fresh wrapper over the native list, or null when the field is unset;
 				// changes through the wrapper act on the native list itself.
@@ -531,7 +531,7 @@ namespace FugitiveSystem
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Name_k__BackingField);
 				// Same storage the Name property reads; writing here skips the native setter.
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)thisPtr + (nint)intPtr));
 			}
@@ -547,14 +547,14 @@ namespace FugitiveSystem
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsChecked_k__BackingField);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsChecked_k__BackingField);
 				// Same flag IsChecked reports; writing here skips the native setter.
 				return *(bool*)((byte*)(void*)thisPtr + (nint)intPtr);
 			}
 			set
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsChecked_k__BackingField);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__IsChecked_k__BackingField);
 				*(bool*)((byte*)(void*)thisPtr + (nint)intPtr) = value;
 			}
 		}
@@ -564,7 +564,7 @@ namespace FugitiveSystem
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fugitive);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fugitive);
 				IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)thisPtr + (nint)intPtr);
 				// Null here means no fugitive is set on this spot.
 				return (intPtr2 == IntPtr.Zero) ? null : new NPC_References(intPtr2);
@@ -581,7 +581,7 @@ namespace FugitiveSystem
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__onFugitiveFoundCalls);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__onFugitiveFoundCalls);
 				IntPtr intPtr2 = *(IntPtr*)((byte*)(void*)thisPtr + (nint)intPtr);
 				// Null when no callbacks have been stored.
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Il2CppSystem.Action>(intPtr2);
@@ -598,14 +598,14 @@ namespace FugitiveSystem
 			get
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__showLocation);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__showLocation);
 				// Plain boolean stored directly at its offset.
 				return *(bool*)((byte*)(void*)thisPtr + (nint)intPtr);
 			}
 			set
 			{
 				IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__showLocation);
+				IntPtr intPtr = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__showLocation);
 				*(bool*)((byte*)(void*)thisPtr + (nint)intPtr) = value;
 			}
 		}

@@ -6,7 +6,7 @@ using UnhollowerRuntimeLib;
 namespace MailSystem;
 
 [Serializable]
-public class Mail : Il2CppSystem.Object
+public partial class Mail : Il2CppSystem.Object
 {
     public string Sender { get; private set; }
 
@@ -19,13 +19,6 @@ public class Mail : Il2CppSystem.Object
     public int SendDay { get; private set; }
 
     public Il2CppSystem.Action OnStatusChanged;
-
-    /// <summary>
-    /// Unhollower uses this pointer constructor to wrap an existing object.
-    /// </summary>
-    public Mail(IntPtr ptr) : base(ptr)
-    {
-    }
 
     /// <summary>
     /// Copies the five data properties. The OnStatusChanged callback is not carried over, so the

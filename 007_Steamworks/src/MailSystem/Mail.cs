@@ -11,7 +11,7 @@ namespace MailSystem
     /// Handle to a native mail record. Properties read and write the native object's memory at
     /// offsets the runtime reports, so a change is visible to the game at once.
     /// </summary>
-    public class Mail : Il2CppSystem.Object
+    public partial class Mail : Il2CppSystem.Object
     {
         private new static readonly System.IntPtr NativeFieldInfoPtr_From;
 
@@ -34,6 +34,23 @@ namespace MailSystem
         private static readonly System.IntPtr NativeMethodInfoPtr_SenderImageEnum_IEnumerator_0;
 
         private static readonly System.IntPtr NativeMethodInfoPtr_SetImage_Public_Void_Sprite_0;
+
+        static Mail()
+        {
+            Il2CppClassPointerStore<Mail>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "MailSystem", "Mail");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Mail>.NativeClassPtr);
+            NativeFieldInfoPtr_From = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mail>.NativeClassPtr, "From");
+            NativeFieldInfoPtr_Read = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mail>.NativeClassPtr, "Read");
+            NativeFieldInfoPtr_RewardClaimed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mail>.NativeClassPtr, "RewardClaimed");
+            NativeFieldInfoPtr_senderImage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mail>.NativeClassPtr, "senderImage");
+            NativeFieldInfoPtr_senderName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mail>.NativeClassPtr, "senderName");
+            NativeFieldInfoPtr_subject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mail>.NativeClassPtr, "subject");
+            NativeFieldInfoPtr_message = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mail>.NativeClassPtr, "message");
+            NativeFieldInfoPtr_date = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Mail>.NativeClassPtr, "date");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mail>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr_SenderImageEnum_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mail>.NativeClassPtr, false, "SenderImageEnum", "System.Collections.IEnumerator");
+            NativeMethodInfoPtr_SetImage_Public_Void_Sprite_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mail>.NativeClassPtr, false, "SetImage", "System.Void", "UnityEngine.Sprite");
+        }
 
         /// <summary>
         /// Allocates the native object, then runs its native constructor on it. Without the invoke,

@@ -14,7 +14,7 @@ namespace MailSystem
 	/// Managed proxy for a game-side MailButton component; each member forwards to the native
 	/// object, so the C# side holds no state of its own beyond the native pointer.
 	/// </summary>
-	public class MailButton : MonoBehaviour
+	public partial class MailButton : MonoBehaviour
 	{
 		/// <summary>
 		/// Resolves the native class, its fields and its methods once per type; every accessor
@@ -36,6 +36,7 @@ namespace MailSystem
 			MailButton.NativeFieldInfoPtr__notDisplayedBarColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MailButton>.NativeClassPtr, "_notDisplayedBarColor");
 			MailButton.NativeFieldInfoPtr__view = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MailButton>.NativeClassPtr, "_view");
 			MailButton.NativeFieldInfoPtr__Mail_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MailButton>.NativeClassPtr, "<Mail>k__BackingField");
+			MailButton.NativeFieldInfoPtr__mail = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MailButton>.NativeClassPtr, "_mail");
 			// Methods are found by metadata token rather than name, so these numbers only match
 			// the game assembly they were taken from; a different build needs new tokens.
 			MailButton.NativeMethodInfoPtr_get_Mail_Public_get_Mail_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MailButton>.NativeClassPtr, 100680218);

@@ -11,7 +11,7 @@ namespace MailSystem
     /// Handle to a native MailButton. It holds only a pointer, so all of the button's state lives
     /// in the game's object.
     /// </summary>
-    public class MailButton : MonoBehaviour
+    public partial class MailButton : MonoBehaviour
     {
         private static readonly System.IntPtr NativeFieldInfoPtr__mail;
 
@@ -24,11 +24,6 @@ namespace MailSystem
         private static readonly System.IntPtr NativeFieldInfoPtr__newIcon;
 
         private static readonly System.IntPtr NativeFieldInfoPtr__dateSent;
-
-        public MailButton(System.IntPtr pointer)
-            : base(pointer)
-        {
-        }
 
         public unsafe Mail _mail
         {

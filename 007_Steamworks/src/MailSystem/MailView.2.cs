@@ -14,7 +14,7 @@ namespace MailSystem
 	/// native memory or calls into the IL2CPP runtime, so the managed object holds no state of its
 	/// own beyond the native pointer.
 	/// </summary>
-	public class MailView : MonoBehaviour
+	public partial class MailView : MonoBehaviour
 	{
 		/// <summary>
 		/// Resolves the native class, field and method handles once per type. Every accessor below
@@ -34,6 +34,7 @@ namespace MailSystem
 			MailView.NativeFieldInfoPtr__sendDayText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MailView>.NativeClassPtr, "_sendDayText");
 			MailView.NativeFieldInfoPtr__senderIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MailView>.NativeClassPtr, "_senderIcon");
 			MailView.NativeFieldInfoPtr__currentMail = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MailView>.NativeClassPtr, "_currentMail");
+			MailView.NativeMethodInfoPtr_SetMail_Public_Void_Mail_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MailView>.NativeClassPtr, false, "SetMail", "System.Void", "MailSystem.Mail");
 			// Methods are found by metadata token, not by name. The tokens must match the loaded
 			// assembly exactly, or the invoke calls below will target the wrong method or none.
 			MailView.NativeMethodInfoPtr_ShowMail_Public_Void_Mail_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MailView>.NativeClassPtr, 100680226);

@@ -10,7 +10,7 @@ namespace MailSystem
     /// <summary>
     /// Handle to the native mail reading view. Calls here run the game's own code on it.
     /// </summary>
-    public class MailView : MonoBehaviour
+    public partial class MailView : MonoBehaviour
     {
         private static readonly System.IntPtr NativeFieldInfoPtr__senderImage;
 
@@ -23,11 +23,6 @@ namespace MailSystem
         private static readonly System.IntPtr NativeFieldInfoPtr__date;
 
         private static readonly System.IntPtr NativeMethodInfoPtr_SetMail_Public_Void_Mail_0;
-
-        public MailView(System.IntPtr pointer)
-            : base(pointer)
-        {
-        }
 
         /// <summary>
         /// Shows the given mail through the native SetMail. Only this view is checked for null. The

@@ -1,8 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
-namespace Managers
-{
 	public partial class QuestVisit : QuestBase
 	{
 		/// <summary>
@@ -662,4 +660,3 @@ namespace Managers
 			}
 		}
 	}
-}

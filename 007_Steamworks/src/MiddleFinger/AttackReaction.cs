@@ -13,7 +13,7 @@ public class AttackReaction : MiddleFingerReaction
 {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 353144, XrefRangeEnd = 353145, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public unsafe void React(NPC_References npc)
+    public unsafe override void React(NPC_References npc)
 {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -12,7 +12,7 @@ public class BarkReaction : MiddleFingerReaction
 {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 353145, XrefRangeEnd = 353160, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
-    public unsafe void React(NPC_References npc)
+    public unsafe override void React(NPC_References npc)
 {
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);

@@ -15,7 +15,7 @@ namespace MiddleFinger
     public class NoReaction : MiddleFingerReaction
     {
         [CallerCount(1)]
-        public unsafe void React(NPC_References npc)
+        public unsafe override void React(NPC_References npc)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;

@@ -7,6 +7,14 @@ namespace MyTwitch
 {
     public class TwitchClientCallbacksController : MonoBehaviour
     {
+        public TwitchClientCallbacksController()
+        {
+        }
+
+        public TwitchClientCallbacksController(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public TwitchController twitchController;
 
         public TwitchCommandExecuter commandExecuter;

@@ -9,6 +9,14 @@ namespace MyTwitch
 {
     public class TwitchCommandExecuter : MonoBehaviour
     {
+        public TwitchCommandExecuter()
+        {
+        }
+
+        public TwitchCommandExecuter(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public event Action<KeyValuePair<ENaughtyKind, int>> ExecuteOrder;
 
 

@@ -135,6 +135,45 @@ namespace Packing
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
+        [CallerCount(1)]
+        public unsafe Packer(Il2CppSystem.Collections.Generic.List<Box> boxes, float width, float height) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Packer>.NativeClassPtr))
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = IntPtr.Zero;
+            void** ptr = stackalloc void*[3];
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(boxes);
+            ptr[1] = &width;
+            ptr[2] = &height;
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Packer.NativeMethodInfoPtr__ctor_Public_Void_List_1_Box_Single_Single_0, intPtr, ptr, ref intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+        }
+
+        public unsafe Node FindNode(Node rootNode, float boxWidth, float boxHeight)
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = IntPtr.Zero;
+            void** ptr = stackalloc void*[3];
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(rootNode);
+            ptr[1] = &boxWidth;
+            ptr[2] = &boxHeight;
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Packer.NativeMethodInfoPtr_FindNode_Private_Node_Node_Single_Single_0, intPtr, ptr, ref intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            return intPtr3 == IntPtr.Zero ? null : new Node(intPtr3);
+        }
+
+        public unsafe Node SplitNode(Node node, float boxWidth, float boxHeight)
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = IntPtr.Zero;
+            void** ptr = stackalloc void*[3];
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(node);
+            ptr[1] = &boxWidth;
+            ptr[2] = &boxHeight;
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Packer.NativeMethodInfoPtr_SplitNode_Private_Node_Node_Single_Single_0, intPtr, ptr, ref intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            return intPtr3 == IntPtr.Zero ? null : new Node(intPtr3);
+        }
+
         static Packer()
         {
             // The class pointer must come first, because every lookup below it reads
@@ -144,8 +183,6 @@ namespace Packing
             Packer.NativeFieldInfoPtr__boxes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Packer>.NativeClassPtr, "_boxes");
             Packer.NativeFieldInfoPtr_rootNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Packer>.NativeClassPtr, "rootNode");
             Packer.NativeMethodInfoPtr_get_Boxes_Public_get_List_1_Box_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Packer>.NativeClassPtr, 100676252);
-            // The constructor, FindNode and SplitNode pointers are resolved here but are not
-            // exposed by any wrapper member in this class.
             Packer.NativeMethodInfoPtr__ctor_Public_Void_List_1_Box_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Packer>.NativeClassPtr, 100676253);
             Packer.NativeMethodInfoPtr_Display_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Packer>.NativeClassPtr, 100676254);
             Packer.NativeMethodInfoPtr_Pack_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Packer>.NativeClassPtr, 100676255);

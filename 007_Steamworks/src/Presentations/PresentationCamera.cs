@@ -24,7 +24,7 @@ namespace Presentations
         /// </summary>
         public PresentationCamera(IntPtr obj0) : base(obj0) {}
 
-        public Camera Camera
+        public unsafe Camera Camera
         {
             [CallerCount(7)]
             get
@@ -55,7 +55,7 @@ namespace Presentations
         }
 
         [CallerCount(1)]
-        public PresentationCamera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PresentationCamera>.NativeClassPtr))
+        public unsafe PresentationCamera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PresentationCamera>.NativeClassPtr))
         {
             IntPtr value = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);

@@ -9,6 +9,11 @@ namespace QuickOutline
 {
 	public partial class Outline
 	{
+		public enum Mode
+		{
+		OutlineAll,
+		}
+
 
 		/// <summary>
 		/// Serializable wrapper holding one mesh's list of vectors as an entry of bakeValues.

@@ -104,22 +104,20 @@ namespace QuickOutline
 		{
 		}
 
-		/// <summary>
-		/// Read-only here: only the getter is bound, although a setter handle is resolved in the
-		/// static constructor.
-		/// </summary>
 		public unsafe Outline.Mode OutlineMode
 		{
 			// The native getter returns a boxed value, so it is unboxed and the enum copied out of
 			// the box.
 			[CallerCount(0)]
 			get { return *(Outline.Mode*)IL2CPP.il2cpp_object_unbox(InvokeNative(NativeMethodInfoPtr_get_OutlineMode_Public_get_Mode_0, this, null)).ToPointer(); }
+			set { void** args = stackalloc void*[1]; args[0] = &value; InvokeNative(NativeMethodInfoPtr_set_OutlineMode_Public_set_Void_Mode_0, this, args); }
 		}
 
 		public unsafe UnityEngine.Color OutlineColor
 		{
 			[CallerCount(0)]
 			get { return *(UnityEngine.Color*)IL2CPP.il2cpp_object_unbox(InvokeNative(NativeMethodInfoPtr_get_OutlineColor_Public_get_Color_0, this, null)).ToPointer(); }
+			set { void** args = stackalloc void*[1]; args[0] = &value; InvokeNative(NativeMethodInfoPtr_set_OutlineColor_Public_set_Void_Color_0, this, args); }
 		}
 
 		/// <summary>
@@ -129,6 +127,7 @@ namespace QuickOutline
 		{
 			[CallerCount(0)]
 			get { return *(float*)IL2CPP.il2cpp_object_unbox(InvokeNative(NativeMethodInfoPtr_get_OutlineWidth_Public_get_Single_0, this, null)).ToPointer(); }
+			set { void** args = stackalloc void*[1]; args[0] = &value; InvokeNative(NativeMethodInfoPtr_set_OutlineWidth_Public_set_Void_Single_0, this, args); }
 		}
 
 		/// <summary>

@@ -8,8 +8,16 @@ namespace ShopSystem
     /// another component.
     /// </summary>
     [Serializable]
-    public class PepperSprayLevel
+    public class PepperSprayLevel : Il2CppSystem.Object
     {
+        public PepperSprayLevel()
+        {
+        }
+
+        public PepperSprayLevel(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Private serialized fields keep values editable in the editor but read-only to game code.
         /// </summary>

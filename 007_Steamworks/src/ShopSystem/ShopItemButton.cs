@@ -1,5 +1,4 @@
 using System;
-using ENums;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using TMPro;

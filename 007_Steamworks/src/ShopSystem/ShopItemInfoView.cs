@@ -8,6 +8,14 @@ namespace ShopSystem
 {
 	public class ShopItemInfoView : MonoBehaviour
 	{
+		public ShopItemInfoView()
+		{
+		}
+
+		public ShopItemInfoView(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Not serialized, so Unity never assigns this from the Inspector; it stays null unless set
 		/// by code in this class.

@@ -59,12 +59,12 @@ public class SkinsView : MonoBehaviour
         }
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<SkinButton> _skinButtons
+    public unsafe Il2CppSystem.Collections.Generic.List<Creator.SkinButton> _skinButtons
     {
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__skinButtons));
-            return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<SkinButton>(intPtr);
+            return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Collections.Generic.List<Creator.SkinButton>(intPtr);
         }
         set
         {

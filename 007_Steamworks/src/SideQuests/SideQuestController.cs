@@ -876,7 +876,7 @@ public class SideQuestController : Il2CppSystem.Object
 	/// directly would have no body to run.
 	/// </summary>
 	[CallerCount(0)]
-	public unsafe void UpdateStatus()
+	public unsafe virtual void UpdateStatus()
 	{
 		IntPtr exception = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateStatus_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -900,7 +900,7 @@ public class SideQuestController : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 305328, XrefRangeEnd = 305329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SetSideQuestExpired()
+	public unsafe virtual void SetSideQuestExpired()
 	{
 		IntPtr exception = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetSideQuestExpired_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -913,7 +913,7 @@ public class SideQuestController : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 305443, RefRangeEnd = 305445, XrefRangeStart = 305414, XrefRangeEnd = 305443, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Il2CppSystem.Collections.Generic.List<NPC_References> GetPotentialEmployers()
+	public unsafe virtual Il2CppSystem.Collections.Generic.List<NPC_References> GetPotentialEmployers()
 	{
 		IntPtr exception = IntPtr.Zero;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPotentialEmployers_Protected_Virtual_New_List_1_NPC_References_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -926,7 +926,7 @@ public class SideQuestController : Il2CppSystem.Object
 	/// the virtual lookup finds.
 	/// </summary>
 	[CallerCount(0)]
-	public unsafe void SetReferencesAndStatus()
+	public unsafe virtual void SetReferencesAndStatus()
 	{
 		IntPtr exception = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetReferencesAndStatus_Protected_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -996,7 +996,7 @@ public class SideQuestController : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 305665, XrefRangeEnd = 305667, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe string GetItemName()
+	public unsafe virtual string GetItemName()
 	{
 		IntPtr exception = IntPtr.Zero;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetItemName_Public_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -1145,7 +1145,7 @@ public class SideQuestController : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(7)]
 	[CachedScanResults(RefRangeStart = 305760, RefRangeEnd = 305767, XrefRangeStart = 305709, XrefRangeEnd = 305760, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void DeleteSideQuestData()
+	public unsafe virtual void DeleteSideQuestData()
 	{
 		IntPtr exception = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeleteSideQuestData_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
@@ -1157,7 +1157,7 @@ public class SideQuestController : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(7)]
 	[CachedScanResults(RefRangeStart = 305813, RefRangeEnd = 305820, XrefRangeStart = 305767, XrefRangeEnd = 305813, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SetSideQuestAssigned()
+	public unsafe virtual void SetSideQuestAssigned()
 	{
 		IntPtr exception = IntPtr.Zero;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetSideQuestAssigned_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);

@@ -137,7 +137,7 @@ namespace SideQuests
             var ptr = result;
             // A zero pointer means the native method returned null, so null is returned instead of
             // wrapping an invalid list.
-            return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<SideQuests.NPC_References>(ptr);
+            return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<global::NPC_References>(ptr);
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)]

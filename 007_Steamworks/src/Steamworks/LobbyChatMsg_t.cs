@@ -12,6 +12,14 @@ namespace Steamworks
 	{
 		public abstract partial class LobbyChatMsg_t : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr__callResultActions;
+
+			private static readonly IntPtr NativeFieldInfoPtr__callbackBase;
+
+			private static readonly IntPtr NativeFieldInfoPtr__callbackBasePtr;
+
+			private static readonly IntPtr NativeFieldInfoPtr__vtablePtr;
+
 			/// <summary>
 			/// Holds the native static dictionary of pending call-result handlers. The getter
 			/// returns null when the native field holds a zero pointer, so check for null before

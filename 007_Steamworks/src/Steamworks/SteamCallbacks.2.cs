@@ -410,6 +410,14 @@ namespace Steamworks
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_GameOverlayActivated_t_0, IntPtr.Zero, ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
+
+			static GameOverlayActivated_t()
+			{
+				UnhollowerBaseLib.Il2CppClassPointerStore<GameOverlayActivated_t>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<SteamCallbacks>.NativeClassPtr, "GameOverlayActivated_t");
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<GameOverlayActivated_t>.NativeClassPtr);
+				NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_GameOverlayActivated_t_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameOverlayActivated_t>.NativeClassPtr, false, "RegisterCallback", "System.Void", "System.Action<GameOverlayActivated_t>");
+				NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameOverlayActivated_t>.NativeClassPtr, false, "get_CallbackCount", "System.Int32");
+			}
 		}
 	}
 }

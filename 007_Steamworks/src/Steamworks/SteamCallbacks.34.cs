@@ -6,11 +6,11 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 {
 	public abstract partial class MusicPlayerSelectsPlaylistEntry_t : Il2CppSystem.Object
 	{
-		public static int CallbackCount
+		public static unsafe int CallbackCount
 		{
 			[UnhollowerBaseLib.Attributes.CallerCount(4)]
 			[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 282283, RefRangeEnd = 282287, XrefRangeStart = 282277, XrefRangeEnd = 282283, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			unsafe get
+			get
 			{
 				IntPtr exception = default(IntPtr);
 				void** args = null;
@@ -276,11 +276,11 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 		/// Behaves the same as the playlist-entry wrapper, but is bound to this class's own method
 		/// tokens.
 		/// </summary>
-		public static int CallbackCount
+		public static unsafe int CallbackCount
 		{
 			[UnhollowerBaseLib.Attributes.CallerCount(4)]
 			[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 282465, RefRangeEnd = 282469, XrefRangeStart = 282459, XrefRangeEnd = 282465, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			unsafe get
+			get
 			{
 				IntPtr exception = default(IntPtr);
 				void** args = null;

@@ -393,6 +393,13 @@ namespace Steamworks
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ret);
                 }
             }
+
+            static GameConnectedChatLeave_t()
+            {
+                UnhollowerBaseLib.Il2CppClassPointerStore<GameConnectedChatLeave_t>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<SteamCallbacks>.NativeClassPtr, "GameConnectedChatLeave_t");
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<GameConnectedChatLeave_t>.NativeClassPtr);
+                NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<GameConnectedChatLeave_t>.NativeClassPtr, false, "get_CallbackCount", "System.Int32");
+            }
         }
     }
 }

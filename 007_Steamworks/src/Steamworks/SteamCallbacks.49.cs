@@ -25,12 +25,12 @@ namespace Steamworks
             {
                 get
                 {
-                    IntPtr field;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__callbackBase, (void*)(&field));
+                    IntPtr @field;
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__callbackBase, (void*)(&@field));
                     // A zero native pointer maps to null. Otherwise a new wrapper is created on
                     // every read, so two reads can return different managed objects for the same
                     // native object.
-                    IntPtr pointer = field; return (pointer != IntPtr.Zero) ? new CCallbackBase(pointer) : null;
+                    IntPtr pointer = @field; return (pointer != IntPtr.Zero) ? new CCallbackBase(pointer) : null;
                 }
                 set
                 {
@@ -219,11 +219,11 @@ namespace Steamworks
             {
                 get
                 {
-                    IntPtr field;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__callbackAction, (void*)(&field));
+                    IntPtr @field;
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__callbackAction, (void*)(&@field));
                     // A zero pointer yields null. Each read wraps the native delegate in a new
                     // managed object, so reference comparison between reads is not meaningful.
-                    IntPtr pointer = field; return (pointer != IntPtr.Zero) ? new Il2CppSystem.Action<Steamworks.ItemInstalled_t>(pointer) : null;
+                    IntPtr pointer = @field; return (pointer != IntPtr.Zero) ? new Il2CppSystem.Action<Steamworks.ItemInstalled_t>(pointer) : null;
                 }
                 set
                 {
@@ -241,11 +241,11 @@ namespace Steamworks
             {
                 get
                 {
-                    IntPtr field;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__callResultActions, (void*)(&field));
+                    IntPtr @field;
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__callResultActions, (void*)(&@field));
                     // Zero maps to null, and each read builds a fresh wrapper over the same native
                     // dictionary.
-                    IntPtr pointer = field; return (pointer != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<Steamworks.ItemInstalled_t, bool>>(pointer) : null;
+                    IntPtr pointer = @field; return (pointer != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<ulong, Il2CppSystem.Action<Steamworks.ItemInstalled_t, bool>>(pointer) : null;
                 }
                 set
                 {
@@ -270,11 +270,11 @@ namespace Steamworks
             {
                 get
                 {
-                    IntPtr field;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__callbackBase, (void*)(&field));
+                    IntPtr @field;
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__callbackBase, (void*)(&@field));
                     // Zero maps to null, and each read creates a new wrapper over the native
                     // object.
-                    IntPtr pointer = field; return (pointer != IntPtr.Zero) ? new CCallbackBase(pointer) : null;
+                    IntPtr pointer = @field; return (pointer != IntPtr.Zero) ? new CCallbackBase(pointer) : null;
                 }
                 set
                 {
@@ -439,11 +439,11 @@ namespace Steamworks
             {
                 get
                 {
-                    IntPtr field;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__callbackAction, (void*)(&field));
+                    IntPtr @field;
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__callbackAction, (void*)(&@field));
                     // Zero maps to null, and each read creates a new managed wrapper around the
                     // native delegate.
-                    IntPtr pointer = field; return (pointer != IntPtr.Zero) ? new Il2CppSystem.Action<Steamworks.DownloadItemResult_t>(pointer) : null;
+                    IntPtr pointer = @field; return (pointer != IntPtr.Zero) ? new Il2CppSystem.Action<Steamworks.DownloadItemResult_t>(pointer) : null;
                 }
                 set
                 {

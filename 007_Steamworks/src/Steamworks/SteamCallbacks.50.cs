@@ -1,6 +1,36 @@
 namespace Steamworks {
 public abstract partial class SteamCallbacks : Il2CppSystem.Object {
 	public abstract partial class SetUserItemVoteResult_t : Il2CppSystem.Object {
+		private static readonly System.IntPtr NativeFieldInfoPtr__callResultActions;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr__callbackAction;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr__callbackBase;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr__callbackBasePtr;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr__size;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr__vtablePtr;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_BuildCallbackData_Private_Static_Void_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnGetCallbackSizeBytes_Private_Static_Int32_IntPtr_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnRunCallResult_Private_Static_Void_IntPtr_IntPtr_Boolean_UInt64_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_OnRunCallback_Private_Static_Void_IntPtr_IntPtr_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_RegisterCallResult_Public_Static_Void_Action_2_SetUserItemVoteResult_t_Boolean_SteamAPICall_t_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_SetUserItemVoteResult_t_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_UnregisterCallResult_Public_Static_Void_SteamAPICall_t_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_SetUserItemVoteResult_t_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_CallbackCount_Private_Static_get_Int32_0;
+
 		/// <summary>
 		/// The static constructor runs once, before the first use of any static member. The order
 		/// matters: class pointer first, then class init, then field and method handles.

@@ -10,6 +10,18 @@ namespace Steamworks
 	{
 		public abstract partial class ClientGameServerDeny_t : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr__callResultActions;
+
+			private static readonly IntPtr NativeFieldInfoPtr__callbackAction;
+
+			private static readonly IntPtr NativeFieldInfoPtr__callbackBase;
+
+			private static readonly IntPtr NativeFieldInfoPtr__callbackBasePtr;
+
+			private static readonly IntPtr NativeFieldInfoPtr__size;
+
+			private static readonly IntPtr NativeFieldInfoPtr__vtablePtr;
+
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 			public new static Il2CppSystem.Type Il2CppType
 			{

@@ -9,7 +9,7 @@ namespace Steamworks {
 		/// subscribed handler and one native callback object for this event; the class is abstract
 		/// and is never instantiated.
 		/// </summary>
-		public abstract class MusicPlayerWantsPlayingRepeatStatus_t {
+		public abstract partial class MusicPlayerWantsPlayingRepeatStatus_t {
 			public static Action<Steamworks.MusicPlayerWantsPlayingRepeatStatus_t> _callbackAction;
 			/// <summary>
 			/// Keyed by the ulong call handle; each entry waits on one pending call result.
@@ -31,15 +31,6 @@ namespace Steamworks {
 			public static readonly int _size;
 			public static Action<Steamworks.P2PSessionRequest_t> _callbackAction;
 			public static Dictionary<ulong, Action<Steamworks.P2PSessionRequest_t, bool>> _callResultActions;
-			public static readonly IntPtr _vtablePtr;
-			public static CCallbackBase _callbackBase;
-			public static readonly GCHandle _callbackBasePtr;
-		}
-
-		public abstract class P2PSessionConnectFail_t {
-			public static readonly int _size;
-			public static Action<Steamworks.P2PSessionConnectFail_t> _callbackAction;
-			public static Dictionary<ulong, Action<Steamworks.P2PSessionConnectFail_t, bool>> _callResultActions;
 			public static readonly IntPtr _vtablePtr;
 			public static CCallbackBase _callbackBase;
 			public static readonly GCHandle _callbackBasePtr;

@@ -77,7 +77,7 @@ namespace Story
 		}
 
 		[CallerCount(0)]
-		public unsafe void StartChapter()
+		public unsafe virtual void StartChapter()
 		{
 			IntPtr exception = IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, StoryChapter.NativeMethodInfoPtr_StartChapter_Public_Abstract_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
@@ -95,7 +95,7 @@ namespace Story
 
 		[CallerCount(10)]
 		[CachedScanResults(RefRangeStart = 311576, RefRangeEnd = 311586, XrefRangeStart = 311570, XrefRangeEnd = 311576, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void EndChapter()
+		public unsafe virtual void EndChapter()
 		{
 			IntPtr exception = IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, StoryChapter.NativeMethodInfoPtr_EndChapter_Public_Virtual_New_Void_0), ((Il2CppObjectBase)this).Pointer, (void**)null, ref exception);
@@ -104,7 +104,7 @@ namespace Story
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 311586, XrefRangeEnd = 311647, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void LoadData(StoryManager manager)
+		public unsafe virtual void LoadData(StoryManager manager)
 		{
 			// A null manager is passed through as a zero pointer; whether the native method
 			// accepts it is decided there.

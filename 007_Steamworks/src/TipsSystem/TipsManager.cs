@@ -49,8 +49,8 @@ namespace TipsSystem
 			{
 				// The field offset is resolved from native metadata at run time, so a layout
 				// change in the native class needs no change here.
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsManager<T>.NativeFieldInfoPtr__managerID);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)field);
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsManager<T>.NativeFieldInfoPtr__managerID);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)@field);
 			}
 			set
 			{
@@ -65,14 +65,14 @@ namespace TipsSystem
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsManager<T>.NativeFieldInfoPtr__tipsActivated);
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsManager<T>.NativeFieldInfoPtr__tipsActivated);
 				// A value field, so it is written directly with no write barrier.
-				return *(bool*)(void*)field;
+				return *(bool*)(void*)@field;
 			}
 			set
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsManager<T>.NativeFieldInfoPtr__tipsActivated);
-				*(bool*)(void*)field = value;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsManager<T>.NativeFieldInfoPtr__tipsActivated);
+				*(bool*)(void*)@field = value;
 			}
 		}
 
@@ -80,8 +80,8 @@ namespace TipsSystem
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsManager<T>.NativeFieldInfoPtr__quest);
-				IntPtr pointer = *(IntPtr*)(void*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsManager<T>.NativeFieldInfoPtr__quest);
+				IntPtr pointer = *(IntPtr*)(void*)@field;
 				// A zero pointer maps to null. Otherwise each read builds a new wrapper, so two
 				// reads may not be reference-equal.
 				return pointer == IntPtr.Zero ? null : new QuestBase(pointer);
@@ -128,7 +128,7 @@ namespace TipsSystem
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 301007, XrefRangeEnd = 301008, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void ClearTips()
+		public unsafe virtual void ClearTips()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = IntPtr.Zero;

@@ -1,7 +1,6 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UIManagement;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Playables;

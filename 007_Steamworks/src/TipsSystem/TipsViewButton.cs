@@ -32,8 +32,8 @@ namespace TipsSystem
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsViewButton.NativeFieldInfoPtr__openButton);
-				IntPtr pointer = *(IntPtr*)(void*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsViewButton.NativeFieldInfoPtr__openButton);
+				IntPtr pointer = *(IntPtr*)(void*)@field;
 				// A zero pointer becomes null. Otherwise each read makes a new Button wrapper
 				// around the same native object.
 				return pointer == IntPtr.Zero ? null : new Button(pointer);
@@ -51,8 +51,8 @@ namespace TipsSystem
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsViewButton.NativeFieldInfoPtr__tipsView);
-				IntPtr pointer = *(IntPtr*)(void*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsViewButton.NativeFieldInfoPtr__tipsView);
+				IntPtr pointer = *(IntPtr*)(void*)@field;
 				// Same pattern as _openButton: null when unset, otherwise a new wrapper on each
 				// read.
 				return pointer == IntPtr.Zero ? null : new GameObject(pointer);
@@ -68,8 +68,8 @@ namespace TipsSystem
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsViewButton.NativeFieldInfoPtr__tutorialsView);
-				IntPtr pointer = *(IntPtr*)(void*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsViewButton.NativeFieldInfoPtr__tutorialsView);
+				IntPtr pointer = *(IntPtr*)(void*)@field;
 				return pointer == IntPtr.Zero ? null : new GameObject(pointer);
 			}
 			set
@@ -83,8 +83,8 @@ namespace TipsSystem
 		{
 			get
 			{
-				IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsViewButton.NativeFieldInfoPtr__iconsView);
-				IntPtr pointer = *(IntPtr*)(void*)field;
+				IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TipsViewButton.NativeFieldInfoPtr__iconsView);
+				IntPtr pointer = *(IntPtr*)(void*)@field;
 				return pointer == IntPtr.Zero ? null : new GameObject(pointer);
 			}
 			set

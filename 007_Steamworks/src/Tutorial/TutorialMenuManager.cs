@@ -20,6 +20,14 @@ namespace Tutorial
 {
 	public class TutorialMenuManager : MonoBehaviour
 	{
+		public TutorialMenuManager()
+		{
+		}
+
+		public TutorialMenuManager(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		[SerializeField]
 		private List<TutorialMenuButton> _tutorialMenuButtons;
 

@@ -4,6 +4,14 @@ namespace VelveZa
 {
     public class Bucket : MonoBehaviour
     {
+        public Bucket()
+        {
+        }
+
+        public Bucket(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public Sponge _sponge;
 
         public QuickOutline.Outline _outline;

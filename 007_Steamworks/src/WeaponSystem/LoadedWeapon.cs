@@ -61,7 +61,7 @@ namespace WeaponSystem
             set => *(float*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value;
         }
 
-        public unsafe float AmmoAmount
+        public unsafe virtual float AmmoAmount
         {
             [CallerCount(0)]
             get
@@ -146,7 +146,7 @@ namespace WeaponSystem
         }
 
         [CallerCount(0)]
-        public unsafe void Init(WeaponManager weaponManager)
+        public unsafe virtual void Init(WeaponManager weaponManager)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default;

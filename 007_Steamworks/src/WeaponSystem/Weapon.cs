@@ -515,13 +515,13 @@ namespace WeaponSystem
 		/// caller.
 		/// </summary>
 		[CallerCount(1)]
-		public void StartHoldUse(WeaponManager weaponManager)
+		public virtual void StartHoldUse(WeaponManager weaponManager)
 		{
 			this.InvokeWithManager(Weapon.NativeMethodInfoPtr_StartHoldUse_Public_Virtual_New_Void_WeaponManager_0, weaponManager, true);
 		}
 
 		[CallerCount(0)]
-		public void StopHoldUse(WeaponManager weaponManager)
+		public virtual void StopHoldUse(WeaponManager weaponManager)
 		{
 			this.InvokeWithManager(Weapon.NativeMethodInfoPtr_StopHoldUse_Public_Virtual_New_Void_WeaponManager_0, weaponManager, true);
 		}

@@ -69,9 +69,12 @@ namespace HSVPicker
 		/// </summary>
 		public static HsvColor ConvertRgbToHsv(double red, double green, double blue)
 		{
-			// Hue comes from the arccos formula and is halved here, then scaled by 360 on return.
-			// Grey input (r=g=b) gives 0/0, which is NaN, so it is caught next.
-			double h = System.Math.Acos((2d * red - green - blue) / (System.Math.Sqrt(System.Math.Pow(red - green, 2) + (red - blue) * (green - blue)))) / 2;
+			// Hue comes from the arccos formula as a fraction of a turn (mirrored when blue exceeds
+			// green), then scaled by 360 on return. Grey input (r=g=b) gives 0/0, which is NaN, so
+			// it is caught next.
+			double h = System.Math.Acos((2d * red - green - blue) / 2 / (System.Math.Sqrt(System.Math.Pow(red - green, 2) + (red - blue) * (green - blue)))) / (2 * System.Math.PI);
+			if (blue > green)
+				h = 1 - h;
 			// Greys have no defined hue, so NaN becomes hue 0.
 			if (float.IsNaN((float) h))
 				h = 0;

@@ -31,7 +31,7 @@ namespace Il2CppSystem.Collections
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class List<T> : Object, IEnumerable<T>
+    public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         public List(IntPtr pointer) : base(pointer)
         {
@@ -41,7 +41,7 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
-        public List(IEnumerable<T> items) : this()
+        public List(System.Collections.Generic.IEnumerable<T> items) : this()
         {
             Items.AddRange(items);
         }
@@ -58,7 +58,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Add(T item) => Items.Add(item);
 
-        public void AddRange(IEnumerable<T> items) => Items.AddRange(items);
+        public void AddRange(System.Collections.Generic.IEnumerable<T> items) => Items.AddRange(items);
 
         public bool Remove(T item) => Items.Remove(item);
 
@@ -79,7 +79,7 @@ namespace Il2CppSystem.Collections.Generic
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class Dictionary<TKey, TValue> : Object, IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
+    public class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
     {
         public Dictionary(IntPtr pointer) : base(pointer)
         {

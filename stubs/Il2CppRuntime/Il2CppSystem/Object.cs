@@ -36,6 +36,9 @@ namespace Il2CppSystem
 
         public override bool Equals(object obj) => obj is Il2CppObjectBase o ? o.Pointer == Pointer : base.Equals(obj);
 
+        /// <summary>The proxied Equals that proxies override.</summary>
+        public virtual bool Equals(Object obj) => Equals((object)obj);
+
         public override int GetHashCode() => Pointer.GetHashCode();
     }
 

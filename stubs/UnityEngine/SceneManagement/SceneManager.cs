@@ -1,5 +1,6 @@
 // Stand-in for the engine's scene manager: it keeps the active scene's name and index and records
 // each load the game asks for.
+using System;
 using System.Collections.Generic;
 
 namespace UnityEngine.SceneManagement
@@ -29,6 +30,14 @@ namespace UnityEngine
 {
     public class AsyncOperation : YieldInstruction
     {
+        public AsyncOperation()
+        {
+        }
+
+        public AsyncOperation(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public bool isDone => true;
         public float progress => 1f;
         public bool allowSceneActivation { get; set; } = true;

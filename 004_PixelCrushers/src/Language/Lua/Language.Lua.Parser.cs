@@ -325,6 +325,20 @@ namespace Language.Lua
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
+        [CallerCount(0)]
+        public unsafe Chunk ParseChunk(ParserInput<char> input, out bool success) {
+            var __0_thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr __exception = default;
+            bool __success = default;
+            var __args = stackalloc IntPtr[2];
+            *(IntPtr*)(__args + 0) = IL2CPP.Il2CppObjectBaseToPtr(input);
+            *(IntPtr*)(__args + 1) = (IntPtr)(&__success);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseChunk_Public_Chunk_ParserInput_1_Char_byref_Boolean_0, __0_thisPtr, (void**)__args, ref __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
+            success = __success;
+            return __result == IntPtr.Zero ? null : new Chunk(__result);
+        }
+
         /// <summary>
         /// Answers whether the given word comes next. It is public, unlike the other terminal
         /// matchers, so outside code can look ahead through it.

@@ -53,12 +53,12 @@ namespace Language.Lua
             [CallerCount(3)]
             get
             {
-                // Null check only; the getter below does not pass a native exception to
-                // RaiseExceptionIfNecessary, unlike the setter.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
                 void** ptr = null;
-                return IL2CPP.Il2CppStringToManaged(IL2CPP.il2cpp_runtime_invoke(LuaString.NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num));
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LuaString.NativeMethodInfoPtr_get_Text_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+                Il2CppException.RaiseExceptionIfNecessary(num);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
             [CallerCount(0)]
             set

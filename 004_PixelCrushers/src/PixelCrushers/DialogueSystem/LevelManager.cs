@@ -54,7 +54,7 @@ public class LevelManager : MonoBehaviour
 		}
 
 		[UnhollowerBaseLib.Attributes.CallerCount(0)]
-		[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75318uL, XrefRangeEnd = 75349uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+		[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75318L, XrefRangeEnd = 75349L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool MoveNext()
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -94,7 +94,7 @@ public class LevelManager : MonoBehaviour
 		/// throwing, reaches the caller through the exception check.
 		/// </summary>
 		[UnhollowerBaseLib.Attributes.CallerCount(0)]
-		[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75349uL, XrefRangeEnd = 75354uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+		[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75349L, XrefRangeEnd = 75354L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -301,7 +301,7 @@ public class LevelManager : MonoBehaviour
 		}
 
 		[UnhollowerBaseLib.Attributes.CallerCount(0)]
-		[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75354uL, XrefRangeEnd = 75379uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+		[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75354L, XrefRangeEnd = 75379L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool MoveNext()
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -328,7 +328,7 @@ public class LevelManager : MonoBehaviour
 		}
 
 		[UnhollowerBaseLib.Attributes.CallerCount(0)]
-		[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75379uL, XrefRangeEnd = 75384uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+		[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75379L, XrefRangeEnd = 75384L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -566,7 +566,7 @@ public class LevelManager : MonoBehaviour
 	/// only by the matching disable.
 	/// </summary>
 	[UnhollowerBaseLib.Attributes.CallerCount(0)]
-	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75384uL, XrefRangeEnd = 75392uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75384L, XrefRangeEnd = 75392L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnEnable()
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -577,7 +577,7 @@ public class LevelManager : MonoBehaviour
 	}
 
 	[UnhollowerBaseLib.Attributes.CallerCount(0)]
-	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75392uL, XrefRangeEnd = 75400uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75392L, XrefRangeEnd = 75400L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnDisable()
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -591,7 +591,7 @@ public class LevelManager : MonoBehaviour
 	/// Starts loading the level recorded in saveData through the native LoadGame.
 	/// </summary>
 	[UnhollowerBaseLib.Attributes.CallerCount(0)]
-	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75400uL, XrefRangeEnd = 75402uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75400L, XrefRangeEnd = 75402L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void LoadGame(string saveData)
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -605,7 +605,7 @@ public class LevelManager : MonoBehaviour
 	}
 
 	[UnhollowerBaseLib.Attributes.CallerCount(0)]
-	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75402uL, XrefRangeEnd = 75404uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75402L, XrefRangeEnd = 75404L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void RestartGame()
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -620,7 +620,7 @@ public class LevelManager : MonoBehaviour
 	/// zero. Nothing advances it until it is run as a coroutine.
 	/// </summary>
 	[UnhollowerBaseLib.Attributes.CallerCount(4)]
-	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 75417uL, RefRangeEnd = 75421uL, XrefRangeStart = 75404uL, XrefRangeEnd = 75417uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 75417L, RefRangeEnd = 75421L, XrefRangeStart = 75404L, XrefRangeEnd = 75417L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Collections.IEnumerator LoadLevelFromSaveData(string saveData)
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -638,7 +638,7 @@ public class LevelManager : MonoBehaviour
 	/// handle here but no wrapper method.
 	/// </summary>
 	[UnhollowerBaseLib.Attributes.CallerCount(0)]
-	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75421uL, XrefRangeEnd = 75423uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75421L, XrefRangeEnd = 75423L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void LoadLevel(string levelName)
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -669,7 +669,7 @@ public class LevelManager : MonoBehaviour
 	/// dispatch so that overrides apply.
 	/// </summary>
 	[UnhollowerBaseLib.Attributes.CallerCount(0)]
-	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75441uL, XrefRangeEnd = 75451uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75441L, XrefRangeEnd = 75451L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void OnRecordPersistentData()
 	{
 		UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -684,7 +684,7 @@ public class LevelManager : MonoBehaviour
 	/// explicitly afterwards, with the same exception check as the other calls.
 	/// </summary>
 	[UnhollowerBaseLib.Attributes.CallerCount(0)]
-	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 75451uL, XrefRangeEnd = 75454uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+	[UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 75451L, XrefRangeEnd = 75454L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe LevelManager()
 		: this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<LevelManager>.NativeClassPtr))
 	{

@@ -67,9 +67,9 @@ public class StandardUIButtonTemplate : StandardUIContentTemplate
 		StandardUIButtonTemplate.NativeFieldInfoPtr_label = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StandardUIButtonTemplate>.NativeClassPtr, "label");
 		// Methods are found by metadata token, so these numbers must match the loaded game
 		// assembly exactly.
-		StandardUIButtonTemplate.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIButtonTemplate>.NativeClassPtr, 100670834L);
-		StandardUIButtonTemplate.NativeMethodInfoPtr_Assign_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIButtonTemplate>.NativeClassPtr, 100670835L);
-		StandardUIButtonTemplate.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIButtonTemplate>.NativeClassPtr, 100670836L);
+		StandardUIButtonTemplate.NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIButtonTemplate>.NativeClassPtr, 100670834);
+		StandardUIButtonTemplate.NativeMethodInfoPtr_Assign_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIButtonTemplate>.NativeClassPtr, 100670835);
+		StandardUIButtonTemplate.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIButtonTemplate>.NativeClassPtr, 100670836);
 	}
 
 	public StandardUIButtonTemplate(IntPtr pointer) : base(pointer)

@@ -5,6 +5,14 @@ namespace PixelCrushers.DialogueSystem
     /// </summary>
     public class StandardUIColorText : UnityEngine.MonoBehaviour
     {
+
+        public StandardUIColorText()
+        {
+        }
+
+        public StandardUIColorText(System.IntPtr pointer) : base(pointer)
+        {
+        }
         /// <summary>
         /// Gets or sets the Text color.
         /// </summary>

@@ -85,10 +85,10 @@ public class StandardUIContainerTemplate : StandardUIContentTemplate
 		// Field handle used for direct memory access in m_instances, which bypasses the native
 		// property getter.
 		StandardUIContainerTemplate.NativeFieldInfoPtr_m_instances = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StandardUIContainerTemplate>.NativeClassPtr, "m_instances");
-		StandardUIContainerTemplate.NativeMethodInfoPtr_get_instances_Public_get_List_1_StandardUIContentTemplate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate>.NativeClassPtr, 100670837L);
-		StandardUIContainerTemplate.NativeMethodInfoPtr_AddInstanceToContainer_Public_Void_StandardUIContentTemplate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate>.NativeClassPtr, 100670838L);
-		StandardUIContainerTemplate.NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate>.NativeClassPtr, 100670839L);
-		StandardUIContainerTemplate.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate>.NativeClassPtr, 100670840L);
+		StandardUIContainerTemplate.NativeMethodInfoPtr_get_instances_Public_get_List_1_StandardUIContentTemplate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate>.NativeClassPtr, 100670837);
+		StandardUIContainerTemplate.NativeMethodInfoPtr_AddInstanceToContainer_Public_Void_StandardUIContentTemplate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate>.NativeClassPtr, 100670838);
+		StandardUIContainerTemplate.NativeMethodInfoPtr_Despawn_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate>.NativeClassPtr, 100670839);
+		StandardUIContainerTemplate.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate>.NativeClassPtr, 100670840);
 	}
 
 	public StandardUIContainerTemplate(IntPtr pointer) : base(pointer)
@@ -180,8 +180,8 @@ public class StandardUIContainerTemplate : StandardUIContentTemplate
 			// on first use.
 			StandardUIContainerTemplate.__c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StandardUIContainerTemplate.__c>.NativeClassPtr, "<>9");
 			StandardUIContainerTemplate.__c.NativeFieldInfoPtr___9__4_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StandardUIContainerTemplate.__c>.NativeClassPtr, "<>9__4_0");
-			StandardUIContainerTemplate.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate.__c>.NativeClassPtr, 100670842L);
-			StandardUIContainerTemplate.__c.NativeMethodInfoPtr__Despawn_b__4_0_Internal_Void_StandardUIContentTemplate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate.__c>.NativeClassPtr, 100670843L);
+			StandardUIContainerTemplate.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate.__c>.NativeClassPtr, 100670842);
+			StandardUIContainerTemplate.__c.NativeMethodInfoPtr__Despawn_b__4_0_Internal_Void_StandardUIContentTemplate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContainerTemplate.__c>.NativeClassPtr, 100670843);
 		}
 
 		public __c(IntPtr pointer) : base(pointer)

@@ -42,8 +42,8 @@ public class StandardUIContentTemplate : MonoBehaviour
 		// they inherit from this type.
 		Il2CppClassPointerStore<StandardUIContentTemplate>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "PixelCrushers.DialogueSystem", "StandardUIContentTemplate");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StandardUIContentTemplate>.NativeClassPtr);
-		StandardUIContentTemplate.NativeMethodInfoPtr_Despawn_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContentTemplate>.NativeClassPtr, 100670844L);
-		StandardUIContentTemplate.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContentTemplate>.NativeClassPtr, 100670845L);
+		StandardUIContentTemplate.NativeMethodInfoPtr_Despawn_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContentTemplate>.NativeClassPtr, 100670844);
+		StandardUIContentTemplate.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StandardUIContentTemplate>.NativeClassPtr, 100670845);
 	}
 
 	/// <summary>

@@ -129,10 +129,10 @@ public class StandardUITextTemplate : StandardUIContentTemplate
 	{
 		get
 		{
-			IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reads the field straight from native memory at the offset the runtime reports,
 			// bypassing the text getter and any logic it runs.
-			IntPtr num = *(IntPtr*)((byte*)(void*)field + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text));
+			IntPtr num = *(IntPtr*)((byte*)(void*)@field + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_text));
 			UITextField result;
 			// A zero pointer maps to null, so a missing text field never becomes an empty wrapper.
 			if (!(num == default(IntPtr)))

@@ -193,7 +193,7 @@ namespace PixelCrushers.DialogueSystem
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<StandardUIToggleTemplate>.NativeClassPtr));
 
-		public unsafe Toggle toggle
+		public unsafe UnityEngine.UI.Toggle toggle
 		{
 			get
 			{
@@ -203,7 +203,7 @@ namespace PixelCrushers.DialogueSystem
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 				// Each read builds a new wrapper, so two reads of the same toggle are not
 				// reference-equal even when they point at one native object.
-				return (!(intPtr2 == IntPtr.Zero)) ? new Toggle(intPtr2) : null;
+				return (!(intPtr2 == IntPtr.Zero)) ? new UnityEngine.UI.Toggle(intPtr2) : null;
 			}
 			set
 			{

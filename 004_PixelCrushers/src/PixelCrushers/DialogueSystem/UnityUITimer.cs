@@ -13,6 +13,14 @@ namespace PixelCrushers.DialogueSystem
     public class UnityUITimer : MonoBehaviour
     {
 
+        public UnityUITimer()
+        {
+        }
+
+        public UnityUITimer(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// The slider.
         /// </summary>

@@ -238,7 +238,7 @@ public class Window : MonoBehaviour
 
 	[CallerCount(4)]
 	[CachedScanResults(RefRangeStart = 333712, RefRangeEnd = 333716, XrefRangeStart = 333695, XrefRangeEnd = 333712, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Awake()
+	public unsafe virtual void Awake()
 	{
 		IntPtr intPtr = NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
 		Il2CppObjectBase il2CppObjectBase = this;

@@ -17,7 +17,7 @@ namespace Account.Window
         public Vector2 maxOffset;
 		public Vector2 minOffset;
 
-        protected override void Awake()
+        public override void Awake()
         {
 
         }

@@ -9,6 +9,14 @@ namespace Bets.Darts
     /// </summary>
     public class Dart : MonoBehaviour
     {
+        public Dart()
+        {
+        }
+
+        public Dart(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public DartboardManager DartboardManager;
 
         public float Speed;

@@ -3,8 +3,16 @@ using UnityEngine;
 
 namespace Bets.Darts
 {
-    public class DartboardThrowInfo
+    public class DartboardThrowInfo : Il2CppSystem.Object
     {
+        public DartboardThrowInfo()
+        {
+        }
+
+        public DartboardThrowInfo(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public DartSectionTypes Type;
         public DartSectionTypesDetail TypeDetail;
 

@@ -7,6 +7,18 @@ namespace DuloGames.UI
 {
     public partial class UISliderDisplayValueInputField : UnityEngine.MonoBehaviour
     {
+        public sealed class DisplayValue : Il2CppSystem.Object
+        {
+            static DisplayValue()
+            {
+                Il2CppClassPointerStore<DisplayValue>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UISliderDisplayValueInputField>.NativeClassPtr, "DisplayValue");
+            }
+
+            public DisplayValue(System.IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 396075, XrefRangeEnd = 396124, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Awake()

@@ -10,6 +10,10 @@ namespace DuloGames.UI
 {
 	public partial class UITooltipLines : Il2CppSystem.Object
 	{
+		public enum LineStyle
+		{
+		}
+
 		/// <summary>
 		/// Reads the native lineList field straight from the object's memory, at the offset the
 		/// runtime reports for that field.

@@ -8,6 +8,14 @@ namespace DuloGames.UI
 {
 	public partial class UITooltipShow : UIBehaviour
 	{
+		public enum Position
+		{
+		}
+
+		public enum WidthMode
+		{
+		}
+
 		/// <summary>
 		/// Field handles are stable for the life of the process, and only their offsets are used at
 		/// access time.

@@ -20,7 +20,7 @@ namespace InventorySystem.Items
     /// runtime through pointers that the static constructor resolves, so none of it works before
     /// that constructor has run.
     /// </summary>
-    public class ParcelItem : InventorySystem.Items.Item
+    public class ParcelItem : global::Item
     {
         /// <summary>
         /// Wraps an existing native object without running any native constructor; the pointer must

@@ -7,6 +7,14 @@ namespace Minigames.NewCleanWeapons
 {
     public class ShootingRangeGunsHolder : ScriptableObject
     {
+        public ShootingRangeGunsHolder()
+        {
+        }
+
+        public ShootingRangeGunsHolder(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public Gun Gun
         {
             get

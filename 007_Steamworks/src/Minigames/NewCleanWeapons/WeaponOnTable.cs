@@ -1281,7 +1281,7 @@ namespace Minigames.NewCleanWeapons
 			}
 		}
 
-		public unsafe global::Minigames.NewCleanWeapons.ExamineSystem ExamineSystem
+		public unsafe global::ExamineSystem ExamineSystem
 		{
 			[CallerCount(0)]
 			get
@@ -1291,14 +1291,14 @@ namespace Minigames.NewCleanWeapons
 				IntPtr exc = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(global::Minigames.NewCleanWeapons.WeaponOnTable.NativeMethodInfoPtr_get_ExamineSystem_Public_get_ExamineSystem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				global::Minigames.NewCleanWeapons.ExamineSystem result;
+				global::ExamineSystem result;
 				if (intPtr2 == global::System.IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new global::Minigames.NewCleanWeapons.ExamineSystem(intPtr2);
+					result = new global::ExamineSystem(intPtr2);
 				}
 				return result;
 			}
@@ -1579,20 +1579,20 @@ namespace Minigames.NewCleanWeapons
 			}
 		}
 
-		public unsafe global::Minigames.NewCleanWeapons.ExamineSystem examineSystem
+		public unsafe global::ExamineSystem examineSystem
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::Minigames.NewCleanWeapons.WeaponOnTable.NativeFieldInfoPtr_examineSystem));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				global::Minigames.NewCleanWeapons.ExamineSystem result;
+				global::ExamineSystem result;
 				if (intPtr2 == global::System.IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new global::Minigames.NewCleanWeapons.ExamineSystem(intPtr2);
+					result = new global::ExamineSystem(intPtr2);
 				}
 				return result;
 			}

@@ -7,6 +7,10 @@ namespace Minigames.NewCleanWeapons
 	/// </summary>
 	public class WeaponToSpawnData : ScriptableObject
 	{
+		public WeaponToSpawnData(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public WeaponOnTable weaponPrefab;
 
 		/// <summary>

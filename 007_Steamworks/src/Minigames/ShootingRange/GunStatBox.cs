@@ -10,6 +10,14 @@ namespace Minigames.ShootingRange
     /// </summary>
     public class GunStatBox : MonoBehaviour
     {
+        public GunStatBox()
+        {
+        }
+
+        public GunStatBox(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public void SetStat(string newStat, int loopcount)
         {
             this._statNameText.text = newStat;

@@ -11,6 +11,14 @@ namespace Minigames.ShootingRange
     /// </summary>
     public class ScenarioInfoUI : MonoBehaviour
     {
+        public ScenarioInfoUI()
+        {
+        }
+
+        public ScenarioInfoUI(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public TextMeshProUGUI _nameText;
 
         public TextMeshProUGUI _descriptionText;

@@ -11,6 +11,14 @@ namespace Minigames.ShootingRange
 /// </summary>
 public class ScenerioStatisticsUI : MonoBehaviour
 {
+	public ScenerioStatisticsUI()
+	{
+	}
+
+	public ScenerioStatisticsUI(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public StatisticsUI _mainUI;
 
 	public StatisticsUI _pointsUI;

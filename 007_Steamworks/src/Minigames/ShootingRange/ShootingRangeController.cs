@@ -14,8 +14,16 @@ using WeaponSystem;
 
 namespace Minigames.ShootingRange
 {
-    public partial class ShootingRangeController : MonoBehaviour, IMinigameController
+    public partial class ShootingRangeController : MonoBehaviour
     {
+        public ShootingRangeController()
+        {
+        }
+
+        public ShootingRangeController(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public static ShootingRangeController Instance;
 
         [SerializeField]

@@ -1,5 +1,4 @@
 using System;
-using Gameplay.GPE;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 

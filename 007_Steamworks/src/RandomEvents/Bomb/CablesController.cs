@@ -3,7 +3,6 @@ using Il2CppSystem.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
-using RandomEvents.Bomb.Cables;
 
 namespace RandomEvents.Bomb
 {

@@ -88,7 +88,7 @@ public class OnOffController : UnityEngine.MonoBehaviour
     }
 
     [UnhollowerBaseLib.Attributes.CallerCount(0)]
-    [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 319208uL, XrefRangeEnd = 319209uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 319208L, XrefRangeEnd = 319209L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SetSolved()
     {
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -100,7 +100,7 @@ public class OnOffController : UnityEngine.MonoBehaviour
     }
 
     [UnhollowerBaseLib.Attributes.CallerCount(0)]
-    [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 319209uL, XrefRangeEnd = 319215uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 319209L, XrefRangeEnd = 319215L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void InitComponent()
     {
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -119,7 +119,7 @@ public class OnOffController : UnityEngine.MonoBehaviour
     }
 
     [UnhollowerBaseLib.Attributes.CallerCount(0)]
-    [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0uL, RefRangeEnd = 0uL, XrefRangeStart = 319215uL, XrefRangeEnd = 319216uL, MetadataInitTokenRva = 0uL, MetadataInitFlagRva = 0uL)]
+    [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 319215L, XrefRangeEnd = 319216L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnEnable()
     {
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

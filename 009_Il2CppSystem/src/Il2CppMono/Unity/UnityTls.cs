@@ -5,8 +5,18 @@ namespace Il2CppMono.Unity
 {
 	public abstract partial class UnityTls : Il2CppSystem.Object
 	{
+		static UnityTls()
+		{
+			Il2CppClassPointerStore<UnityTls>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "Mono.Unity", "UnityTls");
+		}
+
 		public partial class unitytls_interface_struct : Il2CppSystem.Object
 		{
+			static unitytls_interface_struct()
+			{
+				Il2CppClassPointerStore<unitytls_interface_struct>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnityTls>.NativeClassPtr, "unitytls_interface_struct");
+			}
+
 			public sealed partial class unitytls_random_generate_bytes_t : Il2CppSystem.MulticastDelegate
 			{
 				// Methods
@@ -43,6 +53,14 @@ namespace Il2CppMono.Unity
 					NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_Byte_IntPtr_ptr_unitytls_errorstate_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663453);
 					NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663454);
 				}
+
+				private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+				private static readonly System.IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_ptr_Byte_IntPtr_ptr_unitytls_errorstate_0;
+
+				private static readonly System.IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_ptr_Byte_IntPtr_ptr_unitytls_errorstate_AsyncCallback_Object_0;
+
+				private static readonly System.IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 			}
 		}
 	}

@@ -21,5 +21,13 @@ namespace Il2CppSystem.ComponentModel
 			// A native exception arrives in ex and is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
+
+		static TypeDescriptor()
+		{
+			Il2CppClassPointerStore<TypeDescriptor>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.ComponentModel", "TypeDescriptor");
+			TypeDescriptor.NativeMethodInfoPtr_Trace_Internal_Static_Void_String_ArrayOf_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeDescriptor>.NativeClassPtr, false, "Trace", "System.Void", "System.String", "System.Object[]");
+		}
+
+		private static readonly global::System.IntPtr NativeMethodInfoPtr_Trace_Internal_Static_Void_String_ArrayOf_Object_0;
 	}
 }

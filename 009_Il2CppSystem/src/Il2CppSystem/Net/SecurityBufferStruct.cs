@@ -44,5 +44,13 @@ namespace Il2CppSystem.Net
             SecurityBufferStruct.NativeFieldInfoPtr_token = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SecurityBufferStruct>.NativeClassPtr, "token");
             SecurityBufferStruct.NativeFieldInfoPtr_Size = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SecurityBufferStruct>.NativeClassPtr, "Size");
         }
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_count;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_type;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_token;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_Size;
     }
 }

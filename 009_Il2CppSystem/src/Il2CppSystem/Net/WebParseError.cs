@@ -28,5 +28,9 @@ namespace Il2CppSystem.Net
             WebParseError.NativeFieldInfoPtr_Section = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebParseError>.NativeClassPtr, "Section");
             WebParseError.NativeFieldInfoPtr_Code = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WebParseError>.NativeClassPtr, "Code");
         }
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_Section;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_Code;
     }
 }

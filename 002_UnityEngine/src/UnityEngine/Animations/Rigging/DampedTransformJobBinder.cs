@@ -18,7 +18,7 @@ namespace UnityEngine.Animations.Rigging
             // the native constructor throws.
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(DampedTransformJobBinder<T>.NativeMethodInfoPtr__ctor_Public_Void_0, base.ObjectPointer, (void**)ptr, ref exc);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(DampedTransformJobBinder<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             // Turns a native exception into a managed one before the new object can be used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -8,6 +8,9 @@ namespace UnityEngine.Animations.Rigging
 	[StructLayout(LayoutKind.Explicit)]
 	public partial struct PropertyDescriptor
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_size;
+		private static readonly System.IntPtr NativeFieldInfoPtr_type;
+
 		[System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PropertyDescriptor>.NativeClassPtr));
 		

@@ -8,6 +8,14 @@ namespace PixelCrushers.DialogueSystem.UnityGUI
     /// </summary>
     public class TimerEffect : GUIEffect
     {
+
+        public TimerEffect()
+        {
+        }
+
+        public TimerEffect(IntPtr pointer) : base(pointer)
+        {
+        }
 	
         public event Action TimeoutHandler;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Versioning;
-using Assets.Scripts.Shop;
-using Bets.Darts.RoundTheClockModeLogic;
 using DG.Tweening;
 using DG.Tweening.Core;
 using DG.Tweening.Core.Easing;
@@ -234,7 +232,7 @@ namespace Bets.Darts.RoundTheClockModes
         /// Reports which game mode this object represents. Subclasses answer through the same
         /// virtual slot with their own value.
         /// </summary>
-        public unsafe EDartGameMode Mode
+        public unsafe virtual EDartGameMode Mode
         {
             [CallerCount(0)]
             get
@@ -253,7 +251,7 @@ namespace Bets.Darts.RoundTheClockModes
         /// Chance of a perfect throw for this difficulty. The value is read from native code and is
         /// not range-checked here.
         /// </summary>
-        public unsafe int _perfectThrowChance
+        public unsafe virtual int _perfectThrowChance
         {
             [CallerCount(0)]
             get
@@ -270,7 +268,7 @@ namespace Bets.Darts.RoundTheClockModes
         /// Chance of a good throw for this difficulty. Like the perfect-throw chance, its range and
         /// units are whatever the native getter returns.
         /// </summary>
-        public unsafe int _goodThrowChance
+        public unsafe virtual int _goodThrowChance
         {
             [CallerCount(0)]
             get

@@ -20,7 +20,7 @@ namespace Bets.Darts.RoundTheClockModes
         /// Replaces the easy level's perfect-throw odds; the scale these odds are read against is
         /// set in the base class.
         /// </summary>
-        protected override int _perfectThrowChance
+        public override int _perfectThrowChance
         {
             get
             {
@@ -28,7 +28,7 @@ namespace Bets.Darts.RoundTheClockModes
             }
         }
 
-        protected override int _goodThrowChance
+        public override int _goodThrowChance
         {
             get
             {

@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Versioning;
-using Assets.Scripts.Shop;
-using Bets.Darts.RoundTheClockModeLogic;
 using DG.Tweening;
 using DG.Tweening.Core;
 using DG.Tweening.Core.Easing;

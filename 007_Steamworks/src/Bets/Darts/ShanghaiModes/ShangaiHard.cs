@@ -1,4 +1,3 @@
-using Bets.Darts.DartGames;
 using DG.Tweening;
 using System;
 using UnhollowerBaseLib;

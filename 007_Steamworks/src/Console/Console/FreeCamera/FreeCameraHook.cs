@@ -18,7 +18,7 @@ namespace Console.Console.FreeCamera
             }
             // The getter ignores the stored value, so anything assigned here never changes the
             // help text shown for this option.
-            protected set
+            set
             {
                 base.Message = value;
             }
@@ -37,7 +37,7 @@ namespace Console.Console.FreeCamera
             {
                 return "Changes the speed of the boost acceleration of the free camera.";
             }
-            protected set
+            set
             {
                 base.Message = value;
             }
@@ -56,7 +56,7 @@ namespace Console.Console.FreeCamera
             {
                 return "Changes the translation speed (how quickly the camera can move) of the free camera.";
             }
-            protected set
+            set
             {
                 base.Message = value;
             }
@@ -81,7 +81,7 @@ namespace Console.Console.FreeCamera
                 // passed to the constructor.
                 return "Changes the speed of the acceleration factor (how this changes the speed of the camera) of the free camera.";
             }
-            protected set
+            set
             {
                 base.Message = value;
             }

@@ -11,7 +11,7 @@ namespace Console.Console.UI
 	/// </summary>
 	public class EnableConversationNPC : CommandOption
 	{
-		public override string Message { get; protected set; }
+		public override string Message { get; set; }
 
 		public EnableConversationNPC(string option, UnityAction<string> call) : base(option, call)
 		{

@@ -11,7 +11,7 @@ namespace Console.Console.UI
 	/// </summary>
 	public class EnableConversationPlayer : CommandOption
 	{
-		public override string Message { get; protected set; }
+		public override string Message { get; set; }
 
 		public EnableConversationPlayer(string option, UnityAction<string> call) : base(option, call)
 		{

@@ -10,7 +10,7 @@ namespace Console.Console.UI
 	/// </summary>
 	public class EnableHUD : CommandOption
 	{
-		public override string Message { get; protected set; }
+		public override string Message { get; set; }
 
 		public EnableHUD(string option, UnityAction<string> call) : base(option, call)
 		{

@@ -10,7 +10,7 @@ namespace Console.Console.UI
 	/// </summary>
 	public class EnableQuestInfo : CommandOption
 	{
-		public override string Message { get; protected set; }
+		public override string Message { get; set; }
 
 		public EnableQuestInfo(string option, UnityAction<string> call) : base(option, call)
 		{

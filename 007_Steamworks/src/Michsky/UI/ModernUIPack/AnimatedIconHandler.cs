@@ -11,6 +11,10 @@ namespace Michsky.UI.ModernUIPack
 {
 	public partial class AnimatedIconHandler : MonoBehaviour
 	{
+		public enum PlayType
+		{
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366398, XrefRangeEnd = 366424, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Start()

@@ -18,7 +18,7 @@ namespace Michsky.UI.ModernUIPack
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366434, XrefRangeEnd = 366478, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public void Start()
+		public unsafe void Start()
 		{
 			// This conversion is made for its null check alone; its result is not used.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -31,7 +31,7 @@ namespace Michsky.UI.ModernUIPack
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366478, XrefRangeEnd = 366479, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public void UpdateUI()
+		public unsafe void UpdateUI()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
@@ -59,7 +59,7 @@ namespace Michsky.UI.ModernUIPack
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366482, XrefRangeEnd = 366487, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public ButtonManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonManager>.NativeClassPtr))
+		public unsafe ButtonManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ButtonManager>.NativeClassPtr))
 		{
 			IntPtr intPtr2 = IntPtr.Zero;
 			// Runs the native constructor on the freshly allocated object; a native failure
@@ -293,7 +293,7 @@ namespace Michsky.UI.ModernUIPack
 		}
 
 		[CallerCount(0)]
-		public void _Start_b__13_0()
+		public unsafe void _Start_b__13_0()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
@@ -303,7 +303,7 @@ namespace Michsky.UI.ModernUIPack
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 366487, XrefRangeEnd = 366489, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public void _Start_b__13_1()
+		public unsafe void _Start_b__13_1()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;

@@ -21,7 +21,9 @@ namespace Story.Chapters.Hack
 				void** param = null;
 				// The result comes back boxed and is unboxed to EStoryChapter. Lookup is virtual,
 				// so a subclass override decides the key.
-				return *(EStoryChapter*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HackGetFiles.NativeMethodInfoPtr_get_Key_Public_Virtual_get_EStoryChapter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc));
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HackGetFiles.NativeMethodInfoPtr_get_Key_Public_Virtual_get_EStoryChapter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(EStoryChapter*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -96,6 +98,7 @@ namespace Story.Chapters.Hack
 			IntPtr exc = default(IntPtr);
 			void** param = null;
 			IL2CPP.il2cpp_runtime_invoke(HackGetFiles.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static HackGetFiles()

@@ -22,7 +22,9 @@ namespace Story.Chapters.Hack
                 void* ptr = null;
                 // Virtual dispatch so the runtime type's Key is returned. The result is unboxed
                 // without checking the exception slot.
-                return *(EStoryChapter*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Key_Public_Virtual_get_EStoryChapter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr));
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Key_Public_Virtual_get_EStoryChapter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return *(EStoryChapter*)(void*)IL2CPP.il2cpp_object_unbox(result);
             } }
 
         [CallerCount(1)]

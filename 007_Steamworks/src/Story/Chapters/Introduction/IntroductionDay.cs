@@ -24,7 +24,9 @@ namespace Story.Chapters.Introduction
 				// The virtual method is looked up on the runtime object, so any override in a
 				// subclass runs. The enum comes back boxed, so it is unboxed and read in place as
 				// an EStoryChapter.
-				return *(EStoryChapter*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IntroductionDay.NativeMethodInfoPtr_get_Key_Public_Virtual_get_EStoryChapter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc));
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IntroductionDay.NativeMethodInfoPtr_get_Key_Public_Virtual_get_EStoryChapter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(EStoryChapter*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
 
@@ -83,6 +85,7 @@ namespace Story.Chapters.Introduction
 			IntPtr exc = default(IntPtr);
 			void** param = null;
 			IL2CPP.il2cpp_runtime_invoke(IntroductionDay.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static IntroductionDay()

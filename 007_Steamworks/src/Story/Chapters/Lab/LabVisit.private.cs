@@ -1,6 +1,5 @@
 using System;
 using Story.Chapters.Lab;
-using Story.Chapters.Lab.LosAngeles;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

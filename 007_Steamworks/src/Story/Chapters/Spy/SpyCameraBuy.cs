@@ -9,7 +9,6 @@ using Rewired;
 using Rewired.Integration.UnityUI;
 using Rewired.UI.ControlMapper;
 using IxlaVio.Lipsync;
-using Settings;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

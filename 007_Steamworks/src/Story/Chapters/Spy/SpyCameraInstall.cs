@@ -1,5 +1,4 @@
 using System;
-using Items;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;

@@ -1,0 +1,24 @@
+// The game's own Bullet (Assembly-CSharp.dll), missing from the dump: a proxy with only the members its callers use.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+public class Bullet : MonoBehaviour
+{
+    public Bullet(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static Bullet()
+    {
+        Il2CppClassPointerStore<Bullet>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Bullet");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Bullet>.NativeClassPtr);
+    }
+
+    [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public static Il2CppSystem.Type Il2CppType
+    {
+        get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Bullet>.NativeClassPtr)); }
+    }
+}

@@ -1,0 +1,4 @@
+// The game's own ColorBlindMode enum (Assembly-CSharp.dll), missing from the dump; read in place from native fields, no value is named by its callers.
+public enum ColorBlindMode
+{
+}

@@ -1,0 +1,24 @@
+// The game's own EyeController (Assembly-CSharp.dll), missing from the dump: a proxy with only the members its callers use.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+public class EyeController : MonoBehaviour
+{
+    public EyeController(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static EyeController()
+    {
+        Il2CppClassPointerStore<EyeController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EyeController");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EyeController>.NativeClassPtr);
+    }
+
+    [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public static Il2CppSystem.Type Il2CppType
+    {
+        get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<EyeController>.NativeClassPtr)); }
+    }
+}

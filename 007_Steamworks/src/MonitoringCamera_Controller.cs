@@ -1,0 +1,39 @@
+// The game's own MonitoringCamera_Controller (Assembly-CSharp.dll), missing from the dump: a proxy with only the members its callers use.
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+public class MonitoringCamera_Controller : MonoBehaviour
+{
+    public unsafe bool destroyed
+    {
+        get
+        {
+            return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destroyed));
+        }
+        set
+        {
+            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destroyed)) = value;
+        }
+    }
+
+    public MonitoringCamera_Controller(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static MonitoringCamera_Controller()
+    {
+        Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MonitoringCamera_Controller");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr);
+        NativeFieldInfoPtr_destroyed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr, "destroyed");
+    }
+
+    [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+    public static Il2CppSystem.Type Il2CppType
+    {
+        get { return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr)); }
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_destroyed;
+}
