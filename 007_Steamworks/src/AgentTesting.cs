@@ -160,7 +160,7 @@ public class AgentTesting : MonoBehaviour
             // collector sees the new reference; a plain pointer write would skip it. The value is
             // converted with Il2CppObjectBaseToPtr, not the NotNull form, so assigning null clears
             // the field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr*)((long)intPtr + (long)((IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_agent))), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_agent))), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -184,7 +184,7 @@ public class AgentTesting : MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr*)((long)intPtr + (long)((IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_obstacle))), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_obstacle))), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -359,7 +359,7 @@ public class AgentTesting : MonoBehaviour
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Goes through the write barrier like the other reference setters. Null is allowed
                 // and clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr*)((long)intPtr + (long)((IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -384,7 +384,7 @@ public class AgentTesting : MonoBehaviour
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr*)((long)intPtr + (long)((IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)((IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this))), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -1,4 +1,3 @@
-using ATOS;
 using System;
 using UnityEngine;
 

@@ -6,9 +6,9 @@ using UnityEngine;
 public static class Extensions
 {
 	/// <summary>
-	/// Shared by every picker and Shuffle below; it must be assigned before any of them is called.
+	/// Shared by every picker and Shuffle below.
 	/// </summary>
-	public static Il2CppSystem.Random rng;
+	public static Il2CppSystem.Random rng = new Il2CppSystem.Random();
 
 	public static T Random<T>(this Il2CppSystem.Collections.Generic.List<T> original)
 	{

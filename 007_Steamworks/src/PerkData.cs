@@ -2,8 +2,12 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class PerkData
+public class PerkData : Il2CppSystem.Object
 {
+	public PerkData(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public string Key { get; protected set; }
 
 	public bool IsActive { get; set; }

@@ -9,7 +9,6 @@ using UnhollowerBaseLib;
 using Il2CppSystem.Collections.Generic;
 using PlayFab;
 using PlayFab.ClientModels;
-using PlayFab.DataModels;
 using TMPro;
 
 public partial class PlayFabManager : MonoBehaviour {

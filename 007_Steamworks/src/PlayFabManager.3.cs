@@ -6,20 +6,12 @@ using Debug = UnityEngine.Debug;
 using PlayFab;
 using PlayFab.Json;
 using PlayFab.ClientModels;
-using PlayFab.AuthenticationModels;
-using PlayFab.DataModels;
-using PlayFab.ProfilesModels;
-using PlayFab.GroupsModels;
-using PlayFab.EventsModels;
-using PlayFab.PlayStreamModels;
-using PlayFab.MultiplayerModels;
 using TMPro;
 using UnityEngine.UI;
 using Steamworks;
 using UnityEngine.Events;
 using UnityEngine;
 using TwitchLib.Unity;
-using TwitchLib.Unity.Interfaces;
 using System.Linq;
 using UnityEngine.Networking;
 
@@ -212,7 +204,7 @@ public partial class PlayFabManager : MonoBehaviour
 		internal static void FinishPrologueRequestEnqueue(Action<ExecuteCloudScriptResult> onSuccess, Action<PlayFabError> onError)
 		{
 			
-				IncreaseBriefingCountRequestEnqueue(
+				FinishPrologueRequest(
 						(result) =>
 						{
 							if(onSuccess != null)
@@ -226,7 +218,7 @@ public partial class PlayFabManager : MonoBehaviour
 		internal static void IncreaseBriefingCountRequestEnqueue(Action<ExecuteCloudScriptResult> onSuccess, Action<PlayFabError> onError)
 		{
 			
-				FinishPrologueRequest(
+				IncreaseBriefingCountRequest(
 						(result) =>
 						{
 							if(onSuccess != null)
@@ -240,7 +232,7 @@ public partial class PlayFabManager : MonoBehaviour
 		internal static void IncreaseSecureContrabandValueRequestEnqueue(Action<ExecuteCloudScriptResult> onSuccess, Action<PlayFabError> onError, int value)
 		{
 			
-				IncreaseBriefingCountRequest(
+				IncreaseSecureContrabandValueRequest(
 						(result) =>
 						{
 							if(onSuccess != null)

@@ -19,8 +19,8 @@ public class PlayFabIDBoxControler : MonoBehaviour
 
     public void SetTextGUI()
     {
-        textWidth += Utils.Rng.Next(textGUI_X.minimum, textGUI_X.maximum);
-        textHeight += Utils.Rng.Next(textGUI_X.minimum, textGUI_X.maximum);
+        textWidth += Utils.Rng.Next(textGUI_X.min, textGUI_X.max);
+        textHeight += Utils.Rng.Next(textGUI_X.min, textGUI_X.max);
     }
 
     public void ControlTextGUI()
@@ -29,8 +29,8 @@ public class PlayFabIDBoxControler : MonoBehaviour
         // Position changes only once timeElapsed passes the interval, and it moves by a random
         // step rather than jumping to an absolute spot.
         if (timeElapsed > timeToChangeTextPosition) {
-            x += Utils.Rng.Next(textGUI_X.minimum, textGUI_X.maximum);
-            y += Utils.Rng.Next(textGUI_Y.minimum, textGUI_Y.maximum);
+            x += Utils.Rng.Next(textGUI_X.min, textGUI_X.max);
+            y += Utils.Rng.Next(textGUI_Y.min, textGUI_Y.max);
             if (x > Screen.width)
             {
                 // Past the right edge, the box is pulled back so it ends at the screen edge, e.g.

@@ -20,6 +20,7 @@ namespace UnhollowerBaseLib
             IntPtr ptr = (IntPtr)NativeMemory.AllocZeroed((nuint)(NativeMemoryStore.ArrayHeaderSize + Math.Max(length, 1) * elementSize));
             *(IntPtr*)ptr = cls.Pointer;
             *(long*)((byte*)ptr + 24) = length;
+            lock (NativeMemoryStore.Sync) NativeMemoryStore.Objects.Add(ptr);
             return ptr;
         }
 

@@ -35,9 +35,10 @@ namespace UnhollowerBaseLib
             lock (NativeMemoryStore.Sync)
             {
                 if (cls.Fields.TryGetValue(fieldName, out NativeField field)) return field.Pointer;
-                int size = NativeMemoryStore.SizeOfManaged(NativeMemoryStore.MemberType(cls.ManagedType, fieldName));
+                Type memberType = NativeMemoryStore.MemberType(cls.ManagedType, fieldName);
+                int size = NativeMemoryStore.SizeOfManaged(memberType);
                 size = Math.Max(8, (size + 7) & ~7);
-                field = new NativeField { Pointer = NativeMemoryStore.NewHandle(), Class = cls, Name = fieldName, Offset = cls.OwnSize, Size = size };
+                field = new NativeField { Pointer = NativeMemoryStore.NewHandle(), Class = cls, Name = fieldName, Offset = cls.OwnSize, Size = size, IsReference = memberType != null && !memberType.IsValueType };
                 cls.OwnSize += size;
                 field.StaticStorage = (IntPtr)NativeMemory.AllocZeroed((nuint)size);
                 cls.Fields[fieldName] = field;
@@ -62,6 +63,7 @@ namespace UnhollowerBaseLib
 
         /// <summary>Some proxies write the token as an unsigned literal.</summary>
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token) => GetIl2CppMethodByToken(clazz, (int)token);
 
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
         {
@@ -107,8 +109,18 @@ namespace UnhollowerBaseLib
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
             NativeField f = Field(field);
+            bool isObject;
+            lock (NativeMemoryStore.Sync) isObject = NativeMemoryStore.Objects.Contains((IntPtr)value);
+            // A reference-typed field is set from the object pointer itself; a value from its address.
             if (value == null) NativeMemory.Clear((void*)f.StaticStorage, (nuint)f.Size);
+            else if (f.IsReference || isObject) *(IntPtr*)f.StaticStorage = (IntPtr)value;
             else Buffer.MemoryCopy(value, (void*)f.StaticStorage, f.Size, f.Size);
+        }
+
+        /// <summary>A reference-typed static field is set from the object pointer itself, as the native runtime does.</summary>
+        public static void il2cpp_field_static_set_value(IntPtr field, IntPtr value)
+        {
+            *(IntPtr*)Field(field).StaticStorage = value;
         }
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr arg1)

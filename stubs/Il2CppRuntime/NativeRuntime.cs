@@ -37,6 +37,7 @@ namespace UnhollowerBaseLib.Runtime
         public string Name;
         public int Offset;
         public int Size;
+        public bool IsReference;
         public IntPtr StaticStorage;
     }
 
@@ -68,6 +69,7 @@ namespace UnhollowerBaseLib.Runtime
         internal static readonly Dictionary<IntPtr, string> Strings = new Dictionary<IntPtr, string>();
         internal static readonly Dictionary<IntPtr, object> ManagedState = new Dictionary<IntPtr, object>();
         internal static readonly Dictionary<IntPtr, IntPtr> GcHandles = new Dictionary<IntPtr, IntPtr>();
+        internal static readonly HashSet<IntPtr> Objects = new HashSet<IntPtr>();
         internal static readonly IntPtr ZeroBox = (IntPtr)NativeMemory.AllocZeroed(4096);
         private static long nextHandle = 0x10000;
 
@@ -200,6 +202,7 @@ namespace UnhollowerBaseLib.Runtime
             int size = Math.Max(InstanceSize(cls), MinimumObjectSize) + extra;
             IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)size);
             *(IntPtr*)obj = cls.Pointer;
+            lock (Sync) Objects.Add(obj);
             return obj;
         }
     }

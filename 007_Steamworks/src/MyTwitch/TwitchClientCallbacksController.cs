@@ -119,7 +119,7 @@ namespace MyTwitch
         public void OnChatCommandReceived(object sender, OnChatCommandReceivedArgs e)
         {
             Debug.Log("OnTwitchChatCommand: " + e.Command.ChatMessage.Message);
-            this.commandExecuter.ExecuteCommand(this.twitchController.mode, e.Command);
+            this.commandExecuter.TrySumCommand(e.Command.ChatMessage.Message);
         }
 
         public bool PassAccess(ChatMessage chat)
@@ -148,7 +148,7 @@ namespace MyTwitch
             {
                 return;
             }
-            if (e.ChatMessage.Username == TwitchLogin.login.info.name)
+            if (e.ChatMessage.Username == this.twitchController.Login)
             {
                 return;
             }
@@ -168,7 +168,7 @@ namespace MyTwitch
                 }
                 if (twitchUserData.CheckMessage(e.ChatMessage.Message))
                 {
-                    this.twitchController.twitchReceiver.RespondOnChatMessage(e.ChatMessage.Username, e.ChatMessage.Message);
+                    this.commandExecuter.TrySumCommand(e.ChatMessage.Message);
                     twitchUserData.lastMessage = e.ChatMessage.Message;
                     twitchUserData.lastMessageTime = Time.time;
                 }

@@ -70,7 +70,7 @@ namespace MyTwitch
             foreach (KeyValuePair<string, ENaughtyKind> pair in allComands)
                 if (commandText.Contains(pair.Key))
                     return pair.Value;
-            return ENaughtyKind.None;
+            return ENaughtyKind.none;
         }
 
         /// <summary>
@@ -100,15 +100,15 @@ namespace MyTwitch
                 try
                 {
                     KeyValuePair<ENaughtyKind, int> mostUsedCommand = reportedCommands
-                        .FirstOrDefault(x => x.Key != ENaughtyKind.None);
+                        .FirstOrDefault(x => x.Key != ENaughtyKind.none);
                     mostCommands.Add(mostUsedCommand);
                     // Max throws on an empty sequence, so with no votes recorded the exception is
                     // caught and logged below and no order is raised.
                     mostCommandsCount = reportedCommands
-                        .Where(x => x.Key != ENaughtyKind.None)
+                        .Where(x => x.Key != ENaughtyKind.none)
                         .Max(x => x.Value);
                     mostUsedCommand = reportedCommands
-                        .Where(x => x.Key != ENaughtyKind.None)
+                        .Where(x => x.Key != ENaughtyKind.none)
                         .OrderByDescending(x => x.Value)
                         .First();
                     // KeyValuePair is a struct, so mostUsedCommand keeps its vote count after the
@@ -128,7 +128,7 @@ namespace MyTwitch
                 // the earlier ties. The None kind never competes.
                 foreach (KeyValuePair<ENaughtyKind, int> command in reportedCommands)
                 {
-                    if (command.Key == ENaughtyKind.None) continue;
+                    if (command.Key == ENaughtyKind.none) continue;
                     if (mostCommands.Count == 0)
                     {
                         mostCommands.Add(command);
@@ -179,7 +179,7 @@ namespace MyTwitch
             string text =
                 $"{TranslationVoid.GetValue("Winner commands out of")} {reportedCommands.Count}: {s2}{CountVotes()}";
 
-            twitchSender.SendMessageToTwitch(twitchController.cfgRoom.Value, text);
+            twitchSender.SendMessageToTwitch(twitchController.Channel, text);
             try
             {
                 reportedCommands[key] = 0;

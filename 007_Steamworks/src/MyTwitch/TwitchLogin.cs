@@ -8,9 +8,6 @@ using UnityEngine.SceneManagement;
 using TwitchLib.Client;
 using TwitchLib.Client.Events;
 using TwitchLib.Client.Models;
-using TwitchLib.Client.Interfaces;
-using TwitchLib.Client.Exceptions;
-using Il2CppSystem.Threading.Tasks;
 
 namespace MyTwitch
 {

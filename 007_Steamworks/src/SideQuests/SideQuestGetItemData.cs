@@ -1,5 +1,4 @@
 using System;
-using UI.ResourceDisplay;
 using UnhollowerBaseLib;
 
 namespace SideQuests

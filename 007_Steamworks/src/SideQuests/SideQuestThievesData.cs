@@ -13,7 +13,7 @@ namespace SideQuests
         /// </summary>
         public List<string> Names { get; private set; } = new List<string>();
             
-        public SideQuestThievesData(SideQuestThievesData data)
+        public SideQuestThievesData(SideQuestThievesData data) : base(data)
         {
             
         }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.AI;
-using MyScript;
 using Dreamteck;
 using Dreamteck.Splines;
 using TwitchLib.Unity;

@@ -1,5 +1,3 @@
-using AdditionalContent;
-using Scripts.Managers;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -2,3 +2,4 @@
 // Cpp2IlInjected attribute proxies import (nothing in them is called).
 namespace Il2CppSystem.Runtime.CompilerServices { public static class RuntimeHelpers { } }
 namespace Il2CppSystem.Runtime.InteropServices { public static class Marshal { } }
+namespace Il2CppSystem.Runtime.Versioning { public static class VersioningHelper { } }

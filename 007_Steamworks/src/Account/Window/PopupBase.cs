@@ -1,4 +1,3 @@
-using CustomCharacters;
 
 using UnityEngine;
 using UnityEngine.UI;

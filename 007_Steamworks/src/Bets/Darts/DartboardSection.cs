@@ -22,7 +22,7 @@ namespace Bets.Darts
         {
             get
             {
-                RecalculateScore();
+                SectionInfo.SetScore();
                 return SectionInfo.Score;
             }
         }
@@ -49,16 +49,16 @@ namespace Bets.Darts
 
         public void Hit(Vector3 hit, bool wire = false)
         {
-            Plugin.Log($"Hit! {hit}");
+            Debug.Log($"Hit! {hit}");
             SectionInfo.Point = hit;
             // A wire hit permanently turns this section into a miss; nothing here restores the
             // type.
             if (wire)
             {
-                SectionInfo.Type = DartSectionTypes.MISS;
-                SectionInfo.TypeDetail = DartSectionTypesDetail.WIRE;
+                SectionInfo.Type = DartSectionTypes.Miss;
+                SectionInfo.TypeDetail = DartSectionTypesDetail.Miss;
             }
-            DartboardManager.OnDartHit(this);
+            DartboardManager.RegisterHit(SectionInfo);
         }
     }
 }

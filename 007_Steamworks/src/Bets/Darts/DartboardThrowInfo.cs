@@ -30,21 +30,21 @@ namespace Bets.Darts
             switch (Type)
             {
                 // Only the Bullseye is 50
-                case DartSectionTypes.MAIN:
+                case DartSectionTypes.Single:
                     // Number 11 on the main ring is the bullseye, scoring 50.
                     Score = Number == 11 ? 50 : Number;
                     break;
                 // Default value or a miss = 0
-                case DartSectionTypes.MISS:
+                case DartSectionTypes.Miss:
                     Score = 0;
                     break;
                 // Double is 2x
-                case DartSectionTypes.DOUBLE:
+                case DartSectionTypes.Double:
                     // Number 11 on the double ring scores 25 rather than 22.
                     Score = Number == 11 ? 25 : Number * 2;
                     break;
                 // Triple is 3x
-                case DartSectionTypes.TRIPLE:
+                case DartSectionTypes.Triple:
                     Score = Number * 3;
                     break;
             }

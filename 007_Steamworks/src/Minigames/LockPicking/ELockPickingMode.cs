@@ -1,6 +1,5 @@
 using System;
 using RandomEvents;
-using Replays;
 using UnityEngine;
 using UnityEngine.Events;
 using Random = UnityEngine.Random;

@@ -1,5 +1,4 @@
 using RandomEvents;
-using TwitchPlaySystem;
 using UnityEngine;
 
 namespace Minigames.ShootingRange

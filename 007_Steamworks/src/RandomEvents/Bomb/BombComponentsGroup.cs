@@ -13,7 +13,7 @@ namespace RandomEvents.Bomb
 	/// and instances are usable only while that object exists.
 	/// </summary>
 	[Serializable]
-	public class BombComponentsGroup : Il2CppSystem.Object
+	public partial class BombComponentsGroup : Il2CppSystem.Object
 	{
 		public unsafe IBombComponent CurrentPuzzle
 		{
@@ -110,6 +110,8 @@ namespace RandomEvents.Bomb
 			NativeMethodInfoPtr_GetPuzzle_Private_IBombComponent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BombComponentsGroup>.NativeClassPtr, 100679786);
 			NativeMethodInfoPtr_ToggleCover_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BombComponentsGroup>.NativeClassPtr, 100679787);
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BombComponentsGroup>.NativeClassPtr, 100679788);
+			NativeMethodInfoPtr_get_InitialActive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BombComponentsGroup>.NativeClassPtr, false, "get_InitialActive", "System.Boolean");
+			NativeMethodInfoPtr_get_CurrentStatus_Public_get_PuzzleStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BombComponentsGroup>.NativeClassPtr, false, "get_CurrentStatus", "RandomEvents.Bomb.BombComponentsGroup.PuzzleStatus");
 		}
 
 		/// <summary>

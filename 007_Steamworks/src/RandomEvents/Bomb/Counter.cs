@@ -55,7 +55,7 @@ public class Counter : MonoBehaviour
 				StopCounting();
 				_counterText.text = 0f.ToString("0.000");
 
-				_bomb.Solve();
+				_bomb.Explosion();
 				// Restarting sets _counting back to true and runs a fresh coroutine with a
 				// rechecked delay; this one must then exit.
 				StartCounting();

@@ -12,7 +12,7 @@ namespace Bets.Darts.RoundTheClockModes
         {
             get
             {
-                return EDartGameMode.RoundTheClock_Hard;
+                return EDartGameMode.Hard;
             }
         }
 

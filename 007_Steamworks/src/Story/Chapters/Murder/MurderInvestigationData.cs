@@ -1,11 +1,6 @@
 using System;
 using TMPro;
-using Assets.Scripts.Utilities;
-using Assets.Scripts.Management;
 using UnityEngine;
-using Story.Utilities;
-using Story.Events;
-using Story.Quest;
 using Object = System.Object;
 
 namespace Story.Chapters.Murder

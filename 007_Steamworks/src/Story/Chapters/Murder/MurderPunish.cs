@@ -1,9 +1,3 @@
-using Assets.Scripts.Management;
-using Assets.Scripts.Utilities;
-using Story.Dialogue.Variables;
-using Story.Quest;
-using Story.Utilities;
-using Story.Variables;
 using UnityEngine;
 
 namespace Story.Chapters.Murder
@@ -17,8 +11,8 @@ namespace Story.Chapters.Murder
         public NPC_References _killer;
 
         /// <summary>
-        /// Fixed key: this chapter always reports MURDER_PUNISH.
+        /// Fixed key: this chapter always reports StoryMurderPunish.
         /// </summary>
-        public EStoryChapter Key => EStoryChapter.MURDER_PUNISH;
+        public EStoryChapter Key => EStoryChapter.StoryMurderPunish;
     }
 }

@@ -2,7 +2,6 @@ using System;
 using Cinemachine;
 using DialogueEditor;
 using DG.Tweening;
-using Il2CppSystem.Runtime.Remoting.Messaging;
 using LuaInterface;
 using NodeCanvas.Tasks.Actions;
 using Rewired;
