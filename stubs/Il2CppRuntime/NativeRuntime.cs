@@ -67,7 +67,7 @@ namespace UnhollowerBaseLib.Runtime
         internal static readonly Dictionary<(IntPtr, int), NativeMethod> MethodsByToken = new Dictionary<(IntPtr, int), NativeMethod>();
         internal static readonly Dictionary<(IntPtr, string), NativeMethod> MethodsByName = new Dictionary<(IntPtr, string), NativeMethod>();
         internal static readonly Dictionary<IntPtr, string> Strings = new Dictionary<IntPtr, string>();
-        internal static readonly Dictionary<IntPtr, object> ManagedState = new Dictionary<IntPtr, object>();
+        internal static readonly Dictionary<(IntPtr, Type), object> ManagedState = new Dictionary<(IntPtr, Type), object>();
         internal static readonly Dictionary<IntPtr, IntPtr> GcHandles = new Dictionary<IntPtr, IntPtr>();
         internal static readonly HashSet<IntPtr> Objects = new HashSet<IntPtr>();
         internal static readonly IntPtr ZeroBox = (IntPtr)NativeMemory.AllocZeroed(4096);

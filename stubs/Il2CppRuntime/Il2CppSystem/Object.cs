@@ -28,8 +28,9 @@ namespace Il2CppSystem
         {
             lock (NativeMemoryStore.Sync)
             {
-                if (!NativeMemoryStore.ManagedState.TryGetValue(Pointer, out object state) || !(state is TState))
-                    NativeMemoryStore.ManagedState[Pointer] = state = new TState();
+                // Keyed by kind too, so two kinds of state on one object never replace each other.
+                if (!NativeMemoryStore.ManagedState.TryGetValue((Pointer, typeof(TState)), out object state))
+                    NativeMemoryStore.ManagedState[(Pointer, typeof(TState))] = state = new TState();
                 return (TState)state;
             }
         }
