@@ -15,6 +15,10 @@ public class Explosion : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    public Explosion() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Explosion>.NativeClassPtr))
+    {
+    }
+
     public Explosion(IntPtr pointer) : base(pointer)
     {
     }

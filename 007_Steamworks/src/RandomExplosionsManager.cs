@@ -46,6 +46,8 @@ public class RandomExplosionsManager : MonoBehaviour
 
 	public void EndExplosions()
 	{
+		if (this._coroutine != null)
+			base.StopCoroutine(this._coroutine);
 	}
 
 	private IEnumerator ExplosionsRecursive()

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Account;
+using UnhollowerBaseLib;
+using UnityEngine;
+using WeaponSystem;
+using Xunit;
+
+/// <summary>One test a job of the game whose classes forward to the engine's native side: the call
+/// reaches the native method with its object and arguments, and its answer comes back.</summary>
+public class Part007JobsTests
+{
+    [Fact]
+    public void WardenLoginAsksTheNativeSideToVerifyThePassword()
+    {
+        Start.Host.SetUp();
+        LoginScreenManager screen = new GameObject("Login").AddComponent<LoginScreenManager>();
+        var loggedIn = new List<IntPtr>();
+        NativeHost.Register<LoginScreenManager>("NativeMethodInfoPtr_VerifyPassword_Private_Boolean_0", (self, args) => NativeHost.Box(self == screen.Pointer));
+        NativeHost.Register<LoginScreenManager>("NativeMethodInfoPtr_Login_Private_Void_0", (self, args) => { loggedIn.Add(self); return IntPtr.Zero; });
+
+        Assert.True(screen.VerifyPassword());
+        screen.Login();
+
+        Assert.Equal(new[] { screen.Pointer }, loggedIn);
+    }
+
+    [Fact]
+    public void GuardCommandsMenuOpensOnItsObjectAndClearsOrdersStatically()
+    {
+        Start.Host.SetUp();
+        CommandsMenu menu = new GameObject("Commands").AddComponent<CommandsMenu>();
+
+        menu.OpenMenu();
+        CommandsMenu.ClearCommands();
+
+        Assert.Equal(new[] { ("OpenMenu_Private_Void_0", menu.Pointer), ("ClearCommands_Public_Static_Void_0", IntPtr.Zero) },
+            NativeHost.Calls.Where(c => c.Class == "CommandsMenu" && !c.Method.StartsWith("_ctor")).Select(c => (c.Method, c.Instance)));
+    }
+
+    [Fact]
+    public void WeaponUseHandsTheChosenWeaponToTheManager()
+    {
+        Start.Host.SetUp();
+        WeaponManager manager = new GameObject("Weapons").AddComponent<WeaponManager>();
+        var nightstick = new Weapon();
+        IntPtr used = IntPtr.Zero;
+        NativeHost.Register<WeaponManager>("NativeMethodInfoPtr_Use_Public_Void_Weapon_0", (self, args) => { used = args[0]; return IntPtr.Zero; });
+
+        manager.Use(nightstick);
+
+        Assert.Equal(nightstick.Pointer, used);
+    }
+
+    [Fact]
+    public void RandomExplosionsBlowThePooledExplosionsUntilEnded()
+    {
+        Start.Host.SetUp();
+        var prefab = new GameObject("Explosion").AddComponent<Explosion>();
+        var manager = new GameObject("Explosions").AddComponent<RandomExplosionsManager>();
+        manager._explosionPrefab = prefab;
+        manager._explosionTransforms = new[] { new GameObject("Yard").transform };
+        manager._poolSize = 2;
+        var exploded = new List<IntPtr>();
+        NativeHost.Register<Explosion>("NativeMethodInfoPtr_Explode_Public_Void_0", (self, args) => { exploded.Add(self); return IntPtr.Zero; });
+        PlayerLoop.Frame();
+
+        manager.StartExplosions();
+        PlayerLoop.Frames(6);
+        manager.EndExplosions();
+        int blasts = exploded.Count;
+        PlayerLoop.Frames(3);
+
+        Assert.True(blasts >= 3);
+        Assert.Equal(blasts, exploded.Count);
+        Assert.Equal(2, exploded.Distinct().Count());
+        Assert.DoesNotContain(prefab.Pointer, exploded);
+    }
+
+    [Fact]
+    public void PlayerLevelUpRunsOnTheLevelManager()
+    {
+        Start.Host.SetUp();
+        PlayerLevelManager levels = new GameObject("Levels").AddComponent<PlayerLevelManager>();
+        var levelledUp = new List<IntPtr>();
+        NativeHost.Register<PlayerLevelManager>("NativeMethodInfoPtr_LevelUp_Private_Void_0", (self, args) => { levelledUp.Add(self); return IntPtr.Zero; });
+
+        levels.LevelUp();
+
+        Assert.Equal(new[] { levels.Pointer }, levelledUp);
+    }
+
+    [Fact]
+    public void QuickAccessItemIsFoundUntilRemoved()
+    {
+        Start.Host.SetUp();
+        QuickAccessItemsManager quick = new GameObject("QuickAccess").AddComponent<QuickAccessItemsManager>();
+        var slotted = new HashSet<string> { "Cigarettes", "Key" };
+        NativeHost.Register<QuickAccessItemsManager>("NativeMethodInfoPtr_HasItem_Public_Boolean_String_0", (self, args) => NativeHost.Box(slotted.Contains(IL2CPP.Il2CppStringToManaged(args[0]))));
+        NativeHost.Register<QuickAccessItemsManager>("NativeMethodInfoPtr_RemoveItem_Public_Void_String_0", (self, args) => { slotted.Remove(IL2CPP.Il2CppStringToManaged(args[0])); return IntPtr.Zero; });
+
+        bool before = quick.HasItem("Key");
+        quick.RemoveItem("Key");
+
+        Assert.True(before);
+        Assert.False(quick.HasItem("Key"));
+        Assert.True(quick.HasItem("Cigarettes"));
+    }
+
+    [Fact]
+    public void NotificationAndMusicEventCarryTheirTextToTheNativeSide()
+    {
+        Start.Host.SetUp();
+        AudioManager_Master audio = new GameObject("Audio").AddComponent<AudioManager_Master>();
+        var heard = new List<string>();
+        NativeHost.Register<Notifications>("NativeMethodInfoPtr_Send_Public_Static_Void_String_0", (self, args) => { heard.Add("notification " + IL2CPP.Il2CppStringToManaged(args[0])); return IntPtr.Zero; });
+        NativeHost.Register<AudioManager_Master>("NativeMethodInfoPtr_UpdateMusicEmitter_Public_Void_String_0", (self, args) => { heard.Add("music " + IL2CPP.Il2CppStringToManaged(args[0])); return IntPtr.Zero; });
+
+        Notifications.Send("Riot in block B");
+        audio.UpdateMusicEmitter("event:/Music/Riot");
+
+        Assert.Equal(new[] { "notification Riot in block B", "music event:/Music/Riot" }, heard);
+    }
+}
