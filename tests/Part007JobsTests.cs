@@ -122,4 +122,55 @@ public class Part007JobsTests
 
         Assert.Equal(new[] { "notification Riot in block B", "music event:/Music/Riot" }, heard);
     }
+
+    [Fact]
+    public unsafe void RoutineTimerCallsTheQuestBackWhenItsTimeRunsOut()
+    {
+        Start.Host.SetUp();
+        QuestTimerController timer = new GameObject("Timer").AddComponent<QuestTimerController>();
+        float seconds = 0;
+        NativeHost.Register<QuestTimerController>("NativeMethodInfoPtr_Init_Public_Void_Action_Action_Func_1_Single_String_Nullable_1_Single_Nullable_1_Single_0", (self, args) =>
+        {
+            seconds = NativeHost.Arg<float>(args[4] + sizeof(float));
+            new Il2CppSystem.Action(args[0]).Invoke();
+            return IntPtr.Zero;
+        });
+        int ended = 0;
+
+        timer.Init((System.Action)(() => ended++), null, null, null, new Il2CppSystem.Nullable<float>(90f), new Il2CppSystem.Nullable<float>(60f));
+
+        Assert.Equal(90f, seconds);
+        Assert.Equal(1, ended);
+    }
+
+    [Fact]
+    public void TimerMinigameShowsItsStatusThenEnds()
+    {
+        Start.Host.SetUp();
+        Minigames.TimerMinigame minigame = new GameObject("TimerMinigame").AddComponent<Minigames.TimerMinigame>();
+        var shown = new List<string>();
+        NativeHost.Register<Minigames.TimerMinigame>("NativeMethodInfoPtr_UpdateStatus_Public_Void_String_0", (self, args) => { shown.Add(IL2CPP.Il2CppStringToManaged(args[0])); return IntPtr.Zero; });
+        NativeHost.Register<Minigames.TimerMinigame>("NativeMethodInfoPtr_End_Public_Void_0", (self, args) => { shown.Add("end"); return IntPtr.Zero; });
+
+        minigame.UpdateStatus("Perfect!");
+        minigame.End();
+
+        Assert.Equal(new[] { "Perfect!", "end" }, shown);
+    }
+
+    [Fact]
+    public void NewsletterSignUpSendsThenHandsBackItsUploadRoutine()
+    {
+        Start.Host.SetUp();
+        NewsletterManager newsletter = new GameObject("Newsletter").AddComponent<NewsletterManager>();
+        var routine = new Il2CppSystem.Object();
+        var sent = new List<IntPtr>();
+        NativeHost.Register<NewsletterManager>("NativeMethodInfoPtr_SendEmail", (self, args) => { sent.Add(self); return IntPtr.Zero; });
+        NativeHost.Register<NewsletterManager>("NativeMethodInfoPtr_Upload", (self, args) => routine.Pointer);
+
+        newsletter.SendEmail();
+
+        Assert.Equal(new[] { newsletter.Pointer }, sent);
+        Assert.Equal(routine.Pointer, newsletter.Upload().Pointer);
+    }
 }
