@@ -7,14 +7,6 @@ using UnityEngine;
 
 public class CheckedParcelsShelf : MonoBehaviour, IObjectReceiver
 {
-	public CheckedParcelsShelf()
-	{
-	}
-
-	public CheckedParcelsShelf(System.IntPtr pointer) : base(pointer)
-	{
-	}
-
 	private ParcelSpace _randomParcelSpace
 	{
 		get

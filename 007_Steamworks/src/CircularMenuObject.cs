@@ -4,14 +4,6 @@ using TMPro;
 
 public class CircularMenuObject : MonoBehaviour
 {
-    public CircularMenuObject()
-    {
-    }
-
-    public CircularMenuObject(System.IntPtr pointer) : base(pointer)
-    {
-    }
-
     public Sprite emptySprite;
     public Image image;
     public TextMeshProUGUI _index;

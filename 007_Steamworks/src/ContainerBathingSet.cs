@@ -3,21 +3,6 @@ using UnityEngine;
 
 public partial class ContainerBathingSet : MonoBehaviour
 {
-	public ContainerBathingSet()
-	{
-	}
-
-	public ContainerBathingSet(System.IntPtr pointer) : base(pointer)
-	{
-	}
-
-	public enum BathingSetType
-	{
-	ONLY_HAND,
-	ONLY_WATER,
-	WATER_AND_HAND,
-	}
-
 	public bool IsDirtyType
 	{
 		get

@@ -6,14 +6,6 @@ using QuickOutline;
 
 public class Contraband : MonoBehaviour
 {
-	public Contraband()
-	{
-	}
-
-	public Contraband(System.IntPtr pointer) : base(pointer)
-	{
-	}
-
 	public bool AddedRespectAtLeave { get; set; }
 	public string DescriptionID
 	{

@@ -16,14 +16,6 @@ using UnityTranslations;
 /// </summary>
 public class HandshowerBatteryRepair : MonoBehaviour
 {
-    public HandshowerBatteryRepair()
-    {
-    }
-
-    public HandshowerBatteryRepair(System.IntPtr pointer) : base(pointer)
-    {
-    }
-
     public bool Damaged { get; private set; }
 
     public string nameID;

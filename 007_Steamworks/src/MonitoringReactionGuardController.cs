@@ -8,14 +8,6 @@ using UnityEngine.UI;
 
 public partial class MonitoringReactionGuardController : MonoBehaviour
 {
-	public MonitoringReactionGuardController()
-	{
-	}
-
-	public MonitoringReactionGuardController(System.IntPtr pointer) : base(pointer)
-	{
-	}
-
 	public static MonitoringReactionGuardController Instance { get; private set; }
 
 	/// <summary>

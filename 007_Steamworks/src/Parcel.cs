@@ -6,14 +6,6 @@ using UnityEngine;
 
 public partial class Parcel : ObjectInHands
 {
-	public Parcel()
-	{
-	}
-
-	public Parcel(System.IntPtr pointer) : base(pointer)
-	{
-	}
-
 	[SerializeField] private Transform _contrabandParent;
 	[SerializeField] private GameObject _wallFilters;
 	[SerializeField] private List<ParcelTop> _parcelTops;

@@ -8,14 +8,6 @@ using UnityEngine.UI;
 
 public class PerkBox : MonoBehaviour
 {
-	public PerkBox()
-	{
-	}
-
-	public PerkBox(System.IntPtr pointer) : base(pointer)
-	{
-	}
-
 	public Perk Perk => this._perk;
 
 	public HighlightedSelectMenuButton ChooseButton => this._chooseButton;

@@ -39,6 +39,16 @@ public class QuickAccessItemBox : MonoBehaviour
 
     private void CheckItem()
     {
+        // Use is blocked only when the local player's speed is exactly zero and either this client
+        // is not host or the detector on ShipStatus has pings; at any nonzero speed the item is
+        // always used.
+        if(PlayerControl.LocalPlayer.MyPhysics.Speed == 0f)
+        {
+            if(!AmongUsClient.Instance.AmHost || (ShipStatus.Instance && ShipStatus.Instance.GetComponent<HeadQuarryDetectorCtrl>().Pings.Count > 0))
+            {
+                return;
+            }
+        }
         QuickAccessManager.Instance.UseItem(this._item);
     }
 

@@ -12,14 +12,6 @@ namespace FreeGameUI
 {
     public partial class FreeplayPanelManager : MonoBehaviour
     {
-        public FreeplayPanelManager()
-        {
-        }
-
-        public FreeplayPanelManager(System.IntPtr pointer) : base(pointer)
-        {
-        }
-
         public event Action FreeplayDayCreated;
         public event Action BackButtonClicked;
 

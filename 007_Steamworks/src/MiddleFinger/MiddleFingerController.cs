@@ -7,14 +7,6 @@ namespace MiddleFinger
 {
     public partial class MiddleFingerController : MonoBehaviour
     {
-        public MiddleFingerController()
-        {
-        }
-
-        public MiddleFingerController(System.IntPtr pointer) : base(pointer)
-        {
-        }
-
         public LayerMask _layerMask = 768;
 
         public WeaponManager _weaponManager;

@@ -7,14 +7,6 @@ namespace ShopSystem
 {
 	public class Gun : ShopItem
 	{
-		public Gun()
-		{
-		}
-
-		public Gun(System.IntPtr pointer) : base(pointer)
-		{
-		}
-
 		public string damage_range;
 
 		public List<GunLevel> _levels;

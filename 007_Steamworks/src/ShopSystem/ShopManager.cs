@@ -9,14 +9,6 @@ namespace ShopSystem
 	// Token: 0x020002EE RID: 750
 	public class ShopManager : MonoBehaviour
 	{
-		public ShopManager()
-		{
-		}
-
-		public ShopManager(System.IntPtr pointer) : base(pointer)
-		{
-		}
-
 		// Token: 0x17000124 RID: 292
 		// (get) Token: 0x060010A0 RID: 4256 RVA: 0x00018FC0 File Offset: 0x000171C0
 		// (set) Token: 0x060010A1 RID: 4257 RVA: 0x00018FC8 File Offset: 0x000171C8

@@ -17,12 +17,12 @@ namespace SideQuests
             }
         }
 
-        public override void UpdateStatus()
+        protected override void UpdateStatus()
         {
             base.UpdateStatus();
         }
 
-        public override List<NPC_References> GetPotentialEmployers()
+        protected override List<NPC_References> GetPotentialEmployers()
         {
             // Car wash NPCs are always candidates; scanned NPCs of the current level are added
             // only when a level is loaded.
@@ -37,7 +37,7 @@ namespace SideQuests
             return npcs;
         }
 
-        public override void SetReferencesAndStatus()
+        protected override void SetReferencesAndStatus()
         {
             string fullName = SideQuestController.GetFullName(this._data.item.fullName);
             GameObject gameObject = SideQuestController.InstantiateUIElement("UI/SideQuests/MyPhone/SideQuests/SQ_LostItemNotification");
@@ -47,7 +47,7 @@ namespace SideQuests
             this._dateEntry = gameObject.GetComponentInParent<DateEntry>();
         }
 
-        public override void SetSideQuestExpired()
+        protected override void SetSideQuestExpired()
         {
             // The flag must be set before the base call so that the expiry handling sees it.
             this._forceCompleteSideQuest = true;

@@ -20,14 +20,6 @@ namespace Tutorial
 {
 	public class TutorialMenuManager : MonoBehaviour
 	{
-		public TutorialMenuManager()
-		{
-		}
-
-		public TutorialMenuManager(System.IntPtr pointer) : base(pointer)
-		{
-		}
-
 		[SerializeField]
 		private List<TutorialMenuButton> _tutorialMenuButtons;
 

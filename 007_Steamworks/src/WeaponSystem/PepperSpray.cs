@@ -8,17 +8,9 @@ namespace WeaponSystem
 {
 	public class PepperSpray : LoadedWeapon
 	{
-		public PepperSpray()
-		{
-		}
-
-		public PepperSpray(System.IntPtr pointer) : base(pointer)
-		{
-		}
-
 		public int Damage { get; private set; }
 
-		public override float AmmoAmount { get; set; }
+		protected override float AmmoAmount { get; set; }
 
 		public override void Init(WeaponManager weaponManager)
 		{

@@ -6,14 +6,6 @@ namespace RandomEvents.Bomb
 {
     public partial class Puzzle : MonoBehaviour
     {
-        public Puzzle()
-        {
-        }
-
-        public Puzzle(System.IntPtr pointer) : base(pointer)
-        {
-        }
-
         public Vector2Int _targetCoordinates;
         public float _moveTime = 1;
         public Outline _outline;
