@@ -30,19 +30,23 @@ public class Part007StartTests
     }
 
     [Fact]
-    public void NewGameAsksForTheGameScene()
+    public void TheGameSceneAskedForByANewGameIsLoadedWokenAndStarted()
     {
         Start.Host.SetUp();
-        Scenes asked = Scenes.MainMenu;
-        NativeHost.Register<LoadSceneManager>("NativeMethodInfoPtr_LoadSceneAsynch_Public_Static_Void_Scenes_0", (self, args) =>
+        NativeHost.CallReceived += Start.Program.LoadScene;
+        try
         {
-            asked = NativeHost.Arg<Scenes>(args[0]);
-            return System.IntPtr.Zero;
-        });
+            LoadSceneManager.LoadSceneAsynch(Scenes.Game);
+            PlayerLoop.Frame();
+        }
+        finally
+        {
+            NativeHost.CallReceived -= Start.Program.LoadScene;
+        }
 
-        LoadSceneManager.LoadSceneAsynch(Scenes.Game);
-
-        Assert.Equal(Scenes.Game, asked);
+        Assert.Equal("Game", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+        Assert.Equal(new[] { "StoryManager.Awake", "HUDUIManager.Awake", "StateManager.Start", "NPCManager.Start", "PlayerController.Start", "PlayerController.Update" }, PlayerLoop.Log);
+        Assert.True(Reached("StateManager.Start_Private_Void_0"));
     }
 
     private static (TwitchCommandExecuter, TwitchLib.Unity.Client) Voting()
@@ -50,8 +54,6 @@ public class Part007StartTests
         var voting = new GameObject("TwitchVoting");
         TwitchCommandExecuter executer = voting.AddComponent<TwitchCommandExecuter>();
         TwitchClientCallbacksController callbacks = voting.AddComponent<TwitchClientCallbacksController>();
-        executer.allComands.Add("scream", ENaughtyKind.screaming);
-        executer.allComands.Add("fire", ENaughtyKind.putFire);
         executer.SetAvailableCommands(new HashSet<ENaughtyKind> { ENaughtyKind.screaming });
         callbacks.commandExecuter = executer;
         var client = new TwitchLib.Unity.Client();
@@ -67,7 +69,7 @@ public class Part007StartTests
 
         client.ReceiveMessage(new ChatMessage { Username = "a", Message = "!scream" });
         client.ReceiveMessage(new ChatMessage { Username = "b", Message = "!scream loud" });
-        client.ReceiveMessage(new ChatMessage { Username = "c", Message = "!fire" });
+        client.ReceiveMessage(new ChatMessage { Username = "c", Message = "!putFire" });
         client.ReceiveMessage(new ChatMessage { Username = "d", Message = "scream" });
 
         Assert.Equal(new Dictionary<ENaughtyKind, int> { [ENaughtyKind.screaming] = 2 }, executer.reportedCommands);

@@ -36,7 +36,20 @@ namespace MyTwitch
 
         public bool allowExecute;
 
-        public Dictionary<string, ENaughtyKind> allComands = new();
+        // The chat keywords of the ten commands the Twitch options screen names, each for its kind.
+        public Dictionary<string, ENaughtyKind> allComands = new()
+        {
+            ["attackRandomPrisoner"] = ENaughtyKind.nughtyFight,
+            ["attackPlayer"] = ENaughtyKind.naughtyAttackPlayer,
+            ["naughtyGuard"] = ENaughtyKind.guardAttackPrisoner,
+            ["putFire"] = ENaughtyKind.putFire,
+            ["stopWork"] = ENaughtyKind.naughtyLazy,
+            ["piss"] = ENaughtyKind.naughtyPiss,
+            ["wallDig"] = ENaughtyKind.naughtyWallDig,
+            ["vandal"] = ENaughtyKind.naughtyVandal,
+            ["freak"] = ENaughtyKind.naughtyFreak,
+            ["scream"] = ENaughtyKind.screaming
+        };
 
         public HashSet<ENaughtyKind> availableCommands = new();
         public Dictionary<ENaughtyKind, int> reportedCommands = new();
