@@ -291,6 +291,36 @@ namespace PlayFab.ClientModels
         public ExecuteCloudScriptResult(IntPtr pointer) : base(pointer)
         {
         }
+
+        public object FunctionResult { get => Get<object>(); set => Set(value); }
+    }
+
+    public class ExecuteCloudScriptRequest : PlayFabBaseModel
+    {
+        public ExecuteCloudScriptRequest()
+        {
+        }
+
+        public ExecuteCloudScriptRequest(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public string FunctionName { get => Get<string>(); set => Set(value); }
+
+        public object FunctionParameter { get => Get<object>(); set => Set(value); }
+    }
+
+    public class UpdateUserTitleDisplayNameRequest : PlayFabBaseModel
+    {
+        public UpdateUserTitleDisplayNameRequest()
+        {
+        }
+
+        public UpdateUserTitleDisplayNameRequest(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public string DisplayName { get => Get<string>(); set => Set(value); }
     }
 
     public class UpdateUserTitleDisplayNameResult : PlayFabBaseModel
@@ -302,5 +332,7 @@ namespace PlayFab.ClientModels
         public UpdateUserTitleDisplayNameResult(IntPtr pointer) : base(pointer)
         {
         }
+
+        public string DisplayName { get => Get<string>(); set => Set(value); }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the PlayFab client API (PlayFabClientAPI): a backend in memory. Players log in with
 // a custom ID; their statistics and written events are kept; leaderboards are ranked from the
-// statistics of all players. Each call answers through its result or its error callback; nothing
-// but a login works before a player is logged in.
+// statistics of all players; the game's cloud-script functions change the statistic named after
+// them. Each call answers through its result or its error callback; nothing but a login works
+// before a player is logged in.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,6 +15,7 @@ namespace PlayFab
         private static readonly Dictionary<string, string> PlayersByCustomId = new Dictionary<string, string>();
         private static readonly Dictionary<string, Dictionary<string, int>> Statistics = new Dictionary<string, Dictionary<string, int>>();
         private static readonly List<WriteClientPlayerEventRequest> Events = new List<WriteClientPlayerEventRequest>();
+        private static readonly Dictionary<string, string> DisplayNames = new Dictionary<string, string>();
         private static string player;
 
         /// <summary>Host side: the player events written so far, oldest first.</summary>
@@ -38,6 +40,12 @@ namespace PlayFab
             resultCallback?.Invoke(new LoginResult { PlayFabId = id, NewlyCreated = !known });
         }
 
+        /// <summary>Called by the host: logs the player out.</summary>
+        public static void ForgetAllCredentials()
+        {
+            player = null;
+        }
+
         /// <summary>Called by the host: the game's statistics change through native cloud scripts.</summary>
         public static void UpdatePlayerStatistics(UpdatePlayerStatisticsRequest request, Action<UpdatePlayerStatisticsResult> resultCallback, Action<PlayFabError> errorCallback)
         {
@@ -55,6 +63,24 @@ namespace PlayFab
                 .Select(s => new StatisticValue { StatisticName = s.Key, Value = s.Value })
                 .ToList();
             resultCallback?.Invoke(new GetPlayerStatisticsResult { Statistics = values });
+        }
+
+        /// <summary>The game's functions keep a statistic of their own name: a number given as the
+        /// parameter is added to it (none only reads it); the result is its value.</summary>
+        public static void ExecuteCloudScript(ExecuteCloudScriptRequest request, Action<ExecuteCloudScriptResult> resultCallback, Action<PlayFabError> errorCallback)
+        {
+            if (!LoggedIn(errorCallback)) return;
+            Statistics[player].TryGetValue(request.FunctionName, out int value);
+            if (request.FunctionParameter != null)
+                Statistics[player][request.FunctionName] = value += Convert.ToInt32(request.FunctionParameter);
+            resultCallback?.Invoke(new ExecuteCloudScriptResult { FunctionResult = value });
+        }
+
+        public static void UpdateUserTitleDisplayName(UpdateUserTitleDisplayNameRequest request, Action<UpdateUserTitleDisplayNameResult> resultCallback, Action<PlayFabError> errorCallback)
+        {
+            if (!LoggedIn(errorCallback)) return;
+            DisplayNames[player] = request.DisplayName;
+            resultCallback?.Invoke(new UpdateUserTitleDisplayNameResult { DisplayName = request.DisplayName });
         }
 
         public static void GetLeaderboard(GetLeaderboardRequest request, Action<GetLeaderboardResult> resultCallback, Action<PlayFabError> errorCallback)
@@ -101,7 +127,7 @@ namespace PlayFab
         {
             board = Statistics.Where(p => p.Value.ContainsKey(statistic))
                 .OrderByDescending(p => p.Value[statistic])
-                .Select((p, i) => new PlayerLeaderboardEntry { PlayFabId = p.Key, Position = i, StatValue = p.Value[statistic] })
+                .Select((p, i) => new PlayerLeaderboardEntry { PlayFabId = p.Key, DisplayName = DisplayNames.GetValueOrDefault(p.Key), Position = i, StatValue = p.Value[statistic] })
                 .ToList();
             if (board.Count > 0) return true;
             errorCallback?.Invoke(new PlayFabError { Error = PlayFabErrorCode.StatisticNotFound, ErrorMessage = "Statistic not found: " + statistic });

@@ -39,7 +39,7 @@ namespace Bets
 
                 if (rt?.localScale is not null && rt?.localPosition is not null)
                 {
-                    Sequence seq = DOTween.Sequence();
+                    DG.Tweening.Sequence seq = DOTween.Sequence();
                     // Scale runs from 0 to 0.5 s and the slide from 0.5 to 1.0 s, so Show takes 1
                     // s.
                     seq.Insert(0.0f, rt.DOScale(Vector3.one, 0.5f));
@@ -58,7 +58,7 @@ namespace Bets
 
                 if (rt?.localScale is not null && rt?.localPosition is not null)
                 {
-                    Sequence seq = DOTween.Sequence();
+                    DG.Tweening.Sequence seq = DOTween.Sequence();
                     // Scale and slide run together, so Hide takes 0.5 s. The 0.875 scale and −60
                     // offset are the state Show animates back from.
                     seq.Insert(0.0f, rt.DOScale(new Vector3(0.875f, 0.875f, 0.875f), 0.5f));

@@ -1,4 +1,3 @@
-using Bets.Characters.CatPlayer;
 using DG.Tweening;
 using TMPro;
 using UnityEngine;
