@@ -12,12 +12,12 @@ public class CC_Stamina : ConsoleCommandOptions
 	private void Lock(string input)
 	{
 		PlayerDataBridge.staminaOnCap = true;
-		consoleView.StartCoroutine(ConsoleHelper.SendMessage("Locked stamina to cap!"));
+		_consoleView.StartCoroutine(ConsoleHelper.SendMessage("Locked stamina to cap!"));
 	}
 
 	private void Refill(string input)
 	{
 		PlayerDataBridge.Energy = 999999;
-		consoleView.StartCoroutine(ConsoleHelper.SendMessage("Refilled stamina!"));
+		_consoleView.StartCoroutine(ConsoleHelper.SendMessage("Refilled stamina!"));
 	}
 }

@@ -22,10 +22,8 @@ namespace Console
 
 		private void Warp(Transform destination)
 		{
-			// Moves by walking to the destination's position rather than setting the transform, so
-			// the trip goes through whatever movement logic WalkTo applies; a null destination
-			// throws here.
-			NodeActions.Walking.WalkTo(destination.position);
+			// The game's teleportation manager moves the player to the destination.
+			this._teleportationManager.Warp(destination);
 		}
 
 		/// <summary>
@@ -33,7 +31,7 @@ namespace Console
 		/// </summary>
 		private void Briefing(string input)
 		{
-			this.Warp(this._teleportationManager.BriefingRoom);
+			this.Warp(this._teleportationManager.Briefing);
 		}
 
 		private void Canteen(string input)
@@ -58,7 +56,7 @@ namespace Console
 
 		private void Monitoring(string input)
 		{
-			this.Warp(this._teleportationManager.MonitoringRoom);
+			this.Warp(this._teleportationManager.Monitoring);
 		}
 
 		private void Morgue(string input)

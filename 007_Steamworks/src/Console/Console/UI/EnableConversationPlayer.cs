@@ -1,5 +1,4 @@
 using System;
-using Console.Console.Helpers;
 using UnityEngine;
 using UnityEngine.Events;
 
