@@ -10,12 +10,6 @@ public partial class AI_Behaviour : MonoBehaviour {
     public float Distance;
     public Vector3 _destonationPosition;
     public bool _isGypsyWalking;
-    /// <summary>
-    /// Auto-properties like this are not serialized by Unity, so unlike the public fields they
-    /// never appear in the Inspector and start false on every instance.
-    /// </summary>
-    public bool InTheMiddleOfArgument { get; set; }
-    public bool IsSnapped { get; set; }
     public bool LockVelocityOnConversation;
     public bool LockAttack;
     /// <summary>
@@ -26,9 +20,7 @@ public partial class AI_Behaviour : MonoBehaviour {
     public UnityEvent OnStateChanged;
     public UnityEvent OnCustomTargetReached;
     public UnityEvent OnStartDance;
-    public ArgumentPlace CurrentArgumentPlace { get; set; }
     public Vector3 _pissOffset;
-    public bool OnBed { get; set; }
     public float _conversationRotateTimer;
     public GameObject _pissingPrefab;
     /// <summary>

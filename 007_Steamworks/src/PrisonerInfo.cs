@@ -8,7 +8,7 @@ using UnityEngine;
 using UnityEngine.Events;
 
 [Serializable]
-public class PrisonerInfo : NPC_Info
+public partial class PrisonerInfo : NPC_Info
 {
     public PrisonerInfo(IntPtr a) : base(a) { }
 
@@ -440,39 +440,6 @@ public class PrisonerInfo : NPC_Info
         {
             var objPtr = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SignatureID));
             *(int*)objPtr = value;
-        }
-    }
-
-    public unsafe IDCard IDCard
-    {
-        get
-        {
-            var objPtr = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDCard));
-            var valuePtr = *(IntPtr*)objPtr;
-            // As with blendShapes, every read wraps the native IDCard in a new managed object. A
-            // zero pointer gives null.
-            return valuePtr == IntPtr.Zero ? null : new IDCard(valuePtr);
-        }
-        set
-        {
-            var objPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDCard)), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-
-    public unsafe Il2CppSystem.DateTime DateOfBirth
-    {
-        get
-        {
-            var objPtr = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DateOfBirth));
-            // The DateTime is copied out by value. Changing the returned struct doesn't change the
-            // stored birth date; assign it back through the setter instead.
-            return *(Il2CppSystem.DateTime*)objPtr;
-        }
-        set
-        {
-            var objPtr = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DateOfBirth));
-            *(Il2CppSystem.DateTime*)objPtr = value;
         }
     }
 

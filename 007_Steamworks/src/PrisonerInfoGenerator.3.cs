@@ -252,102 +252,6 @@ public partial class PrisonerInfoGenerator : UnityEngine.MonoBehaviour
     }
     
     /// <summary>
-    /// Each get builds a new managed wrapper around the same native list, so two reads are not
-    /// reference-equal even when they point to the same list. A zero field gives null.
-    /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>> historySentences4V2
-    {
-        get
-        {
-            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_historySentences4V2);
-            nint listPointer = *(nint*)fieldAddress;
-            return listPointer == 0 ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>>(listPointer);
-        }
-        set
-        {
-            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // The write barrier keeps the garbage collector aware of the stored reference. A null
-            // value stores zero and clears the field, because Il2CppObjectBaseToPtr does not
-            // demand a non-null object as the NotNull variant used for this does.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_historySentences4V2), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-    
-    /// <summary>
-    /// Same rules as historySentences4V2: null when the field is zero, otherwise a fresh wrapper on
-    /// each read.
-    /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>> historySentences5
-    {
-        get
-        {
-            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_historySentences5);
-            nint listPointer = *(nint*)fieldAddress;
-            return listPointer == 0 ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>>(listPointer);
-        }
-        set
-        {
-            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_historySentences5), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-    
-    /// <summary>
-    /// Same rules as historySentences4V2 apply to this list of sentence lists.
-    /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>> historySentences6
-    {
-        get
-        {
-            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_historySentences6);
-            nint listPointer = *(nint*)fieldAddress;
-            return listPointer == 0 ? null : new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<string>>(listPointer);
-        }
-        set
-        {
-            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_historySentences6), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-    
-    /// <summary>
-    /// A flat list of strings; a zero field reads as null, and each read returns a new wrapper.
-    /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<string> historys
-    {
-        get
-        {
-            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_historys);
-            nint listPointer = *(nint*)fieldAddress;
-            return listPointer == 0 ? null : new Il2CppSystem.Collections.Generic.List<string>(listPointer);
-        }
-        set
-        {
-            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_historys), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-    
-    /// <summary>
-    /// Each read wraps the native list again; changes made through any wrapper affect the one
-    /// native list.
-    /// </summary>
-    public unsafe Il2CppSystem.Collections.Generic.List<string> historySentences
-    {
-        get
-        {
-            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_historySentences);
-            nint listPointer = *(nint*)fieldAddress;
-            return listPointer == 0 ? null : new Il2CppSystem.Collections.Generic.List<string>(listPointer);
-        }
-        set
-        {
-            nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_historySentences), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-    }
-    
-    /// <summary>
     /// Each read converts the native string into a new managed string, so repeated reads allocate.
     /// </summary>
     public unsafe string _CrimeID_k__BackingField
@@ -360,8 +264,7 @@ public partial class PrisonerInfoGenerator : UnityEngine.MonoBehaviour
         set
         {
             nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // The setter marshals value into a native string and stores it with a write barrier,
-            // as the list setters do.
+            // The setter marshals value into a native string and stores it with a write barrier.
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CrimeID_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }

@@ -365,8 +365,8 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
                 Registered = UnityEngine.Random.RandomRange(0, 10) > 4,
                 FingerprintsID = _randomFingerprintsID,
                 SignatureID = _randomSignatureID,
-                PrefabID = _randomPrefabID,
-                MaterialsID = _randomMaterialsID,
+                PrefabID = (byte)_randomPrefabID,
+                MaterialsID = (byte)_randomMaterialsID,
                 VoiceID = _randomVoiceID,
                 VoiceSliderValue = _randomVoiceSliderValue,
                 IDCard = _randomIDCard,
@@ -389,8 +389,8 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
             _prisonerInfo.Registered = UnityEngine.Random.RandomRange(0, 10) > 4;
             _prisonerInfo.FingerprintsID = _randomFingerprintsID;
             _prisonerInfo.SignatureID = _randomSignatureID;
-            _prisonerInfo.PrefabID = _randomPrefabID;
-            _prisonerInfo.MaterialsID = _randomMaterialsID;
+            _prisonerInfo.PrefabID = (byte)_randomPrefabID;
+            _prisonerInfo.MaterialsID = (byte)_randomMaterialsID;
             _prisonerInfo.VoiceID = _randomVoiceID;
             _prisonerInfo.VoiceSliderValue = _randomVoiceSliderValue;
             _prisonerInfo.IDCard = _randomIDCard;
@@ -488,6 +488,27 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
         }
     }
 
+    private void ChangeNumber(PrisonerInfo prisonerInfo, out bool isChangedID)
+    {
+        var number = GetRandomNumber;
+        isChangedID = number != prisonerInfo.Number;
+        prisonerInfo.Number = number;
+    }
+
+    private void ChangeBlock(PrisonerInfo prisonerInfo, out bool isChangedID)
+    {
+        var block = _blocks[UnityEngine.Random.RandomRange(0, _blocks.Length)];
+        isChangedID = block != prisonerInfo.Block;
+        prisonerInfo.Block = block;
+    }
+
+    private void ChangeFingerprintsID(PrisonerInfo prisonerInfo, out bool isChangedID)
+    {
+        var fingerprintsID = GetRandomFingerprintsID;
+        isChangedID = fingerprintsID != prisonerInfo.FingerprintsID;
+        prisonerInfo.FingerprintsID = fingerprintsID;
+    }
+
     public void AddAvailableName(string firstName, string lastName)
     {
         // IndexOf returns -1 for a name missing from the list. Cast to byte this becomes 255, the
@@ -529,7 +550,7 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
     {
         // AddAvailableName writes into AvailableNames, which is created only by
         // LoadNamesDictionary. That method must have run by the time this short delay ends.
-        await Task.Delay(10);
+        await System.Threading.Tasks.Task.Delay(10);
         AddAvailableName("Richard", "HITT");
         AddAvailableName("Fred", "DERF");
         AddAvailableName("Skyler", "LEYKS");
@@ -605,29 +626,22 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
 /// Serializable so Unity can store profiles. FirstNameID and LastNameID are indexes into the
 /// generator's name lists and must stay in step with Name and LastName.
 /// </summary>
-[Serializable]
-public class PrisonerInfo
+public partial class PrisonerInfo
 {
     public byte FirstNameID;
     public byte LastNameID;
     public FonadoPlayer.Timbre Timbre;
     public string Name;
     public string LastName;
-    public string History;
-    public string Block;
-    public int Number;
     public string CrimeId;
-    public int SentenceTime;
     public DateTime DateOfBirth;
     public bool Registered;
-    public int FingerprintsID;
-    public int SignatureID;
-    public int PrefabID;
-    public int MaterialsID;
-    public int VoiceID;
-    public float VoiceSliderValue;
     public int IDCard;
     public int BodyPictureID;
     public NPC_Stance Stance;
     public string Illnes;
+
+    public PrisonerInfo() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<PrisonerInfo>.NativeClassPtr))
+    {
+    }
 }
