@@ -4,8 +4,12 @@ using UnityEngine;
 using UnityEngine.Networking;
 
 [Serializable]
-public class Gang
+public class Gang : Il2CppSystem.Object
 {
+    public Gang(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public Gang(string name, int? iconID, string fileID = "")
     {
         this.Name = name;

@@ -22,6 +22,8 @@ public partial class GangContainer : MonoBehaviour
 
 	public Button _chooseGangIconButton;
 
+	private bool _goodName;
+
 	/// <summary>
 	/// Only this class can set GangID; other code can only read it.
 	/// </summary>
