@@ -173,4 +173,69 @@ public class Part007JobsTests
         Assert.Equal(new[] { newsletter.Pointer }, sent);
         Assert.Equal(routine.Pointer, newsletter.Upload().Pointer);
     }
+
+    [Fact]
+    public void CellSearchNamesTheCellTheNativeQuestChose()
+    {
+        Start.Host.SetUp();
+        QuestSearching quest = new GameObject("Searching").AddComponent<QuestSearching>();
+        PrisonerCell cell = new GameObject("Cell_B12").AddComponent<PrisonerCell>();
+        NativeHost.Register<QuestSearching>("NativeMethodInfoPtr_CellName_Private_String_PrisonerCell_0", (self, args) =>
+            IL2CPP.ManagedStringToIl2Cpp(new PrisonerCell(args[0]).gameObject.name.Replace("Cell_", "Cell ")));
+
+        Assert.Equal("Cell B12", quest.CellName(cell));
+    }
+
+    [Fact]
+    public void MonitoringRoomIsTheSingletonItsInitialisationRegisters()
+    {
+        Start.Host.SetUp();
+        MonitoringUI_Manager monitoring = new GameObject("Monitoring").AddComponent<MonitoringUI_Manager>();
+        IntPtr instance = IntPtr.Zero;
+        NativeHost.Register<MonitoringUI_Manager>("NativeMethodInfoPtr_InitSingleton_Public_Virtual_Final_New_Void_0", (self, args) => { instance = self; return IntPtr.Zero; });
+        NativeHost.Register<MonitoringUI_Manager>("NativeMethodInfoPtr_get_Instance_Public_Static_get_MonitoringUI_Manager_0", (self, args) => instance);
+
+        monitoring.InitSingleton();
+
+        Assert.Equal(monitoring.Pointer, MonitoringUI_Manager.Instance.Pointer);
+    }
+
+    [Fact]
+    public void SideQuestDialogueComesFromTheQuestsOwnKind()
+    {
+        Start.Host.SetUp();
+        SideQuests.SideQuestController quest = new SideQuests.SideQuestFirstShopping();
+        NativeHost.Override(Il2CppClassPointerStore<SideQuests.SideQuestFirstShopping>.NativeClassPtr,
+            NativeHost.Method<SideQuests.SideQuestController>("NativeMethodInfoPtr_GetQuestDialogue_Public_Virtual_New_String_NPC_References_0"),
+            NativeHost.Method<SideQuests.SideQuestFirstShopping>("NativeMethodInfoPtr_GetQuestDialogue_Public_Virtual_String_NPC_References_0"));
+        NativeHost.Register<SideQuests.SideQuestFirstShopping>("NativeMethodInfoPtr_GetQuestDialogue_Public_Virtual_String_NPC_References_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp("FirstShopping_Offer"));
+
+        Assert.Equal("FirstShopping_Offer", quest.GetQuestDialogue(null));
+    }
+
+    [Fact]
+    public void OptionsSavedAreTheValuesSetOnTheOptionsObject()
+    {
+        Start.Host.SetUp();
+        var options = new SaveDataOptions { masterVolume = 0.4f, musicVolume = 0.9f };
+        float saved = -1;
+        NativeHost.Register<SaveDataOptions>("NativeMethodInfoPtr_SaveFileData_Public_Void_0", (self, args) => { saved = new SaveDataOptions(self).masterVolume; return IntPtr.Zero; });
+
+        options.SaveFileData();
+
+        Assert.Equal(0.4f, saved);
+    }
+
+    [Fact]
+    public void LanguageChangeRetranslatesTheDropdown()
+    {
+        Start.Host.SetUp();
+        TranslatedDropdown dropdown = new GameObject("Quality").AddComponent<TranslatedDropdown>();
+        var translated = new List<IntPtr>();
+        NativeHost.Register<TranslatedDropdown>("NativeMethodInfoPtr_OnLanguageChanged_Private_Void_0", (self, args) => { translated.Add(self); return IntPtr.Zero; });
+
+        dropdown.OnLanguageChanged();
+
+        Assert.Equal(new[] { dropdown.Pointer }, translated);
+    }
 }

@@ -4,10 +4,14 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib.Runtime;
 
 namespace UnhollowerBaseLib
 {
+    // Sequential like the proxies of native value types that derive from it; the runtime refuses
+    // such a class over a base of automatic layout.
+    [StructLayout(LayoutKind.Sequential)]
     public class Il2CppObjectBase
     {
         public IntPtr Pointer { get; private set; }

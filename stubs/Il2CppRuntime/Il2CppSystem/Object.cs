@@ -2,12 +2,14 @@
 // delegates and exceptions, bound to the in-memory runtime of this stub project.
 using System;
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 
 namespace Il2CppSystem
 {
+    [StructLayout(LayoutKind.Sequential)]
     public class Object : Il2CppObjectBase
     {
         public Object(IntPtr pointer) : base(pointer)
@@ -43,6 +45,7 @@ namespace Il2CppSystem
         public override int GetHashCode() => Pointer.GetHashCode();
     }
 
+    [StructLayout(LayoutKind.Sequential)]
     public class ValueType : Object
     {
         public ValueType(IntPtr pointer) : base(pointer)
