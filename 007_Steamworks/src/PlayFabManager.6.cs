@@ -8,6 +8,7 @@ using UnityEngine.SceneManagement;
 using Random = UnityEngine.Random;
 
 #if !DISABLE_PLAYFABENTITY_API
+using PlayFab.AuthenticationModels;
 #else
 #endif
 

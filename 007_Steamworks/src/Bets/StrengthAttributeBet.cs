@@ -45,7 +45,7 @@ namespace Bets
 			}
 		}
 
-		public override void Start()
+		protected override void Start()
 		{
 			base.Start();
 		}

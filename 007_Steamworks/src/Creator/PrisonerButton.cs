@@ -5,14 +5,6 @@ namespace Creator
 {
     public partial class PrisonerButton : CreatorButton
     {
-        public PrisonerButton()
-        {
-        }
-
-        public PrisonerButton(System.IntPtr pointer) : base(pointer)
-        {
-        }
-
         public PrisonerStatus PrisonerStatus { get; private set; }
 
         /// <summary>

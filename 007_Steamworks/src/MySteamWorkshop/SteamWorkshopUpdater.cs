@@ -11,14 +11,6 @@ namespace MySteamWorkshop
 {
     public class SteamWorkshopUpdater : MonoBehaviour
     {
-        public SteamWorkshopUpdater()
-        {
-        }
-
-        public SteamWorkshopUpdater(System.IntPtr pointer) : base(pointer)
-        {
-        }
-
         public event Action<EResult> ItemSubmitted;
 
         public event Action<EItemUpdateStatus> UpdateProgressUpdated;

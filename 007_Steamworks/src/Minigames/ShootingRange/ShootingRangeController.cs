@@ -14,16 +14,8 @@ using WeaponSystem;
 
 namespace Minigames.ShootingRange
 {
-    public partial class ShootingRangeController : MonoBehaviour
+    public partial class ShootingRangeController : MonoBehaviour, IMinigameController
     {
-        public ShootingRangeController()
-        {
-        }
-
-        public ShootingRangeController(System.IntPtr pointer) : base(pointer)
-        {
-        }
-
         public static ShootingRangeController Instance;
 
         [SerializeField]
