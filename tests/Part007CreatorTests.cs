@@ -1,4 +1,3 @@
-using System.Linq;
 using Creator;
 using TMPro;
 using UnhollowerBaseLib;
@@ -8,27 +7,32 @@ using Xunit;
 
 public class Part007CreatorTests
 {
+    private static RemoveMemberButton Row(MembersView members, PrisonerInfo prisoner)
+    {
+        var row = new GameObject("Member");
+        row.transform.SetParent(members.transform);
+        RemoveMemberButton remove = row.AddComponent<RemoveMemberButton>();
+        remove._button = row.AddComponent<Button>();
+        remove._text = row.AddComponent<TextMeshProUGUI>();
+        remove.Init(members, prisoner, 0, false);
+        return remove;
+    }
+
     [Fact]
     public void AGangMemberLeavesTheMembersViewOnlyOnTheConfirmingSecondClick()
     {
         Start.Host.SetUp();
-        var members = new MembersView(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MembersView>.NativeClassPtr));
-        var removeObject = new GameObject("RemoveMember");
-        RemoveMemberButton remove = removeObject.AddComponent<RemoveMemberButton>();
-        remove._button = removeObject.AddComponent<Button>();
-        remove._text = removeObject.AddComponent<TextMeshProUGUI>();
-        var prisoner = new PrisonerInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PrisonerInfo>.NativeClassPtr));
-        remove.Init(members, prisoner, 0, false);
+        MembersView members = new GameObject("Members").AddComponent<MembersView>();
+        RemoveMemberButton leaving = Row(members, new PrisonerInfo());
+        RemoveMemberButton staying = Row(members, new PrisonerInfo());
         PlayerLoop.Frame();
 
-        remove._button.onClick.Invoke();
-        bool removedOnFirstClick = NativeHost.Calls.Any(c => c.Method == "RemovePrisoner");
-        remove._button.onClick.Invoke();
+        leaving._button.onClick.Invoke();
+        int rowsAfterFirstClick = members.GetComponentsInChildren<RemoveMemberButton>().Length;
+        leaving._button.onClick.Invoke();
 
-        Assert.False(removedOnFirstClick);
-        Assert.Equal("OK", remove._text.text);
-        NativeCall removal = NativeHost.Calls.Single(c => c.Class == "Creator.MembersView" && c.Method == "RemovePrisoner");
-        Assert.Equal(members.Pointer, removal.Instance);
-        Assert.Equal(prisoner.Pointer, removal.Args[0]);
+        Assert.Equal(2, rowsAfterFirstClick);
+        Assert.Equal("OK", leaving._text.text);
+        Assert.Equal(new[] { staying }, members.GetComponentsInChildren<RemoveMemberButton>());
     }
 }
