@@ -765,7 +765,7 @@ public class CanteenWaypoint : WaypointSnap
 				}
 				else
 				{
-					result = new CharacterAnimator(ptr2);
+					result = Il2CppObjectPool.Get<CharacterAnimator>(ptr2);
 				}
 				return result;
 			}

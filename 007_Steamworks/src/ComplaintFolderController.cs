@@ -38,7 +38,7 @@ public class ComplaintFolderController : FolderController
 			// A zero pointer in the native field comes back as null. Otherwise a new wrapper is
 			// made on each read, so two reads give distinct managed objects over one native
 			// object.
-			return (intPtr2 != IntPtr.Zero) ? new LetterOfRecommendationView(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<LetterOfRecommendationView>(intPtr2) : null;
 		}
 		set
 		{
@@ -88,7 +88,7 @@ public class ComplaintFolderController : FolderController
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__letterOfRecomendation));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			return (intPtr2 != IntPtr.Zero) ? new LetterOfRecommendation(intPtr2) : null;
+			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<LetterOfRecommendation>(intPtr2) : null;
 		}
 		set
 		{
@@ -123,7 +123,7 @@ public class ComplaintFolderController : FolderController
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLetterOfRecommendation_Public_LetterOfRecommendation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), param, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = value;
-		return (intPtr == (IntPtr)0) ? null : new LetterOfRecommendation(intPtr);
+		return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<LetterOfRecommendation>(intPtr);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247351, XrefRangeEnd = 247354, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -80,7 +80,7 @@ public partial class CustomizedBodyButton
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CustomizedBodyButton.__c__DisplayClass15_1.NativeFieldInfoPtr_uiItem));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : new CharactersWorkshopItemUI(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CharactersWorkshopItemUI>(intPtr2);
 			}
 			set
 			{

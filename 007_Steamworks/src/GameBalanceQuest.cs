@@ -287,7 +287,7 @@ public class GameBalanceQuest : Il2CppSystem.Object
         get
         {
             IntPtr result = InvokeGetter(NativeMethodInfoPtr_get_QuestTV_Public_get_QuestBalanceTV_0, this);
-            return (result != IntPtr.Zero) ? new QuestBalanceTV(result) : null;
+            return (result != IntPtr.Zero) ? Il2CppObjectPool.Get<QuestBalanceTV>(result) : null;
         }
         [CallerCount(0)]
         set
@@ -678,7 +678,7 @@ public class GameBalanceQuest : Il2CppSystem.Object
         {
             IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__QuestTV_k__BackingField));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-            return (intPtr2 != IntPtr.Zero) ? new QuestBalanceTV(intPtr2) : null;
+            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<QuestBalanceTV>(intPtr2) : null;
         }
         set
         {

@@ -513,7 +513,7 @@ public class GameOverPanelManager : MonoBehaviour
 			}
 			else
 			{
-				result = new PanelLoadData(intPtr2);
+				result = Il2CppObjectPool.Get<PanelLoadData>(intPtr2);
 			}
 			return result;
 		}

@@ -595,7 +595,7 @@ public class MainMenuUI_Manager : MonoBehaviour
 		get
 		{
 			IntPtr pointer = ReadReference(this, NativeFieldInfoPtr_panelLoadGame);
-			return pointer == IntPtr.Zero ? null : new PanelLoadData(pointer);
+			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<PanelLoadData>(pointer);
 		}
 		set { WriteReference(this, NativeFieldInfoPtr_panelLoadGame, value); }
 	}

@@ -361,7 +361,7 @@ public class MonitoringOutlineHoverPanel : MonoBehaviour
 			{
 				return null;
 			}
-			return new MonitoringOutlineHoverSelectionController(intPtr);
+			return Il2CppObjectPool.Get<MonitoringOutlineHoverSelectionController>(intPtr);
 		}
 		[param: In]
 		set

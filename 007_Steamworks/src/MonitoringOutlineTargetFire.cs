@@ -33,7 +33,7 @@ public class MonitoringOutlineTargetFire : MonitoringOutlineTarget
 			// Turns a native exception reported through the out pointer into a managed exception;
 			// it must follow the invoke before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			return (intPtr2 == IntPtr.Zero) ? null : new FireIncydent(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FireIncydent>(intPtr2);
 		}
 		[CallerCount(1)]
 		set

@@ -163,7 +163,7 @@ public class NPC_References : MonoBehaviour
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NPC_References.NativeMethodInfoPtr_get_CharacterAnimator_Public_get_CharacterAnimator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 != (IntPtr)0) ? new CharacterAnimator(intPtr3) : null;
+			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<CharacterAnimator>(intPtr3) : null;
 		}
 	}
 
@@ -214,7 +214,7 @@ public class NPC_References : MonoBehaviour
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NPC_References.NativeMethodInfoPtr_get_NPC_Data_Public_get_NPC_Data_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 != (IntPtr)0) ? new NPC_Data(intPtr3) : null;
+			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<NPC_Data>(intPtr3) : null;
 		}
 	}
 
@@ -371,7 +371,7 @@ public class NPC_References : MonoBehaviour
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NPC_References.NativeMethodInfoPtr_get_Interaction_Public_get_NPCInteraction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 != (IntPtr)0) ? new NPCInteraction(intPtr3) : null;
+			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<NPCInteraction>(intPtr3) : null;
 		}
 	}
 
@@ -483,7 +483,7 @@ public class NPC_References : MonoBehaviour
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NPC_References.NativeMethodInfoPtr_get_InteractionColliders_Public_get_NPCInteractionColliders_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 != (IntPtr)0) ? new NPCInteractionColliders(intPtr3) : null;
+			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<NPCInteractionColliders>(intPtr3) : null;
 		}
 	}
 
@@ -1191,7 +1191,7 @@ public class NPC_References : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NPC_References.NativeFieldInfoPtr__characterAnimator);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? new CharacterAnimator(intPtr2) : null;
+			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<CharacterAnimator>(intPtr2) : null;
 		}
 		set
 		{
@@ -1236,7 +1236,7 @@ public class NPC_References : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NPC_References.NativeFieldInfoPtr__npcData);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? new NPC_Data(intPtr2) : null;
+			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<NPC_Data>(intPtr2) : null;
 		}
 		set
 		{
@@ -1401,7 +1401,7 @@ public class NPC_References : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NPC_References.NativeFieldInfoPtr__interaction);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? new NPCInteraction(intPtr2) : null;
+			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<NPCInteraction>(intPtr2) : null;
 		}
 		set
 		{
@@ -1577,7 +1577,7 @@ public class NPC_References : MonoBehaviour
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NPC_References.NativeFieldInfoPtr__interactionColliders);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-			return (intPtr2 != (IntPtr)0) ? new NPCInteractionColliders(intPtr2) : null;
+			return (intPtr2 != (IntPtr)0) ? Il2CppObjectPool.Get<NPCInteractionColliders>(intPtr2) : null;
 		}
 		set
 		{

@@ -59,7 +59,7 @@ public class PassFolderController : FolderController
 		}
 		else
 		{
-			result = new LetterOfRecommendation(intPtr3);
+			result = Il2CppObjectPool.Get<LetterOfRecommendation>(intPtr3);
 		}
 		return result;
 	}
@@ -239,7 +239,7 @@ public class PassFolderController : FolderController
 			}
 			else
 			{
-				result = new LetterOfRecommendationView(intPtr2);
+				result = Il2CppObjectPool.Get<LetterOfRecommendationView>(intPtr2);
 			}
 			return result;
 		}
@@ -382,7 +382,7 @@ public class PassFolderController : FolderController
 			}
 			else
 			{
-				result = new LetterOfRecommendation(intPtr2);
+				result = Il2CppObjectPool.Get<LetterOfRecommendation>(intPtr2);
 			}
 			return result;
 		}

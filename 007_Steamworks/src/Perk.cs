@@ -252,7 +252,7 @@ public class Perk : ScriptableObject
             }
             else
             {
-                result = new PerkData(intPtr2);
+                result = Il2CppObjectPool.Get<PerkData>(intPtr2);
             }
             return result;
         }

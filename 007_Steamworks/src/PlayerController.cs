@@ -680,7 +680,7 @@ public class PlayerController : UnityEngine.MonoBehaviour
         {
             IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__characterAnimator));
             IntPtr intPtr = *(IntPtr*)(void*)ptr;
-            return (intPtr == (IntPtr)0) ? null : new CharacterAnimator(intPtr);
+            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<CharacterAnimator>(intPtr);
         }
         set
         {

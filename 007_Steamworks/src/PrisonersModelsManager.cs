@@ -61,7 +61,7 @@ public class PrisonersModelsManager : UnityEngine.MonoBehaviour
 			object result;
 			if (intPtr != IntPtr.Zero)
 			{
-				result = new FaceModifier(intPtr);
+				result = Il2CppObjectPool.Get<FaceModifier>(intPtr);
 				return (FaceModifier)result;
 			}
 			return null;

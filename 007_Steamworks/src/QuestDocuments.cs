@@ -246,7 +246,7 @@ public class QuestDocuments : QuestBase
         get
         {
             nint pointer = ReadReference(NativeFieldInfoPtr__compareManager);
-            return pointer == 0 ? null : new CompareManager(pointer);
+            return pointer == 0 ? null : Il2CppObjectPool.Get<CompareManager>(pointer);
         }
         set { WriteReference(NativeFieldInfoPtr__compareManager, value); }
     }

@@ -139,7 +139,7 @@ public class QuestReleasingPrisoners : QuestEscortBase
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReleasingTable_Public_get_ReleasingTable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			return (!(intPtr == IntPtr.Zero)) ? new ReleasingTable(intPtr2) : null;
+			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<ReleasingTable>(intPtr2) : null;
 		}
 	}
 
@@ -620,7 +620,7 @@ public class QuestReleasingPrisoners : QuestEscortBase
 		{
 			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__releasingTable));
 			IntPtr value = *(IntPtr*)(long)intPtr;
-			return (!(value == IntPtr.Zero)) ? new ReleasingTable(value) : null;
+			return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<ReleasingTable>(value) : null;
 		}
 		set
 		{

@@ -55,7 +55,7 @@ public class RequestFolderController : FolderController
         }
         else
         {
-            result = new LetterOfRecommendation(intPtr2);
+            result = Il2CppObjectPool.Get<LetterOfRecommendation>(intPtr2);
         }
         return result;
     }
@@ -160,7 +160,7 @@ public class RequestFolderController : FolderController
             }
             else
             {
-                result = new LetterOfRecommendationView(intPtr2);
+                result = Il2CppObjectPool.Get<LetterOfRecommendationView>(intPtr2);
             }
             return result;
         }
@@ -230,7 +230,7 @@ public class RequestFolderController : FolderController
             }
             else
             {
-                result = new LetterOfRecommendation(intPtr2);
+                result = Il2CppObjectPool.Get<LetterOfRecommendation>(intPtr2);
             }
             return result;
         }

@@ -70,7 +70,7 @@ public class SequenceFireFighter : NpcSequence
 			IntPtr intPtr = *(IntPtr*)(void*)obj;
 			// A zero native reference comes back as C# null; otherwise a fresh wrapper is made on
 			// each read, so two reads are not reference-equal.
-			return (intPtr != (IntPtr)0) ? new FirePoint(intPtr) : null;
+			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<FirePoint>(intPtr) : null;
 		}
 		set
 		{
@@ -88,7 +88,7 @@ public class SequenceFireFighter : NpcSequence
 		{
 			IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fireIncydent));
 			IntPtr intPtr = *(IntPtr*)(void*)obj;
-			return (intPtr != (IntPtr)0) ? new FireIncydent(intPtr) : null;
+			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<FireIncydent>(intPtr) : null;
 		}
 		set
 		{

@@ -229,7 +229,7 @@ public class UniversalMarker : UnityEngine.MonoBehaviour
         get
         {
             nint value = *(nint*)FieldAddress(NativeFieldInfoPtr__markerCenter);
-            return value == 0 ? null : new UniversalMarkerSide(value);
+            return value == 0 ? null : UnhollowerBaseLib.Il2CppObjectPool.Get<UniversalMarkerSide>(value);
         }
         set { SetReferenceField(NativeFieldInfoPtr__markerCenter, value); }
     }
@@ -239,7 +239,7 @@ public class UniversalMarker : UnityEngine.MonoBehaviour
         get
         {
             nint value = *(nint*)FieldAddress(NativeFieldInfoPtr__markerLeft);
-            return value == 0 ? null : new UniversalMarkerSide(value);
+            return value == 0 ? null : UnhollowerBaseLib.Il2CppObjectPool.Get<UniversalMarkerSide>(value);
         }
         set { SetReferenceField(NativeFieldInfoPtr__markerLeft, value); }
     }
@@ -249,7 +249,7 @@ public class UniversalMarker : UnityEngine.MonoBehaviour
         get
         {
             nint value = *(nint*)FieldAddress(NativeFieldInfoPtr__markerRight);
-            return value == 0 ? null : new UniversalMarkerSide(value);
+            return value == 0 ? null : UnhollowerBaseLib.Il2CppObjectPool.Get<UniversalMarkerSide>(value);
         }
         set { SetReferenceField(NativeFieldInfoPtr__markerRight, value); }
     }
@@ -320,7 +320,7 @@ public class UniversalMarker : UnityEngine.MonoBehaviour
         get
         {
             nint value = *(nint*)FieldAddress(NativeFieldInfoPtr__currentMarker);
-            return value == 0 ? null : new UniversalMarkerSide(value);
+            return value == 0 ? null : UnhollowerBaseLib.Il2CppObjectPool.Get<UniversalMarkerSide>(value);
         }
         set { SetReferenceField(NativeFieldInfoPtr__currentMarker, value); }
     }

@@ -27,7 +27,7 @@ public partial class WeaponManager : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means the native side holds no external weapon, so callers get null
 			// rather than a wrapper around nothing.
-			return (intPtr == IntPtr.Zero) ? null : new ObjectToUse(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ObjectToUse>(intPtr);
 		}
 	}
 

@@ -613,7 +613,7 @@ public partial class WeaponManager : MonoBehaviour
             }
             else
             {
-                result = new ObjectToUse(intPtr2);
+                result = Il2CppObjectPool.Get<ObjectToUse>(intPtr2);
             }
             return result;
         }

@@ -119,7 +119,9 @@ namespace UnhollowerBaseLib
             ConstructorInfo ctor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(IntPtr) }, null);
             if (ctor == null || type.IsAbstract)
                 throw new InvalidOperationException(type + " has no pointer constructor to wrap a native object");
-            return ctor.Invoke(new object[] { ptr });
+            object wrapped = ctor.Invoke(new object[] { ptr });
+            if (wrapped is Il2CppObjectBase known2) Keep(known2);
+            return wrapped;
         }
     }
 }

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using UnhollowerBaseLib;
 
 namespace UnityEngine
 {
@@ -92,8 +93,19 @@ namespace UnityEngine
 
         public Component AddComponent(Type type)
         {
-            var c = (Component)Activator.CreateInstance(type, true);
+            // A component of a native class without a parameterless constructor is made on the
+            // native side and wrapped, as the engine does.
+            Component c = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null
+                ? (Component)Activator.CreateInstance(type, true)
+                : (Component)Il2CppObjectPool.Get(type, IL2CPP.il2cpp_object_new((IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null)));
             c.gameObject = this;
+            if (c is Transform t && Components.Count > 0)
+            {
+                // A RectTransform becomes the object's transform in place of the plain one.
+                t.Replace(transform);
+                Components[0] = t;
+                return c;
+            }
             Components.Add(c);
             if (type != typeof(Transform)) PlayerLoop.Added(c);
             return c;
@@ -282,6 +294,16 @@ namespace UnityEngine
             parentTransform = p;
             p?.Children.Add(this);
             if (worldPositionStays) { position = pos; rotation = rot; }
+        }
+
+        internal void Replace(Transform old)
+        {
+            localPosition = old.localPosition;
+            localRotation = old.localRotation;
+            localScale = old.localScale;
+            parentTransform = old.parentTransform;
+            if (parentTransform != null) parentTransform.Children[parentTransform.Children.IndexOf(old)] = this;
+            foreach (Transform child in old.Children) { child.parentTransform = this; Children.Add(child); }
         }
 
         public void SetPositionAndRotation(Vector3 p, Quaternion r) { position = p; rotation = r; }

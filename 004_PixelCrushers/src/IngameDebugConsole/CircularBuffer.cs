@@ -91,8 +91,8 @@ namespace IngameDebugConsole
         {
             IntPtr exc = IntPtr.Zero;
             void** args = stackalloc void*[1];
-            // A value type goes by its data, a reference by its native object.
-            args[0] = typeof(T).IsValueType ? &value : (void*)IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
+            // A value type goes by its data, a string as a native string, any other reference by its native object.
+            args[0] = typeof(T).IsValueType ? &value : (void*)(value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -20,7 +20,7 @@ using UnhollowerBaseLib.Attributes;
 				// Each read builds a new managed wrapper. Two reads return distinct wrapper
 				// objects for the same native object, so compare them by pointer, not by
 				// reference.
-				return (pointer == IntPtr.Zero ? null : new FaceModifier(pointer));
+				return (pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<FaceModifier>(pointer));
 			}
 			set
 			{

@@ -119,7 +119,7 @@ public class ChooseGangIconView : MonoBehaviour
         {
             var fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GangContainer_k__BackingField);
             var value = *(IntPtr*)fieldPtr;
-            return value == IntPtr.Zero ? null : new GangContainer(value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GangContainer>(value);
         }
         set
         {

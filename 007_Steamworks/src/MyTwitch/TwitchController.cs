@@ -221,7 +221,7 @@ namespace MyTwitch
 				IntPtr* args = null;
 				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(TwitchController.NativeMethodInfoPtr_get_TwitchCallbacksController_Public_get_TwitchClientCallbacksController_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return (result == IntPtr.Zero) ? null : new TwitchClientCallbacksController(result);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TwitchClientCallbacksController>(result);
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace MyTwitch
 				IntPtr* args = null;
 				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(TwitchController.NativeMethodInfoPtr_get_TwitchCommandExecuter_Public_get_TwitchCommandExecuter_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return (result == IntPtr.Zero) ? null : new TwitchCommandExecuter(result);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TwitchCommandExecuter>(result);
 			}
 		}
 
@@ -648,7 +648,7 @@ namespace MyTwitch
 			get
 			{
 				IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TwitchController.NativeFieldInfoPtr_twitchCallbacksController)).ToPointer();
-				return (value == IntPtr.Zero) ? null : new TwitchClientCallbacksController(value);
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TwitchClientCallbacksController>(value);
 			}
 			set
 			{
@@ -676,7 +676,7 @@ namespace MyTwitch
 			get
 			{
 				IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TwitchController.NativeFieldInfoPtr_commandExecuter)).ToPointer();
-				return (value == IntPtr.Zero) ? null : new TwitchCommandExecuter(value);
+				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TwitchCommandExecuter>(value);
 			}
 			set
 			{

@@ -59,7 +59,7 @@ namespace MyTwitch
             {
                 IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callbacksController));
                 IntPtr value = *(IntPtr*)fieldPtr;
-                return value == IntPtr.Zero ? null : new TwitchClientCallbacksController(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TwitchClientCallbacksController>(value);
             }
             set
             {

@@ -96,7 +96,7 @@ public class PepperSpray : ShopItem
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native reference maps to null rather than a wrapper around a zero pointer, so
 			// callers must null-check, for instance when no next level exists.
-			return (intPtr2 == IntPtr.Zero) ? null : new PepperSprayLevel(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PepperSprayLevel>(intPtr2);
 		}
 	}
 
@@ -127,7 +127,7 @@ public class PepperSpray : ShopItem
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PepperSpray.NativeMethodInfoPtr_get_CurrentLevelInfo_Public_get_PepperSprayLevel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// As with NextLevelInfo, a zero pointer becomes null instead of a wrapper.
-			return (intPtr2 == IntPtr.Zero) ? null : new PepperSprayLevel(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PepperSprayLevel>(intPtr2);
 		}
 	}
 

@@ -48,7 +48,7 @@ namespace ShopSystem
             get
             {
                 IntPtr pointer = *(IntPtr*)FieldAddress(ShopItemButton.NativeFieldInfoPtr__shopItemInfoView);
-                return pointer == IntPtr.Zero ? null : new ShopItemInfoView(pointer);
+                return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ShopItemInfoView>(pointer);
             }
             set
             {

@@ -296,7 +296,7 @@ namespace ShopSystem
 			{
 				IntPtr fieldPtr = (IntPtr)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(ShopUpgradeInfoView.NativeFieldInfoPtr__itemInfoView));
 				IntPtr valuePtr = *(IntPtr*)fieldPtr;
-				return (valuePtr != IntPtr.Zero) ? new ShopItemInfoView(valuePtr) : null;
+				return (valuePtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ShopItemInfoView>(valuePtr) : null;
 			}
 			set
 			{

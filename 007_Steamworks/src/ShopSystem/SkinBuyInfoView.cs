@@ -288,7 +288,7 @@ namespace ShopSystem
             {
                 IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemInfoView));
                 IntPtr intPtr = *(IntPtr*)value;
-                return (intPtr == IntPtr.Zero) ? null : new ShopItemInfoView(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ShopItemInfoView>(intPtr);
             }
             set
             {

@@ -92,7 +92,7 @@ public class SkinsView : MonoBehaviour
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__shopItemInfoView));
-            return (intPtr == (IntPtr)0) ? null : new ShopItemInfoView(intPtr);
+            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<ShopItemInfoView>(intPtr);
         }
         set
         {

@@ -76,7 +76,7 @@ namespace SideQuests
                     // Each call builds a new wrapper around the same native object. Two reads can
                     // therefore be different managed objects even when the native data is the
                     // same.
-                    result = new SideQuestGetItemData(intPtr4);
+                    result = UnhollowerBaseLib.Il2CppObjectPool.Get<SideQuestGetItemData>(intPtr4);
                 }
                 return result;
             }

@@ -384,7 +384,7 @@ namespace TipsSystem
                 IntPtr intPtr = *(IntPtr*)(void*)ptr;
                 // Like the Tip fields, a zero pointer comes back as null and any other value gets
                 // a new NPC_Data wrapper.
-                return (intPtr == IntPtr.Zero) ? null : new NPC_Data(intPtr);
+                return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NPC_Data>(intPtr);
             }
             set
             {

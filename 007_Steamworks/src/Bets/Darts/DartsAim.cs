@@ -250,7 +250,7 @@ namespace Bets.Darts
 				}
 				else
 				{
-					result = new Dart(intPtr);
+					result = Il2CppObjectPool.Get<Dart>(intPtr);
 				}
 				return result;
 			}

@@ -79,7 +79,7 @@ namespace Minigames.ShootingRange
             {
                 IntPtr fieldAddress = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scenerioInfoUI));
                 IntPtr intPtr = *(IntPtr*)(void*)fieldAddress;
-                return (intPtr != IntPtr.Zero) ? new ScenarioInfoUI(intPtr) : null;
+                return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ScenarioInfoUI>(intPtr) : null;
             }
             set
             {

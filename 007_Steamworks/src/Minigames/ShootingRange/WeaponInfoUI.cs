@@ -271,7 +271,7 @@ namespace Minigames.ShootingRange
 				}
 				else
 				{
-					result = new GunStatBox(intPtr);
+					result = Il2CppObjectPool.Get<GunStatBox>(intPtr);
 				}
 				return result;
 			}
@@ -295,7 +295,7 @@ namespace Minigames.ShootingRange
 				}
 				else
 				{
-					result = new GunStatBox(intPtr);
+					result = Il2CppObjectPool.Get<GunStatBox>(intPtr);
 				}
 				return result;
 			}
@@ -319,7 +319,7 @@ namespace Minigames.ShootingRange
 				}
 				else
 				{
-					result = new GunStatBox(intPtr);
+					result = Il2CppObjectPool.Get<GunStatBox>(intPtr);
 				}
 				return result;
 			}
@@ -343,7 +343,7 @@ namespace Minigames.ShootingRange
 				}
 				else
 				{
-					result = new GunStatBox(intPtr);
+					result = Il2CppObjectPool.Get<GunStatBox>(intPtr);
 				}
 				return result;
 			}

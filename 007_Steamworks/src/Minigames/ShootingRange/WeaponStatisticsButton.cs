@@ -149,7 +149,7 @@ namespace Minigames.ShootingRange
 				}
 				else
 				{
-					result = new ScenerioStatisticsUI(intPtr);
+					result = Il2CppObjectPool.Get<ScenerioStatisticsUI>(intPtr);
 				}
 				return result;
 			}
