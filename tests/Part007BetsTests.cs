@@ -18,18 +18,18 @@ public class Part007BetsTests
         panel.OnConfirm = DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(new System.Action(() => confirmed = true));
         var rules = new GameObject("Rules", typeof(RectTransform));
         rules.transform.SetParent(panel.transform);
-        RectTransform rt = rules.GetComponent<RectTransform>();
-        rt.localScale = new Vector3(0.875f, 0.875f, 0.875f);
-        rt.localPosition = new Vector3(0f, -60f, 0f);
+        rules.transform.localScale = new Vector3(0.875f, 0.875f, 0.875f);
+        rules.transform.localPosition = new Vector3(0f, -60f, 0f);
         Services.AssetsManager.BetControlClick = new AudioClip();
 
         panel.Show();
         PlayerLoop.Frames(29);
-        Assert.Equal(-60f, rt.localPosition.y);
+        Assert.Equal(-60f, rules.transform.localPosition.y);
         PlayerLoop.Frames(33);
         panel._confirmButton.onClick.Invoke();
 
-        Assert.Equal((Vector3.one, Vector3.zero), (rt.localScale, rt.localPosition));
+        // The RectTransform the panel tweens is the rules object's own transform.
+        Assert.Equal((Vector3.one, Vector3.zero), (rules.transform.localScale, rules.transform.localPosition));
         Assert.True(confirmed);
         Assert.Equal((Services.AssetsManager.BetControlClick, panel.transform.position), AudioSource.Played.Last());
     }
