@@ -1,12 +1,24 @@
 using System;
 using System.Collections.Generic;
-using TalroLio.Interactions;
-using TalroLio.Level;
-using TalroLio.Tools;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 public class CheckedParcelsShelf : MonoBehaviour, IObjectReceiver
 {
+	public CheckedParcelsShelf()
+	{
+	}
+
+	public CheckedParcelsShelf(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	static CheckedParcelsShelf()
+	{
+		Il2CppClassPointerStore<CheckedParcelsShelf>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CheckedParcelsShelf");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CheckedParcelsShelf>.NativeClassPtr);
+	}
+
 	private ParcelSpace _randomParcelSpace
 	{
 		get

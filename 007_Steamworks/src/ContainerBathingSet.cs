@@ -1,8 +1,24 @@
+using System;
 using QuickOutline;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 public partial class ContainerBathingSet : MonoBehaviour
 {
+	public ContainerBathingSet()
+	{
+	}
+
+	public ContainerBathingSet(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	static ContainerBathingSet()
+	{
+		Il2CppClassPointerStore<ContainerBathingSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ContainerBathingSet");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ContainerBathingSet>.NativeClassPtr);
+	}
+
 	public bool IsDirtyType
 	{
 		get
@@ -198,4 +214,11 @@ public partial class ContainerBathingSet : MonoBehaviour
 	public int objectMax;
 
 	public Outline outline;
+
+	public enum BathingSetType
+	{
+		ONLY_WATER,
+		ONLY_HAND,
+		WATER_AND_HAND
+	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;
@@ -7,8 +8,6 @@ using DG.Tweening;
 using FMODUnity;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using UER;
-using UnityTranslations;
 
 /// <summary>
 /// Minigame component for a handheld shower head: taken into hand, rotated, opened into its two
@@ -16,6 +15,20 @@ using UnityTranslations;
 /// </summary>
 public class HandshowerBatteryRepair : MonoBehaviour
 {
+    public HandshowerBatteryRepair()
+    {
+    }
+
+    public HandshowerBatteryRepair(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static HandshowerBatteryRepair()
+    {
+        Il2CppClassPointerStore<HandshowerBatteryRepair>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HandshowerBatteryRepair");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HandshowerBatteryRepair>.NativeClassPtr);
+    }
+
     public bool Damaged { get; private set; }
 
     public string nameID;
@@ -79,7 +92,7 @@ public class HandshowerBatteryRepair : MonoBehaviour
     #region Custom Properties
     public InteractionTypeEnum InteractionType { get; private set; }
 
-    public string InteractionDescription => colliderInteraction.GetTranslationByKey("Interact");
+    public string InteractionDescription => TranslationManager.GetTranslation("Interact");
     public bool CanInteract
     {
         // Interaction is offered only while the component is enabled, the head is damaged and the

@@ -18,5 +18,6 @@ public enum InteractionTypeEnum
 	Give = 256,
 	Throw = 512,
 	Take = 1024,
-	Putdown = 2048
+	Putdown = 2048,
+	Position = 4096
 }

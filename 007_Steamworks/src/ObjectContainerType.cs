@@ -7,5 +7,6 @@ public enum ObjectContainerType
 	container,
 	player,
 	guard,
-	prisoner
+	prisoner,
+	BathingSet
 }

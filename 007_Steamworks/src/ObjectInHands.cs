@@ -13,6 +13,8 @@ public class ObjectInHands : MonoBehaviour
 {
     private static readonly IntPtr NativeFieldInfoPtr__nameID;
     private static readonly IntPtr NativeFieldInfoPtr__powerThrow;
+    private static readonly IntPtr NativeFieldInfoPtr_type;
+    private static readonly IntPtr NativeFieldInfoPtr_count;
     private static readonly IntPtr NativeFieldInfoPtr__canInteract;
     private static readonly IntPtr NativeFieldInfoPtr_meshesToChangeLayer;
     private static readonly IntPtr NativeFieldInfoPtr__rigidbody;
@@ -417,6 +419,21 @@ public class ObjectInHands : MonoBehaviour
         IntPtr objPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__powerThrow));
         *(float*)objPtr = value;
     } }
+    public unsafe ObjectInHands.ObjectType type { get {
+        return *(ObjectInHands.ObjectType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
+    } set {
+        *(ObjectInHands.ObjectType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type)) = value;
+    } }
+    public unsafe int count { get {
+        return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count));
+    } set {
+        *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_count)) = value;
+    } }
+    public enum ObjectType
+    {
+        HAND,
+        STONE
+    }
     public unsafe bool _canInteract { get {
         IntPtr objPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__canInteract));
         return *(bool*)objPtr;
@@ -754,6 +771,8 @@ public class ObjectInHands : MonoBehaviour
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr);
         NativeFieldInfoPtr__nameID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "_nameID");
         NativeFieldInfoPtr__powerThrow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "_powerThrow");
+        NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "type");
+        NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "count");
         NativeFieldInfoPtr__canInteract = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "_canInteract");
         NativeFieldInfoPtr_meshesToChangeLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "meshesToChangeLayer");
         NativeFieldInfoPtr__rigidbody = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "_rigidbody");

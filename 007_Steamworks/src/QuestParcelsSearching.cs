@@ -270,7 +270,7 @@ public class QuestParcelsSearching : QuestBase
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(QuestParcelsSearching.NativeFieldInfoPtr__checkedShelf);
 			IntPtr value = *(IntPtr*)(void*)intPtr;
-			return (!(value == IntPtr.Zero)) ? new CheckedParcelsShelf(value) : null;
+			return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<CheckedParcelsShelf>(value) : null;
 		}
 		set
 		{

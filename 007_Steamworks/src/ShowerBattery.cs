@@ -284,7 +284,7 @@ public class ShowerBattery : MonoBehaviour
 			}
 			else
 			{
-				result = new HandshowerBatteryRepair(value);
+				result = Il2CppObjectPool.Get<HandshowerBatteryRepair>(value);
 			}
 			return result;
 		}

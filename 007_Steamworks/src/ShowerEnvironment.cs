@@ -112,7 +112,7 @@ public class ShowerEnvironment : UnityEngine.MonoBehaviour
 		get
 		{
 			IntPtr pointer = GetFieldPointer(NativeFieldInfoPtr__CleanContainerBathingSet_k__BackingField);
-			return pointer == IntPtr.Zero ? null : new ContainerBathingSet(pointer);
+			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ContainerBathingSet>(pointer);
 		}
 		set
 		{
@@ -190,7 +190,7 @@ public class ShowerEnvironment : UnityEngine.MonoBehaviour
 			// Reads through the native getter, unlike _CleanContainerBathingSet_k__BackingField,
 			// which reads the same backing field directly.
 			IntPtr result = InvokeNative(NativeMethodInfoPtr_get_CleanContainerBathingSet_Public_get_ContainerBathingSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null);
-			return result == IntPtr.Zero ? null : new ContainerBathingSet(result);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ContainerBathingSet>(result);
 		}
 		[CallerCount(0)]
 		set

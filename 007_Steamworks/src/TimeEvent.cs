@@ -16,6 +16,10 @@ public class TimeEvent : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_TryInvoke_Public_Boolean_Single_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_Expired_Public_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
+
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 	public new static Il2CppSystem.Type Il2CppType
 	{
@@ -60,6 +64,24 @@ public class TimeEvent : Il2CppSystem.Object
 		}
 	}
 
+	public unsafe bool Expired
+	{
+		get
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expired_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public unsafe void Update()
+	{
+		IntPtr exception = IntPtr.Zero;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	static TimeEvent()
 	{
 		// The class pointer must be stored before any field or method lookup below, since each of
@@ -73,6 +95,8 @@ public class TimeEvent : Il2CppSystem.Object
 		// assembly exactly.
 		NativeMethodInfoPtr__ctor_Public_Void_Action_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeEvent>.NativeClassPtr, 100672055u);
 		NativeMethodInfoPtr_TryInvoke_Public_Boolean_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TimeEvent>.NativeClassPtr, 100672056u);
+		NativeMethodInfoPtr_get_Expired_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeEvent>.NativeClassPtr, false, "get_Expired", "System.Boolean");
+		NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeEvent>.NativeClassPtr, false, "Update", "System.Void");
 	}
 
 	/// <summary>

@@ -2,10 +2,28 @@ using System;
 using System.Collections;
 using DG.Tweening;
 using QuickOutline;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 public partial class UnscrewedElement: MonoBehaviour
 {
+    public UnscrewedElement()
+    {
+    }
+
+    public UnscrewedElement(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static UnscrewedElement()
+    {
+        Il2CppClassPointerStore<UnscrewedElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnscrewedElement");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnscrewedElement>.NativeClassPtr);
+    }
+
+    private static readonly int _2D_COLLISION_LAYER_INDEX = LayerMask.NameToLayer("2D Collision");
+    private static readonly int _3D_COLLISION_LAYER_INDEX = LayerMask.NameToLayer("3D Collision");
+
     public event Action Unscrewed;
     [Header("Unscrewed Settings")]
     public Vector3 protrude = new Vector3(0, -10, 0);
@@ -84,7 +102,7 @@ public partial class UnscrewedElement: MonoBehaviour
         // The copy is taken before the renderer is swapped to the outline material, so Restore can
         // put the original look back.
         this.startMaterial = new Material(this.meshRenderer.material);
-        this.meshRenderer.material = new Material(outline.outlineMaterial);
+        this.meshRenderer.material = new Material(outline.outlineFillMaterial);
     }
 
     IEnumerator RotateAxisY() {
@@ -114,11 +132,11 @@ public partial class UnscrewedElement: MonoBehaviour
 
     public void EnableHover()
     {
-        outline.SetVisible(true);
+        outline.EnableOutline();
     }
 
     public void DisableHover()
     {
-        outline.SetVisible(false);
+        outline.DisableOutline();
     }
 }

@@ -11,6 +11,6 @@ public class VersionText : MonoBehaviour
         TMP_Text comp = GetComponent<TMP_Text>();
         // Without a TMP_Text on this object the label is left unchanged instead of throwing.
         if (comp != null)
-            comp.text = string.Concat("V" + EggGangUI.Version);
+            comp.text = string.Concat("V" + Application.version);
     }
 }

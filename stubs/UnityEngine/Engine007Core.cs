@@ -47,6 +47,9 @@ namespace UnityEngine
 
         internal static void Logged(string message, LogType type) => logMessageReceived?.Invoke(message, Environment.StackTrace, type);
 
+        /// <summary>The game's version as its build settings give it: the engine's default for a new project.</summary>
+        public static string version => "1.0";
+
         /// <summary>Save folder: a fresh folder under the system temp path, made on first use.</summary>
         public static string persistentDataPath
         {

@@ -1,4 +1,3 @@
-using Coroutine;
 using DG.Tweening;
 using TMPro;
 using UnityEngine;

@@ -1,6 +1,7 @@
 using DG.Tweening;
 using System;
 using TMPro;
+using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -8,6 +9,20 @@ namespace SideQuests
 {
     public class SideQuestButton : JournalButton
     {
+        public SideQuestButton()
+        {
+        }
+
+        public SideQuestButton(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static SideQuestButton()
+        {
+            Il2CppClassPointerStore<SideQuestButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "SideQuests", "SideQuestButton");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SideQuestButton>.NativeClassPtr);
+        }
+
         [Header("Components")]
         public TextMeshProUGUI _nameText;
         public TextMeshProUGUI _statusText;

@@ -48,6 +48,8 @@ public class SideQuestController : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeFieldInfoPtr__ID_k__BackingField;
 
+	private static readonly IntPtr NativeFieldInfoPtr__progressStage;
+
 	/// <summary>
 	/// Native method handles. They are resolved once, in the static constructor, by token against
 	/// this class. A member whose handle failed to resolve would pass a zero handle to the runtime
@@ -266,6 +268,25 @@ public class SideQuestController : Il2CppSystem.Object
 	/// The int fields are stored inline in the object, so they are read and written directly. No
 	/// barrier is needed because they hold no references.
 	/// </summary>
+	public unsafe SideQuestController.ProgressStage _progressStage
+	{
+		get
+		{
+			return *(SideQuestController.ProgressStage*)(void*)IntPtr.Add(((Il2CppObjectBase)this).Pointer, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__progressStage));
+		}
+		set
+		{
+			*(SideQuestController.ProgressStage*)(void*)IntPtr.Add(((Il2CppObjectBase)this).Pointer, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__progressStage)) = value;
+		}
+	}
+
+	public enum ProgressStage
+	{
+		Not_Started,
+		In_Progress,
+		Completed
+	}
+
 	public unsafe int _questChance
 	{
 		get
@@ -758,6 +779,7 @@ public class SideQuestController : Il2CppSystem.Object
 		NativeFieldInfoPtr__Status_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SideQuestController>.NativeClassPtr, "<Status>k__BackingField");
 		NativeFieldInfoPtr__StatusJournal_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SideQuestController>.NativeClassPtr, "<StatusJournal>k__BackingField");
 		NativeFieldInfoPtr__ID_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SideQuestController>.NativeClassPtr, "<ID>k__BackingField");
+		NativeFieldInfoPtr__progressStage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SideQuestController>.NativeClassPtr, "_progressStage");
 		// Method handles are bound by metadata token. They stay correct only while the tokens
 		// match the loaded native assembly.
 		NativeMethodInfoPtr_Dialogue_Protected_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SideQuestController>.NativeClassPtr, 100678586);

@@ -39,6 +39,12 @@ namespace VelveZa
             _controlPanel = panel;
         }
 
+        private void SetValues(string volts, int ampers)
+        {
+            _volts.text = volts;
+            _ampers.text = ampers.ToString();
+        }
+
 
 
     }
