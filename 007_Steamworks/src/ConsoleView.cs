@@ -297,6 +297,14 @@ public class ConsoleView : MonoBehaviour
         IntPtr ex = default(IntPtr);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
+        // The plain commands join the list the native Awake built through SetCommands (a host
+        // without the native side has none).
+        Il2CppSystem.Collections.Generic.List<ConsoleCommandBase> commands = Commands;
+        if (commands == null)
+            return;
+        commands.Add(new CC_Stamina(this));
+        commands.Add(new CC_Teleport(this) { _teleportationManager = TeleportationManager.Instance });
+        commands.Add(new CC_SkipStoryChapter(this));
     }
 
     [CallerCount(1)]
@@ -307,10 +315,6 @@ public class ConsoleView : MonoBehaviour
         IntPtr ex = default(IntPtr);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCommands_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
-        // The plain commands join the list the native side built.
-        Commands.Add(new CC_Stamina(this));
-        Commands.Add(new CC_Teleport(this) { _teleportationManager = TeleportationManager.Instance });
-        Commands.Add(new CC_SkipStoryChapter(this));
     }
 
     [CallerCount(1)]

@@ -122,6 +122,15 @@ public static class Extensions
 		File.WriteAllBytes(Path.Combine(directoryPath, fileName + ".png"), pngBytes);
 	}
 
+	/// <summary>
+	/// Wraps the text in a rich-text colour tag.
+	/// </summary>
+	public static string Colour(this string text, Color colour)
+	{
+		Color32 c = colour;
+		return string.Format("<color=#{0:X2}{1:X2}{2:X2}{3:X2}>{4}</color>", c.r, c.g, c.b, c.a, text);
+	}
+
 	public static void ToggleEmission(this Material material, Il2CppSystem.Nullable<bool> active = null)
 	{
 		var emissionState = material.IsKeywordEnabled("_EMISSION");

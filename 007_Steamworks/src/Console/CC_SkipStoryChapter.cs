@@ -11,5 +11,7 @@ public class CC_SkipStoryChapter : ConsoleCommandBase
 
 	public override void Invoke(string input)
 	{
+		if (BuildSettings.SkipRoutine)
+			Story.StoryManager.Instance.StartNextChapter();
 	}
 }

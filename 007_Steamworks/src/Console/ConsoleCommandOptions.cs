@@ -1,5 +1,7 @@
-// The game's own ConsoleCommandOptions (Assembly-CSharp.dll), missing from the dump: a proxy with only the members its callers use.
+// The game's own ConsoleCommandOptions (Assembly-CSharp.dll), missing from the dump: a proxy with only the members its callers use,
+// and the option routing its plain subclasses (CC_Stamina, CC_Teleport) rely on.
 using System;
+using System.Reflection;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
@@ -20,6 +22,21 @@ namespace Console
 
         public ConsoleCommandOptions(IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>
+        /// The option typed after the command runs the handler of that name with the rest of the
+        /// input; an unknown option is answered with the console's wrong-command text.
+        /// </summary>
+        public override void Invoke(string input)
+        {
+            string[] words = input.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+            string option = words.Length > 1 ? words[1] : "";
+            MethodInfo handler = GetType().GetMethod(option, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.IgnoreCase, null, new[] { typeof(string) }, null);
+            if (handler == null)
+                _consoleView.AddHistoryMessage(_wrongCommand + option);
+            else
+                handler.Invoke(this, new object[] { words.Length > 2 ? words[2] : "" });
         }
 
         static ConsoleCommandOptions()

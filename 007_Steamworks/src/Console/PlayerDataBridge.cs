@@ -1,7 +1,17 @@
-// The game's own PlayerDataBridge, missing from the dump: a plain class with only the members the console's stamina command uses.
+// The game's own PlayerDataBridge, missing from the dump: a plain class with only the members the console's stamina command uses,
+// joined to the player's stamina.
 public static class PlayerDataBridge
 {
-    public static bool staminaOnCap;
+    /// <summary>Whether the player's stamina is locked at its cap.</summary>
+    public static bool staminaOnCap
+    {
+        get => UnityEngine.Object.FindObjectOfType<PlayerStamina>().IsLocked;
+        set => UnityEngine.Object.FindObjectOfType<PlayerStamina>().IsLocked = value;
+    }
 
-    public static int Energy;
+    /// <summary>The only energy written is the refill's, above any cap: the player's stamina is refreshed to full.</summary>
+    public static int Energy
+    {
+        set => UnityEngine.Object.FindObjectOfType<PlayerStamina>().RefreshStamina();
+    }
 }

@@ -7,7 +7,7 @@ public class StaminaLockCommandOption : CommandOption
 	public override string Message
 	{
 		get => ("Locked to: " + PlayerDataBridge.staminaOnCap).Colour(StaticColors.MoneyColour);
-		protected set => base.Message = value;
+		set => base.Message = value;
 	}
 
 	public StaminaLockCommandOption(string option, UnityAction<string> call, string message = "")

@@ -10,7 +10,7 @@ namespace Console.Console.UI
 	/// </summary>
 	public class EnableConversationPlayer : CommandOption
 	{
-		public override string Message { get; set; }
+		public override string Message { get => base.Message; set => base.Message = value; }
 
 		public EnableConversationPlayer(string option, UnityAction<string> call) : base(option, call)
 		{

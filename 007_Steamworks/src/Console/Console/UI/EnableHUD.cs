@@ -9,7 +9,7 @@ namespace Console.Console.UI
 	/// </summary>
 	public class EnableHUD : CommandOption
 	{
-		public override string Message { get; set; }
+		public override string Message { get => base.Message; set => base.Message = value; }
 
 		public EnableHUD(string option, UnityAction<string> call) : base(option, call)
 		{

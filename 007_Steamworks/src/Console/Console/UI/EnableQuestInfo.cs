@@ -9,7 +9,7 @@ namespace Console.Console.UI
 	/// </summary>
 	public class EnableQuestInfo : CommandOption
 	{
-		public override string Message { get; set; }
+		public override string Message { get => base.Message; set => base.Message = value; }
 
 		public EnableQuestInfo(string option, UnityAction<string> call) : base(option, call)
 		{
