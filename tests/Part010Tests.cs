@@ -53,6 +53,25 @@ public class Part010Tests
     }
 
     [Fact]
+    public void RandomColoursComeBackFromHsvAndHue360WrapsToRed()
+    {
+        var random = new System.Random(7);
+        for (int i = 0; i < 2000; i++)
+        {
+            var colour = new Color((float)random.NextDouble(), (float)random.NextDouble(), (float)random.NextDouble());
+            HsvColor hsv = HSVUtil.ConvertRgbToHsv(colour);
+            Color back = HSVUtil.ConvertHsvToRgb(hsv.H, hsv.S, hsv.V);
+
+            Assert.InRange(hsv.H, 0d, 360d);
+            Assert.Equal(colour.r, back.r, 4);
+            Assert.Equal(colour.g, back.g, 4);
+            Assert.Equal(colour.b, back.b, 4);
+        }
+        Assert.Equal(337.5, HSVUtil.ConvertRgbToHsv(0.9, 0.1, 0.4).H, 6);
+        Assert.Equal(new Color(1f, 0f, 0f), HSVUtil.ConvertHsvToRgb(360, 1, 1));
+    }
+
+    [Fact]
     public void GreyHasNoHueAndBlackNoSaturation()
     {
         Assert.Equal(new HsvColor(0, 0, 0.5), HSVUtil.ConvertRgbToHsv(0.5, 0.5, 0.5));

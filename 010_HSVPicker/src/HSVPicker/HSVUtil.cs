@@ -69,20 +69,18 @@ namespace HSVPicker
 		/// </summary>
 		public static HsvColor ConvertRgbToHsv(double red, double green, double blue)
 		{
-			// Hue comes from the arccos formula as a fraction of a turn (mirrored when blue exceeds
-			// green), then scaled by 360 on return. Grey input (r=g=b) gives 0/0, which is NaN, so
-			// it is caught next.
-			double h = System.Math.Acos((2d * red - green - blue) / 2 / (System.Math.Sqrt(System.Math.Pow(red - green, 2) + (red - blue) * (green - blue)))) / (2 * System.Math.PI);
-			if (blue > green)
-				h = 1 - h;
-			// Greys have no defined hue, so NaN becomes hue 0.
-			if (float.IsNaN((float) h))
-				h = 0;
-
 			var max = (red > green ? red : green) > blue ? red > green ? red : green : blue;
 			var min = (red < green ? red : green) < blue ? red < green ? red : green : blue;
 
 			double d = max - min;
+
+			// Hue as a fraction of a turn, from the sector of the largest channel (the hue that
+			// ConvertHsvToRgb inverts), then scaled by 360 on return. Grey input (r=g=b) gives 0/0,
+			// which is NaN, so it is caught next.
+			double h = (max == red ? (green - blue) / d + (green < blue ? 6 : 0) : max == green ? (blue - red) / d + 2 : (red - green) / d + 4) / 6;
+			// Greys have no defined hue, so NaN becomes hue 0.
+			if (float.IsNaN((float) h))
+				h = 0;
 
 			// Saturation is 0 for black, which avoids dividing by a zero max. Example: (0.5, 0.25,
 			// 0.25) gives d=0.25 and s=0.5.
@@ -94,9 +92,9 @@ namespace HSVPicker
 		public static Color ConvertHsvToRgb(double hue, double saturation, double value, float alpha = 1f)
 		{
 			// Sector 0..5 of the hue wheel, each 60 degrees wide. The modulo maps hue 360 back to
-			// sector 0. Example: hue 150 gives h_i=2 and f=0.5.
+			// sector 0, and f is the place within that sector. Example: hue 150 gives h_i=2 and f=0.5.
 			int h_i = (int) (hue / 60) % 6;
-			double f = (hue / 60) - h_i;
+			double f = (hue / 60) - (int) (hue / 60);
 			double p = value * (1 - saturation);
 			double q = value * (1 - f * saturation);
 			double t = value * (1 - (1 - f) * saturation);
