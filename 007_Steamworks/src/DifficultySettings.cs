@@ -10,7 +10,10 @@ public class DifficultySettings : UnityEngine.ScriptableObject
     /// </summary>
     public static DifficultySettings current;
 
-    public static readonly float FreeTimeEventsTimeMultiplier;
+    public static float FreeTimeEventsTimeMultiplier
+    {
+        get { return current._freeTimeEventsTimeMultiplier; }
+    }
 
     public EDifficultyLevel _difficultyLevel;
     public float _prisonerHealthMultiplier;

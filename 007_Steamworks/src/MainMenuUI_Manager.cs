@@ -9,7 +9,7 @@ using UnityEngine.UI;
 /// Managed wrapper for the native main menu component. Each method forwards to the game's own
 /// implementation, and each property reads or writes the native field directly.
 /// </summary>
-public class MainMenuUI_Manager : MonoBehaviour
+public class MainMenuUI_Manager : MonoBehaviour, IMenu
 {
 	/// <summary>
 	/// Wraps a native object that already exists. The native constructor is not run again.

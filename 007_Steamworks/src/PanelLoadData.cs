@@ -21,6 +21,8 @@ public class PanelLoadData : MonoBehaviour
 	private void Start()
 	{
 		this.LoadGame();
+		this.OnEnable();
+		this._loadButton.onClick.AddListener(() => this._menu.LoadGame(this._selectedPlayerData));
 	}
 
 	private void LoadGame()
@@ -65,7 +67,7 @@ public class PanelLoadData : MonoBehaviour
 	private void OnEnable()
 	{
 		// Unity runs OnEnable before Start on the first enable, so the dictionary is still null
-		// then. Both buttons start non-interactable until the panel is re-enabled.
+		// then; Start runs this again after the first scan.
 		this._loadButton.interactable = (this._playerDatasDictionary != null && this._playerDatasDictionary.Count > 0);
 		this._deleteButton.interactable = (this._playerDatasDictionary != null && this._playerDatasDictionary.Count > 0);
 	}

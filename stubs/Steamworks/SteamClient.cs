@@ -1,5 +1,5 @@
-// Stand-in for the Steam client as Steamworks.NET exposes it (SteamAPI, SteamUser, SteamUserStats,
-// CallResult): no client runs unless the host logs a user on; stats and achievements live in
+// Stand-in for the Steam client as Steamworks.NET exposes it (SteamAPI, SteamApps, SteamUser,
+// SteamUserStats, CallResult): no client runs unless the host logs a user on; stats and achievements live in
 // memory and read back what was set; call results are delivered by RunCallbacks.
 using System;
 using System.Collections.Generic;
@@ -51,6 +51,14 @@ namespace Steamworks
             if (call.m_SteamAPICall != 0)
                 Waiting[call.m_SteamAPICall] = deliver;
         }
+    }
+
+    public static class SteamApps
+    {
+        /// <summary>Host side: the language the client runs the game in, as Steam names it.</summary>
+        public static string GameLanguage = "english";
+
+        public static string GetCurrentGameLanguage() => SteamAPI.Initialized ? GameLanguage : "";
     }
 
     public static class SteamUser
