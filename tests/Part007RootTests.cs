@@ -10,12 +10,13 @@ public class Part007RootTests
         GameObject board = new GameObject("CompareBoard");
         board.SetActive(false);
         CompareManager compare = board.AddComponent<CompareManager>();
-        compare._toCompare1 = new CompareManager.ToCompare { name = "", text = "" };
-        compare._toCompare2 = new CompareManager.ToCompare { name = "", text = "" };
+        CompareButton button = new GameObject("Clue").AddComponent<TextCompareButton>();
+        button.dots = new GameObject("Dots");
 
-        Assert.True(compare.AddToCompare("Stamp", "prison", null));
-        Assert.True(compare.AddToCompare("Signature", "guard", null));
-        Assert.True(compare.AddToCompare("Photo", "face", null));
+        Assert.True(compare.AddToCompare("Stamp", "prison", button));
+        Assert.True(compare.AddToCompare("Signature", "guard", button));
+        Assert.False(button.dots.activeSelf);
+        Assert.True(compare.AddToCompare("Photo", "face", button));
 
         Assert.Equal("Photo", compare._toCompare1.name);
         Assert.Equal("face", compare._toCompare1.text);

@@ -12,7 +12,7 @@ public class CompareButton : MonoBehaviour
         get
         {
             IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dots));
-            return (value != IntPtr.Zero) ? new GameObject(value) : null;
+            return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<GameObject>(value) : null;
         }
         set
         {
@@ -26,7 +26,7 @@ public class CompareButton : MonoBehaviour
         get
         {
             IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__image));
-            return (value != IntPtr.Zero) ? new Image(value) : null;
+            return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Image>(value) : null;
         }
         set
         {

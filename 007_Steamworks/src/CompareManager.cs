@@ -127,6 +127,7 @@ public class CompareManager : MonoBehaviour
 				result = false;
 			}
 		}
+		this.Compare();
 		return result;
 	}
 
@@ -354,9 +355,9 @@ public class CompareManager : MonoBehaviour
 
 	public Sprite _didntMatch;
 
-	public CompareManager.ToCompare _toCompare1;
+	public CompareManager.ToCompare _toCompare1 = new CompareManager.ToCompare();
 
-	public CompareManager.ToCompare _toCompare2;
+	public CompareManager.ToCompare _toCompare2 = new CompareManager.ToCompare();
 
 	public CompareButton _compareButton1;
 
@@ -378,8 +379,8 @@ public class CompareManager : MonoBehaviour
 		{
 		}
 
-		public string name;
+		public string name = "";
 
-		public string text;
+		public string text = "";
 	}
 }

@@ -443,6 +443,23 @@ public partial class PrisonerInfo : NPC_Info
         }
     }
 
+    public unsafe IDCard IDCard
+    {
+        get
+        {
+            var objPtr = (IntPtr) (((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDCard));
+            var valuePtr = *(IntPtr*)objPtr;
+            // As with blendShapes, every read wraps the native IDCard in a new managed object. A
+            // zero pointer gives null.
+            return valuePtr == IntPtr.Zero ? null : new IDCard(valuePtr);
+        }
+        set
+        {
+            var objPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objPtr, (IntPtr) ((byte*) objPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDCard)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
     public unsafe int GreasePayer
     {
         get

@@ -129,7 +129,10 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
         // Clearing the flag makes SetPrisonerInfo build a new PrisonerInfo object instead of
         // overwriting the one returned by the previous call.
         _isInited = false;
+        historys.Clear();
+        historySentences.Clear();
         CheckParameters(crimeID, firstNameID, lastNameID, stance);
+        SetRandomVariables();
         SetPrisonerInfo();
         // This fills the V1 and V2 lists that the switch below reads from, so it has to run first.
         SetHistorySentencesLists();
@@ -163,10 +166,6 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
         historySentences.AddRange(historys);
         historys.Add(historySentences6[_randomHistory]);
 
-        // This runs after the profile is filled in, so the values drawn here are only used by the
-        // next profile or by a later update branch.
-        SetRandomVariables();
-
         return _prisonerInfo;
     }
 
@@ -189,7 +188,6 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
         // The float overload includes both ends, so voice pitch stays within 0.8 to 1.2.
         _randomVoiceSliderValue = UnityEngine.Random.RandomRange(0.8f, 1.2f);
         _randomIDCard = UnityEngine.Random.RandomRange(0, 4);
-        _randomStance = UnityEngine.Random.RandomRange(0, 4);
     }
 
     private void SetHistorySentencesLists()
@@ -343,17 +341,20 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
         _randomLastNameID = _randomLastName;
         _randomNumber = GetRandomNumber;
         _dateOfBirth = GetRandomDateOfBirth;
+        _randomStance = (int)stance;
     }
 
     private void SetPrisonerInfo()
     {
-        // The first branch creates the object and draws Block, Registered and Stance inline. The
-        // second branch reuses the stored random fields.
+        // The first branch creates the object and draws Block and Registered inline. The second
+        // branch reuses the stored random fields.
         if (!_isInited)
         {
             _prisonerInfo = new PrisonerInfo
             {
                 Timbre = (FonadoPlayer.Timbre)_randomTimbre,
+                FirstNameID = _randomFirstNameID,
+                LastNameID = _randomLastNameID,
                 Name = _firstNames[_randomFirstName],
                 LastName = _lastNames[_randomLastName],
                 History = GetRandomHistory(),
@@ -369,8 +370,8 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
                 MaterialsID = (byte)_randomMaterialsID,
                 VoiceID = _randomVoiceID,
                 VoiceSliderValue = _randomVoiceSliderValue,
-                IDCard = _randomIDCard,
-                Stance = (NPC_Stance)UnityEngine.Random.RandomRange(0, _isInited ? 4 : 3),
+                IDCard = new IDCard(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<IDCard>.NativeClassPtr)) { IDNumber = _randomIDCard },
+                Stance = (NPC_Stance)_randomStance,
             };
             _isInited = true;
         }
@@ -393,9 +394,7 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
             _prisonerInfo.MaterialsID = (byte)_randomMaterialsID;
             _prisonerInfo.VoiceID = _randomVoiceID;
             _prisonerInfo.VoiceSliderValue = _randomVoiceSliderValue;
-            _prisonerInfo.IDCard = _randomIDCard;
-            // _randomStance covers 0 to 3, while the creating branch draws only 0 to 2 because
-            // _isInited is still false there.
+            _prisonerInfo.IDCard.IDNumber = _randomIDCard;
             _prisonerInfo.Stance = (NPC_Stance)_randomStance;
         }
     }
@@ -540,6 +539,8 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
 
     private void Awake()
     {
+        Instance = this;
+        LoadNamesDictionary();
         SetDefaultCombinations();
     }
 
@@ -630,16 +631,19 @@ public partial class PrisonerInfo
 {
     public byte FirstNameID;
     public byte LastNameID;
-    public FonadoPlayer.Timbre Timbre;
-    public string Name;
-    public string LastName;
-    public string CrimeId;
-    public DateTime DateOfBirth;
+    public new FonadoPlayer.Timbre Timbre { get => (FonadoPlayer.Timbre)base.Timbre; set => base.Timbre = (float)value; }
+    public new string Name { get => _firstName; set => _firstName = value; }
+    public new string LastName { get => _lastName; set => _lastName = value; }
+    public string CrimeId { get => CrimeID; set => CrimeID = value; }
+    public unsafe DateTime DateOfBirth
+    {
+        get => *(DateTime*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DateOfBirth));
+        set => *(DateTime*)(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DateOfBirth)) = value;
+    }
     public bool Registered;
-    public int IDCard;
     public int BodyPictureID;
-    public NPC_Stance Stance;
-    public string Illnes;
+    public NPC_Stance Stance { get => _npcStance; set => _npcStance = value; }
+    public string Illnes { get => IllnessID; set => IllnessID = value; }
 
     public PrisonerInfo() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<PrisonerInfo>.NativeClassPtr))
     {
