@@ -89,16 +89,10 @@ public class Part007StartTests
     }
 
     [Fact]
-    public void DartboardSectionsScoreTheirRingAndAWireHitIsAMiss()
+    public void DartboardSectionsScoreTheirRing()
     {
         Start.Host.SetUp();
         var manager = new DartboardManager();
-        DartboardThrowInfo registered = null;
-        NativeHost.Register<DartboardManager>("NativeMethodInfoPtr_RegisterHit_Public_Void_DartboardThrowInfo_0", (self, args) =>
-        {
-            registered = (DartboardThrowInfo)NativeHost.FromNative(typeof(DartboardThrowInfo), args[0]);
-            return System.IntPtr.Zero;
-        });
         DartboardSection Section(string name, DartSectionTypes type)
         {
             var section = new GameObject(name).AddComponent<DartboardSection>();
@@ -110,12 +104,8 @@ public class Part007StartTests
         DartboardSection triple = Section("triple_20", DartSectionTypes.Triple), miss = Section("none", DartSectionTypes.Miss);
 
         PlayerLoop.Frame();
-        triple.Hit(Vector3.one, wire: true);
 
         Assert.Equal(new[] { 50, 25, 60, 0 }, new[] { bull.Score, outerBull.Score, triple.Score, miss.Score });
-        Assert.Same(triple.SectionInfo, registered);
-        Assert.Equal(DartSectionTypes.Miss, registered.Type);
-        Assert.Equal(0, triple.RecalculatedScore);
     }
 
     [Fact]

@@ -54,6 +54,8 @@ namespace Minigames
 				this.IsWaiting = false;
 			}
 			this._panel.SetActive(true);
+			this.IsActive = true;
+			base.StopAllCoroutines();
 			base.StartCoroutine(this.ListenForPause());
 		}
 

@@ -51,13 +51,10 @@ namespace Bets.Darts
         {
             Debug.Log($"Hit! {hit}");
             SectionInfo.Point = hit;
-            // A wire hit permanently turns this section into a miss; nothing here restores the
-            // type.
-            if (wire)
-            {
-                SectionInfo.Type = DartSectionTypes.Miss;
-                SectionInfo.TypeDetail = DartSectionTypesDetail.Miss;
-            }
+            // A wire hit counts as a miss; any other hit scores the section's own ring.
+            SectionInfo.Type = wire ? DartSectionTypes.Miss : Type;
+            SectionInfo.TypeDetail = wire ? DartSectionTypesDetail.Miss : TypeDetail;
+            SectionInfo.SetScore();
             DartboardManager.RegisterHit(SectionInfo);
         }
     }

@@ -79,9 +79,8 @@ namespace RandomEvents.Bomb
             // Filtering runs before subscribing, so filtered groups get no listener. OnDestroy
             // unsubscribes from the same filtered list.
             _bombComponentsGroups = _bombComponentsGroups.FilterInactive();
-            // Every remaining group needs a PuzzleBehaviour component, otherwise GetComponent
-            // returns null and subscribing throws.
-            _bombComponentsGroups.DoAction(delegate(BombComponentsGroup item) { item.GetComponent<PuzzleBehaviour>().statusChangedListener += PuzzleStatusChangedListener; });
+            // Every remaining group needs a current puzzle, otherwise subscribing throws.
+            _bombComponentsGroups.DoAction(delegate(BombComponentsGroup item) { item.CurrentPuzzle.OnStatusChanged += new Action(PuzzleStatusChangedListener); });
         }
 
         private void SetReferences()
@@ -115,7 +114,7 @@ namespace RandomEvents.Bomb
             if (_bombComponentsGroups != null)
             {
                 foreach (BombComponentsGroup item in _bombComponentsGroups)
-                    item.GetComponent<PuzzleBehaviour>().statusChangedListener -= PuzzleStatusChangedListener;
+                    item.CurrentPuzzle.OnStatusChanged -= new Action(PuzzleStatusChangedListener);
             }
         }
     }

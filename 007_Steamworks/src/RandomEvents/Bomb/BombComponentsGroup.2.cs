@@ -1,7 +1,6 @@
-// BombComponentsGroup members the bomb reads, missing from the dump: proxy getters bound by name, and the group's component lookup.
+// BombComponentsGroup members the bomb reads, missing from the dump: proxy getters bound by name.
 using System;
 using UnhollowerBaseLib;
-using UnityEngine;
 
 namespace RandomEvents.Bomb
 {
@@ -33,14 +32,6 @@ namespace RandomEvents.Bomb
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				return *(PuzzleStatus*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
-		}
-
-		/// <summary>
-		/// The group's component is looked up on the puzzle it picked (_puzzleID).
-		/// </summary>
-		public T GetComponent<T>() where T : Component
-		{
-			return _puzzles[_puzzleID].GetComponent<T>();
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_InitialActive_Public_get_Boolean_0;

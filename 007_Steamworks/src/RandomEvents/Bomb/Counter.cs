@@ -56,9 +56,6 @@ public class Counter : MonoBehaviour
 				_counterText.text = 0f.ToString("0.000");
 
 				_bomb.Explosion();
-				// Restarting sets _counting back to true and runs a fresh coroutine with a
-				// rechecked delay; this one must then exit.
-				StartCounting();
 
 				yield break;	
 			}
@@ -70,6 +67,7 @@ public class Counter : MonoBehaviour
 
 	private void Start()
 	{
+		SetReferences();
 		foreach(Battery battery in _batteries)
 			battery.OnPowerState += OnBatteryPowerState;
 	}

@@ -1,4 +1,4 @@
-// The game's own ObjectPoolStore, missing from the dump: a plain class with only the members the bomb counter uses.
+// The game's own ObjectPoolStore, missing from the dump: a plain class with only the members the bomb counter uses; the scene's store sets Instance as it wakes.
 using UnityEngine;
 
 namespace RandomEvents.Bomb
@@ -8,5 +8,10 @@ namespace RandomEvents.Bomb
         public static ObjectPoolStore Instance;
 
         public Bomb BombParent;
+
+        private void Awake()
+        {
+            Instance = this;
+        }
     }
 }

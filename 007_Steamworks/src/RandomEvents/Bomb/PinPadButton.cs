@@ -30,6 +30,11 @@ namespace RandomEvents.Bomb
 			this._outline.enabled = false;
 		}
 
+		private void Awake()
+		{
+			this.SetReferences();
+		}
+
 		private void SetReferences()
 		{
 			MeshRenderer component = base.GetComponent<MeshRenderer>();

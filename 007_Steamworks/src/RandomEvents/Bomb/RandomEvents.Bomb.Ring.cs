@@ -26,8 +26,9 @@ namespace RandomEvents.Bomb
 				ringElement.Init();
 				// UnityEngine.Random.Range with int bounds excludes the maximum, so only
 				// orientation values 0, 1 and 2 are ever chosen.
-				ringElement.Orientation = (Orientation)UnityEngine.Random.Range(0, 3);
-				ringElement.SetInactive();
+				ringElement._rotation = UnityEngine.Random.Range(0, 3);
+				ringElement.EnableCollider(false);
+				ringElement.OnRingElementSolved += new Action(this.CheckIsRingSolved);
 			}
 			this.EnableColliders(false);
 		}
@@ -42,8 +43,16 @@ namespace RandomEvents.Bomb
 				}
 				foreach (RingElement ringElement in this._elements)
 				{
-					ringElement.SetInactive();
+					ringElement.EnableCollider(false);
 				}
+			}
+		}
+
+		public void EnableColliders(bool enable)
+		{
+			foreach (RingElement ringElement in this._elements)
+			{
+				ringElement.EnableCollider(enable);
 			}
 		}
 

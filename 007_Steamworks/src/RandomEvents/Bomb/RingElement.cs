@@ -86,6 +86,17 @@ namespace RandomEvents.Bomb {
         }
         
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        public unsafe void EnableCollider(bool enable) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr exception = default;
+            System.IntPtr* param = stackalloc System.IntPtr[1];
+            param[0] = (System.IntPtr)(&enable);
+            System.IntPtr methodInfoPointer = NativeMethodInfoPtr_EnableCollider_Public_Void_Boolean_0;
+            System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(methodInfoPointer, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)param), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=319909, XrefRangeEnd=319910, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
         public unsafe void Interact() {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

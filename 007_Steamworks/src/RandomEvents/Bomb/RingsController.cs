@@ -9,9 +9,9 @@ namespace RandomEvents.Bomb
 	{
 		public Action OnStatusChanged { get; set; }
 
-		private List<Ring> _rings;
-		private MeshRenderer _greenLamp;
-		private MeshRenderer _redLamp;
+		[SerializeField] private List<Ring> _rings;
+		[SerializeField] private MeshRenderer _greenLamp;
+		[SerializeField] private MeshRenderer _redLamp;
 
 		public bool Solved
 		{
@@ -65,7 +65,15 @@ namespace RandomEvents.Bomb
 			Debug.Log("[RandomEvents::RingsController::Init BOMB] _rings lenght: " + ((this._rings != null) ? this._rings.Count.ToString() : null));
 			foreach (Ring ring in this._rings)
 			{
-				ring.SetRandomValue();
+				ring.Init();
+			}
+		}
+
+		private void EnableRingsColliders(bool enable)
+		{
+			foreach (Ring ring in this._rings)
+			{
+				ring.EnableColliders(enable);
 			}
 		}
 
@@ -87,7 +95,7 @@ namespace RandomEvents.Bomb
 			{
 				// Each call to Init adds another handler, so calling both InitComponent and
 				// SetActive makes every ring change run this check twice.
-				ring.OnStatusChanged += this.CheckAreAllRingsSolved;
+				ring.OnRingSolved += this.CheckAreAllRingsSolved;
 			}
 		}
 
@@ -101,7 +109,7 @@ namespace RandomEvents.Bomb
 			{
 				// Unsubscribes so destroyed controllers are not called back by rings that outlive
 				// them.
-				ring.OnStatusChanged -= this.CheckAreAllRingsSolved;
+				ring.OnRingSolved -= this.CheckAreAllRingsSolved;
 			}
 		}
 	}
