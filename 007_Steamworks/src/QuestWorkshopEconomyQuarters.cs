@@ -410,7 +410,7 @@ public class QuestWorkshopEconomyQuarters : MonoBehaviour
 		{
 			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(QuestWorkshopEconomyQuarters.NativeFieldInfoPtr__shopManager));
 			IntPtr intPtr = *(IntPtr*)ptr;
-			return (!(intPtr == IntPtr.Zero)) ? new ShopSystem.ShopManager(intPtr) : null;
+			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<ShopSystem.ShopManager>(intPtr) : null;
 		}
 		set
 		{

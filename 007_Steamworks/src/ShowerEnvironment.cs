@@ -151,7 +151,7 @@ public class ShowerEnvironment : UnityEngine.MonoBehaviour
 		get
 		{
 			IntPtr pointer = GetFieldPointer(NativeFieldInfoPtr__shopManager);
-			return pointer == IntPtr.Zero ? null : new ShopSystem.ShopManager(pointer);
+			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ShopSystem.ShopManager>(pointer);
 		}
 		set
 		{

@@ -106,6 +106,17 @@ namespace ShopSystem
         }
 
         [CallerCount(0)]
+        public unsafe void Init(ShopItemInfoView shopItemInfoView, ShopItem item, int id) {
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(shopItemInfoView);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(item);
+            args[2] = (IntPtr)(&id);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(ShopItemButton.NativeMethodInfoPtr_Init_Public_Void_ShopItemInfoView_ShopItem_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 307584, XrefRangeEnd = 307608, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void OnEnable() {
             IntPtr exception = IntPtr.Zero;
@@ -230,9 +241,6 @@ namespace ShopSystem
         [NonSerialized]
         private static readonly IntPtr NativeFieldInfoPtr__id;
 
-        /// <summary>
-        /// Resolved but never invoked by any wrapper here.
-        /// </summary>
         [NonSerialized]
         private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_ShopItemInfoView_ShopItem_Int32_0;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -9,6 +10,20 @@ namespace ShopSystem
 	// Token: 0x020002EE RID: 750
 	public class ShopManager : MonoBehaviour
 	{
+		public ShopManager()
+		{
+		}
+
+		public ShopManager(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static ShopManager()
+		{
+			Il2CppClassPointerStore<ShopManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ShopSystem", "ShopManager");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShopManager>.NativeClassPtr);
+		}
+
 		// Token: 0x17000124 RID: 292
 		// (get) Token: 0x060010A0 RID: 4256 RVA: 0x00018FC0 File Offset: 0x000171C0
 		// (set) Token: 0x060010A1 RID: 4257 RVA: 0x00018FC8 File Offset: 0x000171C8
@@ -204,13 +219,10 @@ namespace ShopSystem
 				// Each callback is replaced with an empty delegate rather than set to null, so
 				// later "+=" subscriptions and invocations always have a delegate to extend or
 				// call.
-				shopItem.onPurchased = delegate ()
+				shopItem.OnBuy = (Action)delegate ()
 				{
 				};
-				shopItem.onPurchaseFail = delegate ()
-				{
-				};
-				shopItem.onCantAfford = delegate ()
+				shopItem.OnUpgrade = (Action)delegate ()
 				{
 				};
 			}
@@ -237,17 +249,17 @@ namespace ShopSystem
 			// One listener per workshop item, since any of them may be the last one bought.
 			foreach (ShopItem shopItem in this._workshop)
 			{
-				shopItem.onPurchased += delegate ()
+				shopItem.add_OnBuy((Action)delegate ()
 				{
 					// The challenge step is added only when this purchase leaves every workshop
 					// item bought, so progress is tied to completing the set, not to each
 					// purchase.
-					if (this._workshop.All((ShopItem x) => x.bought))
+					if (this._workshop.All((ShopItem x) => x.ShopItemData.IsBought))
 					{
 						ChallengeManager.AddProgress(ChallengeType.Challenge06, 1U);
 						this.CheckAlmostLikeHomeAchievement();
 					}
-				};
+				});
 			}
 			// Runs once at setup so a save where all workshop items are already bought reaches the
 			// achievement without waiting for another purchase.
@@ -263,12 +275,12 @@ namespace ShopSystem
 			}
 			// All() on an empty list returns true, so an empty workshop list would count as fully
 			// bought.
-			if (this._workshop.All((ShopItem x) => x.bought))
+			if (this._workshop.All((ShopItem x) => x.ShopItemData.IsBought))
 			{
 				// Only moves the state to Reached; claiming is left to other code, and a Claimed
 				// state makes this method return early.
 				StatsManager.AchievementSave.AOH1 = AchievementState.Reached;
-				NotificationManager.SendAchievementReached();
+				Notifications.Send(nameof(MySteam.Achievements.AlmostLikeHome));
 			}
 		}
 
@@ -281,10 +293,10 @@ namespace ShopSystem
 			}
 			foreach (ShopItem shopItem in this.Workshop)
 			{
-				shopItem.onPurchased += delegate ()
+				shopItem.add_OnBuy((Action)delegate ()
 				{
 					this.CheckAstaLaVistaAchievement();
-				};
+				});
 			}
 			// Checked once at setup as well, covering a workshop that was fully bought before this
 			// session.
@@ -300,10 +312,10 @@ namespace ShopSystem
 			}
 			// Same completion rule as the other workshop achievement: every item in Workshop must
 			// have bought set.
-			if (this.Workshop.All((ShopItem x) => x.bought))
+			if (this.Workshop.All((ShopItem x) => x.ShopItemData.IsBought))
 			{
 				StatsManager.AchievementSave.AstaLaVista = AchievementState.Reached;
-				NotificationManager.SendAchievementReached();
+				Notifications.Send(nameof(MySteam.Achievements.AstaLaVista));
 			}
 		}
 

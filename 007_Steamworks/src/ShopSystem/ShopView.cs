@@ -28,9 +28,17 @@ namespace ShopSystem
         // Token: 0x06002C90 RID: 11408 RVA: 0x001379EF File Offset: 0x00135BEF
         public override void Open()
         {
-            // Opening is left entirely to DesktopScreen. This override does not set _isOpen, so
-            // IsOpen does not follow from this call alone.
             base.Open();
+            this.SetReferences();
+            this.SetButtons();
+            this.InitLists();
+            this.SetFirstFromList("Weapons");
+            PlayerDataManager playerData = PlayerDataManager.Instance;
+            this._playerLevelText.text = playerData.PlayerActualData.Level.ToString();
+            this._playerMoneyText.text = playerData.PlayerMoney.ToString();
+            this._prisonMoneyText.text = playerData.PrisonMoney.ToString();
+            this._isOpen = true;
+            ShopView.OnStatusChanged?.Invoke(true);
         }
 
         // Token: 0x06002C97 RID: 11415 RVA: 0x00331661 File Offset: 0x0032F861
@@ -45,6 +53,9 @@ namespace ShopSystem
         // Token: 0x06002C98 RID: 11416 RVA: 0x00331680 File Offset: 0x0032F880
         private void Exit()
         {
+            this._isOpen = false;
+            ShopView.OnStatusChanged?.Invoke(false);
+            base.gameObject.SetActive(false);
         }
 
         /// <summary>
@@ -58,31 +69,65 @@ namespace ShopSystem
         // Token: 0x06002C9C RID: 11420 RVA: 0x003316D0 File Offset: 0x0032F8D0
         public void SetFirstFromList(string listName)
         {
+            ShopItemButton[] buttons = listName switch
+            {
+                "Weapons" => this._weaponButtons,
+                "Prison" => this._prisonButtons,
+                "Workshop" => this._workshopButtons,
+                "Showers" => this._showerButtons,
+                _ => throw new System.ArgumentException("No shop list " + listName, nameof(listName))
+            };
+            buttons[0].ShowInfo();
         }
 
         // Token: 0x06002C9D RID: 11421 RVA: 0x00331704 File Offset: 0x0032F904
         public void InitLists()
         {
+            this.InitList(this._weaponButtons, ShopManager.Instance.Weapons);
+            this.InitList(this._prisonButtons, ShopManager.Instance.Prison);
+            this.InitList(this._workshopButtons, ShopManager.Instance.Workshop);
+            this.InitList(this._showerButtons, ShopManager.Instance.Showers);
         }
 
         // Token: 0x06002C9E RID: 11422 RVA: 0x00339CB4 File Offset: 0x00337EB4
         public void InitList(ShopItemButton[] buttons, List<ShopItem> items)
         {
+            // A button without an item is hidden.
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                buttons[i].gameObject.SetActive(i < items.Count);
+                if (i < items.Count)
+                {
+                    buttons[i].Init(this._shopItemInfoView, items[i], i);
+                }
+            }
         }
 
         // Token: 0x06002C9F RID: 11423 RVA: 0x00339D84 File Offset: 0x00337F84
         public void SetReferences()
         {
+            this._weaponButtons = this._weaponButtonsParent.GetComponentsInChildren<ShopItemButton>(true);
+            this._prisonButtons = this._prisonButtonsParent.GetComponentsInChildren<ShopItemButton>(true);
+            this._workshopButtons = this._workshopButtonsParent.GetComponentsInChildren<ShopItemButton>(true);
+            this._showerButtons = this._showerButtonsParent.GetComponentsInChildren<ShopItemButton>(true);
         }
 
         // Token: 0x06002CA0 RID: 11424 RVA: 0x00011867 File Offset: 0x0000FA67
         public void SetButtons()
         {
+            // Open runs this each time, so earlier listeners are dropped first.
+            this._exitButton.onClick.RemoveAllListeners();
+            this._exitButton.onClick.AddListener((System.Action)this.Exit);
+            this._logOutButton.onClick.RemoveAllListeners();
+            this._logOutButton.onClick.AddListener((System.Action)this.OnLogOut);
         }
 
         // Token: 0x06002CA1 RID: 11425 RVA: 0x0033176B File Offset: 0x0032F96B
         public void OnLogOut()
         {
+            this.Exit();
+            this.OnDestroyScreen();
+            UnityEngine.Object.Destroy(base.gameObject);
         }
 
         // Token: 0x04002509 RID: 9481

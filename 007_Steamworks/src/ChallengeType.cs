@@ -1,0 +1,5 @@
+// The challenges the shop names.
+public enum ChallengeType
+{
+	Challenge06
+}
