@@ -29,6 +29,7 @@ public class LeaderboardsEntryUI : MonoBehaviour
             // StatisticTMP.
             if(statisticTMP == null || statisticTMP.transform != transform.Find("StatisticTMP"))
                 statisticTMP = transform.Find("StatisticTMP").GetComponent<TextMeshProUGUI>();
+            statisticTMP.text = statisticID.ToString();
     }
     public void InitializeOnError()
     {

@@ -85,6 +85,7 @@ public class MarkerController : MonoBehaviour
 		// The field is found by name, not token, so renaming it in the native class breaks this
 		// lookup.
 		MarkerController.NativeFieldInfoPtr_isMarkerActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkerController>.NativeClassPtr, "isMarkerActive");
+		MarkerController.NativeFieldInfoPtr__markers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MarkerController>.NativeClassPtr, "_markers");
 		MarkerController.NativeMethodInfoPtr_get_IsMarkerActive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MarkerController>.NativeClassPtr, 100668098);
 		MarkerController.NativeMethodInfoPtr_ActiveMarker_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MarkerController>.NativeClassPtr, 100668099);
 		MarkerController.NativeMethodInfoPtr_DeactivateMarker_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MarkerController>.NativeClassPtr, 100668100);
@@ -93,6 +94,26 @@ public class MarkerController : MonoBehaviour
 		MarkerController.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MarkerController>.NativeClassPtr, 100668101);
 	}
 	private static readonly IntPtr NativeFieldInfoPtr_isMarkerActive;
+
+	private static readonly IntPtr NativeFieldInfoPtr__markers;
+
+	/// <summary>
+	/// The key marked on each of the four directions, KeyCode.None where none is; a static native
+	/// field.
+	/// </summary>
+	public unsafe static Il2CppStructArray<KeyCode> _markers
+	{
+		get
+		{
+			IntPtr value;
+			IL2CPP.il2cpp_field_static_get_value(MarkerController.NativeFieldInfoPtr__markers, (void*)(&value));
+			return (value != IntPtr.Zero) ? new Il2CppStructArray<KeyCode>(value) : null;
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(MarkerController.NativeFieldInfoPtr__markers, IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_IsMarkerActive_Public_get_Boolean_0;
 

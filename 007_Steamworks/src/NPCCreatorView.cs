@@ -144,6 +144,39 @@ public unsafe partial class NPCCreatorView : UnityEngine.MonoBehaviour
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
+    [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+    private void Awake()
+    {
+        InvokeNative(NativeMethodInfoPtr_Awake_Private_Void_0, null);
+    }
+
+    [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+    private void Start()
+    {
+        InvokeNative(NativeMethodInfoPtr_Start_Private_Void_0, null);
+    }
+
+    [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+    private void Update()
+    {
+        InvokeNative(NativeMethodInfoPtr_Update_Private_Void_0, null);
+    }
+
+    [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+    private void ConfirmListener()
+    {
+        InvokeNative(NativeMethodInfoPtr_ConfirmListener_Private_Void_0, null);
+    }
+
+    [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+    public void SetPrisoner(int id, bool forceUpdate)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &id;
+        args[1] = &forceUpdate;
+        InvokeNative(NativeMethodInfoPtr_SetPrisoner_Public_Void_Int32_Boolean_0, args);
+    }
+
     /// <summary>
     /// Single path for every call in this class: runs the method on this object's native pointer
     /// and turns a native exception into a managed one before returning. Pass null args for methods
@@ -233,7 +266,7 @@ public unsafe partial class NPCCreatorView : UnityEngine.MonoBehaviour
         get
         {
             System.IntPtr result = InvokeNative(NativeMethodInfoPtr_get__currentPrisonerButton_Private_get_PrisonerButton_0, null);
-            return result == System.IntPtr.Zero ? null : new Creator.PrisonerButton(result);
+            return result == System.IntPtr.Zero ? null : UnhollowerBaseLib.Il2CppObjectPool.Get<Creator.PrisonerButton>(result);
         }
     }
 
@@ -413,5 +446,10 @@ public unsafe partial class NPCCreatorView : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_set_PrefabBodyButtons_Public_set_Void_List_1_CreatorButton_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "set_PrefabBodyButtons", "System.Void", "System.Collections.Generic.List<CreatorButton>");
         NativeMethodInfoPtr_get_BodiesContent_Public_get_Transform_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_BodiesContent", "Transform");
         NativeMethodInfoPtr_get_SkinsContent_Public_get_Transform_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "get_SkinsContent", "Transform");
+        NativeMethodInfoPtr_Awake_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "Awake", "System.Void");
+        NativeMethodInfoPtr_Start_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "Start", "System.Void");
+        NativeMethodInfoPtr_Update_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "Update", "System.Void");
+        NativeMethodInfoPtr_ConfirmListener_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "ConfirmListener", "System.Void");
+        NativeMethodInfoPtr_SetPrisoner_Public_Void_Int32_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(UnhollowerBaseLib.Il2CppClassPointerStore<NPCCreatorView>.NativeClassPtr, false, "SetPrisoner", "System.Void", "System.Int32", "System.Boolean");
     }
 }

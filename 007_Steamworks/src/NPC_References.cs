@@ -1017,6 +1017,8 @@ public class NPC_References : MonoBehaviour
 		NPC_References.NativeFieldInfoPtr_sectorOcclusionState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NPC_References>.NativeClassPtr, "sectorOcclusionState");
 		NPC_References.NativeFieldInfoPtr__CurrentSector_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NPC_References>.NativeClassPtr, "<CurrentSector>k__BackingField");
 		NPC_References.NativeFieldInfoPtr__AimPoint_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NPC_References>.NativeClassPtr, "<AimPoint>k__BackingField");
+		NPC_References.NativeFieldInfoPtr__hand_L = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NPC_References>.NativeClassPtr, "_hand_L");
+		NPC_References.NativeFieldInfoPtr__hand_R = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NPC_References>.NativeClassPtr, "_hand_R");
 		NPC_References.NativeFieldInfoPtr_CenterZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NPC_References>.NativeClassPtr, "CenterZ");
 		NPC_References.NativeFieldInfoPtr_ExtentZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NPC_References>.NativeClassPtr, "ExtentZ");
 		// Methods are resolved by metadata token rather than by name. The tokens must match the
@@ -2023,6 +2025,41 @@ public class NPC_References : MonoBehaviour
 	private static readonly IntPtr NativeFieldInfoPtr__CurrentSector_k__BackingField;
 
 	private static readonly IntPtr NativeFieldInfoPtr__AimPoint_k__BackingField;
+
+	private static readonly IntPtr NativeFieldInfoPtr__hand_L;
+
+	private static readonly IntPtr NativeFieldInfoPtr__hand_R;
+
+	/// <summary>
+	/// The bones of the left and right hand, where a held object is parented.
+	/// </summary>
+	public unsafe UnityEngine.Transform _hand_L
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NPC_References.NativeFieldInfoPtr__hand_L));
+			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<UnityEngine.Transform>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NPC_References.NativeFieldInfoPtr__hand_L), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe UnityEngine.Transform _hand_R
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NPC_References.NativeFieldInfoPtr__hand_R));
+			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<UnityEngine.Transform>(intPtr) : null;
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NPC_References.NativeFieldInfoPtr__hand_R), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_CenterZ;
 

@@ -141,7 +141,7 @@ public partial class PlayFabManager : MonoBehaviour
 		}
 		/// <summary>
 		/// The request always asks for the single played-games statistic, whatever list is passed
-		/// in. Errors are only logged and are not forwarded to any caller.
+		/// in. Errors of the request are only logged; a missing statistic reaches onError.
 		/// </summary>
 		private static void GetPlayedGamesNumberStatisticRequest(Action<GetPlayerStatisticsResult> onSuccess = null, Action<PlayFabError> onError = null, List<string> statisticNames = null)
 		{
@@ -154,15 +154,13 @@ public partial class PlayFabManager : MonoBehaviour
 			},
 			(result) =>
 			{
-				
-				// First throws if no statistic has a matching name. That exception is raised
-				// inside the success callback, not passed to the error handler.
-				var ObjectTryGetValue = result.Statistics.Where(statistic => statistic.StatisticName == RequestHandler.GET_PLAYED_GAMES_NUMBER_STATISTICS).First<StatisticValue>();
-
-				// The game count comes from the statistic's Version, not its Value, and the count
-				// is one lower than the version. For example, Version 5 gives 4 played games and
-				// Version 1 gives 0. Version is cast to int before the subtraction.
-				RequestHandler.PlayedGamesNumber = (int)ObjectTryGetValue.Version - 1;
+				var ObjectTryGetValue = result.Statistics.Where(statistic => statistic.StatisticName == RequestHandler.GET_PLAYED_GAMES_NUMBER_STATISTICS).FirstOrDefault<StatisticValue>();
+				if (ObjectTryGetValue == null)
+				{
+					onError?.Invoke(new PlayFabError { Error = PlayFabErrorCode.StatisticNotFound, ErrorMessage = RequestHandler.GET_PLAYED_GAMES_NUMBER_STATISTICS + " not found" });
+					return;
+				}
+				RequestHandler.PlayedGamesNumber = ObjectTryGetValue.Value;
 			}, (error) =>
 			{ Debug.Log(error); }
 			);
@@ -188,7 +186,7 @@ public partial class PlayFabManager : MonoBehaviour
 		internal static void GetFinishPrologueRequestEnqueue(Action<ExecuteCloudScriptResult> onSuccess, Action<PlayFabError> onError)
 		{
 			
-				FinishPrologueRequestEnqueue(
+				GetPlayerFinishPrologueDataRequest(
 						(result) =>
 						{
 							if(onSuccess != null)

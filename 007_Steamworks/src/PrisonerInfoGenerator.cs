@@ -640,6 +640,7 @@ public partial class PrisonerInfo
     public int BodyPictureID;
     public NPC_Stance Stance;
     public string Illnes;
+    public int _dangerLevel;
 
     public PrisonerInfo() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<PrisonerInfo>.NativeClassPtr))
     {

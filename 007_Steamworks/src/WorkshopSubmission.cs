@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using UnhollowerBaseLib;
 using UnityEngine;
 using Steamworks;
 
@@ -9,9 +11,24 @@ public partial class WorkshopSubmission : MonoBehaviour
 
 	}
 
+	static WorkshopSubmission()
+	{
+		Il2CppClassPointerStore<WorkshopSubmission>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorkshopSubmission");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorkshopSubmission>.NativeClassPtr);
+	}
+
 	public void Start()
 	{
 		base.StartCoroutine(this.RealStart());
+	}
+
+	/// <summary>
+	/// The start the Start method runs as a coroutine; nothing more of it is known, so it ends at
+	/// once and the callbacks are pumped by Update.
+	/// </summary>
+	private IEnumerator RealStart()
+	{
+		yield break;
 	}
 
 	public void Update()

@@ -45,11 +45,19 @@ public partial class GangContainer : MonoBehaviour
 	/// </summary>
 	public bool IsReady => _goodName;
 
+	private void Start()
+	{
+		_gangNameInput.onValueChanged.AddListener(ChangeGangName);
+		_chooseGangIconButton.onClick.AddListener(ChangeIcon);
+	}
+
 	private void ChangeIcon()
 	{
+		ChooseGangIconView.Instance.Init(this);
 	}
 
 	private void ChangeGangName(string input)
 	{
+		_goodName = _gangNameInput.ValidateNameInput();
 	}
 }

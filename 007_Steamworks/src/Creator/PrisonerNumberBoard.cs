@@ -1,11 +1,27 @@
+using System;
 using Creator;
 using TMPro;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 namespace Creator
 {
     public class PrisonerNumberBoard : MonoBehaviour
     {
+        public PrisonerNumberBoard()
+        {
+        }
+
+        public PrisonerNumberBoard(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static PrisonerNumberBoard()
+        {
+            Il2CppClassPointerStore<PrisonerNumberBoard>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Creator", "PrisonerNumberBoard");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PrisonerNumberBoard>.NativeClassPtr);
+        }
+
         private void Update()
         {
             this._time += Time.deltaTime;
