@@ -52,21 +52,26 @@ namespace Start
             PlayerLoop.Frames(2);
             Console.WriteLine("Main menu woke and ran: " + string.Join(", ", PlayerLoop.Log.Skip(logged).Where(m => menu.GetComponent(m.Split('.')[0]))));
 
-            // Twitch voting: chat commands reach the callbacks the client was given and are tallied.
+            // Twitch voting as a streamer runs it: the options screen's connect button logs in,
+            // a routine opens a vote on the kinds it offers, viewers vote in chat, and when the
+            // vote's time is up the winner is executed and announced in the chat.
+            TwitchNative();
             var voting = new GameObject("TwitchVoting");
+            TwitchLogin login = voting.AddComponent<TwitchLogin>();
+            TwitchSender sender = voting.AddComponent<TwitchSender>();
             TwitchCommandExecuter executer = voting.AddComponent<TwitchCommandExecuter>();
             TwitchClientCallbacksController callbacks = voting.AddComponent<TwitchClientCallbacksController>();
-            executer.Initialize(twitch);
-            executer.SetAvailableCommands(new System.Collections.Generic.HashSet<ENaughtyKind> { ENaughtyKind.screaming, ENaughtyKind.putFire });
-            callbacks.twitchController = twitch;
-            callbacks.commandExecuter = executer;
-            var client = new TwitchLib.Unity.Client();
-            client.OnChatCommandReceived += callbacks.OnChatCommandReceived;
-            client.ReceiveMessage(new ChatMessage { Username = "viewer1", Message = "!scream" });
-            client.ReceiveMessage(new ChatMessage { Username = "viewer2", Message = "!putFire now" });
+            TwitchScene(twitch, login, sender, executer, callbacks);
+            executer.ExecuteOrder += order => Console.WriteLine("Twitch vote won: " + order.Key + " with " + order.Value + " votes");
+            login.TryToLoginOnTwitch("warden_tv", "warden_tv", "oauth:start");
+            twitch.StartListener(new Il2CppSystem.Collections.Generic.HashSet<ENaughtyKind> { ENaughtyKind.screaming, ENaughtyKind.putFire });
+            TwitchLib.Unity.Client client = twitch.client;
+            client.ReceiveMessage(new ChatMessage { Username = "viewer1", Message = "!putFire" });
+            client.ReceiveMessage(new ChatMessage { Username = "viewer2", Message = "!scream" });
             client.ReceiveMessage(new ChatMessage { Username = "viewer3", Message = "!scream loud" });
-            foreach (var vote in executer.reportedCommands)
-                Console.WriteLine("Twitch vote: " + vote.Key + " " + vote.Value);
+            client.ReceiveMessage(new ChatMessage { Username = "viewer3", Message = "!scream loud" });
+            client.ReceiveMessage(new ChatMessage { Username = "viewer4", Message = "!freak" });
+            twitch.Nextvote();
 
             // Darts: each board section reads its number from its name and scores its ring.
             var manager = new DartboardManager();
@@ -107,6 +112,59 @@ namespace Start
             SceneManager.LoadSceneAsync(Scenes.Game.ToString());
             foreach (Type type in GameScene)
                 new GameObject(type.Name, type);
+        }
+
+        /// <summary>
+        /// The scene's serialized references and settings of the Twitch objects: the controller
+        /// knows its login, callbacks, executer and sender, they know it and each other, and the
+        /// chat's votes are received and executed.
+        /// </summary>
+        public static void TwitchScene(TwitchController twitch, TwitchLogin login, TwitchSender sender, TwitchCommandExecuter executer, TwitchClientCallbacksController callbacks)
+        {
+            twitch.twitchLoginController = login;
+            twitch.twitchCallbacksController = callbacks;
+            twitch.commandExecuter = executer;
+            twitch.twitchSender = sender;
+            login.twitchController = twitch;
+            login.callbacksController = callbacks;
+            callbacks.twitchController = twitch;
+            callbacks.commandExecuter = executer;
+            callbacks.twitchSender = sender;
+            callbacks.allowToReceiveCommands = true;
+            executer.twitchController = twitch;
+            executer.twitchSender = sender;
+            executer.allowExecute = true;
+        }
+
+        /// <summary>
+        /// The native side of the game's Twitch classes the chat vote passes through (their bodies
+        /// are the game's own, not in this project): the login stores the credentials on the
+        /// controller, makes the chat client, and the connected client calls the login's success
+        /// handler; the controller's login and channel read back what was stored; a viewer's
+        /// message counts unless it repeats the viewer's last one; the sender writes to the channel.
+        /// </summary>
+        public static void TwitchNative()
+        {
+            NativeHost.Register<TwitchLogin>("NativeMethodInfoPtr_TryToLoginOnTwitch_Public_Void_String_String_String_0", (self, args) =>
+            {
+                TwitchLogin login = Il2CppObjectPool.Get<TwitchLogin>(self);
+                TwitchController controller = login.twitchController;
+                controller._Login_k__BackingField = IL2CPP.Il2CppStringToManaged(args[0]);
+                controller._Channel_k__BackingField = IL2CPP.Il2CppStringToManaged(args[1]);
+                controller._OAuth_k__BackingField = IL2CPP.Il2CppStringToManaged(args[2]);
+                var client = new TwitchLib.Unity.Client();
+                controller.client = client;
+                login.ExecuteLoginSuccess(client, new TwitchLib.Client.Events.OnConnectedArgs());
+                return IntPtr.Zero;
+            });
+            NativeHost.Register<TwitchController>("NativeMethodInfoPtr_get_Login_Public_get_String_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp(new TwitchController(self)._Login_k__BackingField));
+            NativeHost.Register<TwitchController>("NativeMethodInfoPtr_get_Channel_Public_get_String_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp(new TwitchController(self)._Channel_k__BackingField));
+            NativeHost.Register<TwitchUserData>("NativeMethodInfoPtr_CheckMessage_Public_Boolean_String_0", (self, args) => NativeHost.Box(new TwitchUserData(self).lastMessage != IL2CPP.Il2CppStringToManaged(args[0])));
+            NativeHost.Register<TwitchSender>("NativeMethodInfoPtr_SendMessageToTwitch_Public_Void_String_String_0", (self, args) =>
+            {
+                Console.WriteLine("Twitch chat #" + IL2CPP.Il2CppStringToManaged(args[0]) + ": " + IL2CPP.Il2CppStringToManaged(args[1]));
+                return IntPtr.Zero;
+            });
         }
 
         private static readonly Type[] GameScene = { typeof(StateManager), typeof(AI_Manager), typeof(NPCManager), typeof(StoryManager), typeof(PlayerController), typeof(HUDUIManager) };

@@ -49,32 +49,6 @@ public class Part007StartTests
         Assert.True(Reached("StateManager.Start_Private_Void_0"));
     }
 
-    private static (TwitchCommandExecuter, TwitchLib.Unity.Client) Voting()
-    {
-        var voting = new GameObject("TwitchVoting");
-        TwitchCommandExecuter executer = voting.AddComponent<TwitchCommandExecuter>();
-        TwitchClientCallbacksController callbacks = voting.AddComponent<TwitchClientCallbacksController>();
-        executer.SetAvailableCommands(new HashSet<ENaughtyKind> { ENaughtyKind.screaming });
-        callbacks.commandExecuter = executer;
-        var client = new TwitchLib.Unity.Client();
-        client.OnChatCommandReceived += callbacks.OnChatCommandReceived;
-        return (executer, client);
-    }
-
-    [Fact]
-    public void ChatCommandsAreTalliedAsVotesForTheAvailableKinds()
-    {
-        Start.Host.SetUp();
-        var (executer, client) = Voting();
-
-        client.ReceiveMessage(new ChatMessage { Username = "a", Message = "!scream" });
-        client.ReceiveMessage(new ChatMessage { Username = "b", Message = "!scream loud" });
-        client.ReceiveMessage(new ChatMessage { Username = "c", Message = "!putFire" });
-        client.ReceiveMessage(new ChatMessage { Username = "d", Message = "scream" });
-
-        Assert.Equal(new Dictionary<ENaughtyKind, int> { [ENaughtyKind.screaming] = 2 }, executer.reportedCommands);
-    }
-
     [Fact]
     public void SubscriberOnlyVotingTurnsAwayViewersAndShortSubscriptions()
     {

@@ -29,7 +29,7 @@ namespace MyTwitch
 
         public bool allowToReceiveCommands;
 
-        public Dictionary<string, TwitchUserData> activeUsers;
+        public Dictionary<string, TwitchUserData> activeUsers = new();
 
         public bool OnlySubscibersAllowsSendRequest
         {
@@ -119,7 +119,6 @@ namespace MyTwitch
         public void OnChatCommandReceived(object sender, OnChatCommandReceivedArgs e)
         {
             Debug.Log("OnTwitchChatCommand: " + e.Command.ChatMessage.Message);
-            this.commandExecuter.TrySumCommand(e.Command.ChatMessage.Message);
         }
 
         public bool PassAccess(ChatMessage chat)

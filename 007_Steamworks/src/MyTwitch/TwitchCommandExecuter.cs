@@ -114,9 +114,8 @@ namespace MyTwitch
                 {
                     KeyValuePair<ENaughtyKind, int> mostUsedCommand = reportedCommands
                         .FirstOrDefault(x => x.Key != ENaughtyKind.none);
-                    mostCommands.Add(mostUsedCommand);
                     // Max throws on an empty sequence, so with no votes recorded the exception is
-                    // caught and logged below and no order is raised.
+                    // caught and logged below, no order is raised and nothing is announced.
                     mostCommandsCount = reportedCommands
                         .Where(x => x.Key != ENaughtyKind.none)
                         .Max(x => x.Value);
@@ -124,10 +123,7 @@ namespace MyTwitch
                         .Where(x => x.Key != ENaughtyKind.none)
                         .OrderByDescending(x => x.Value)
                         .First();
-                    // KeyValuePair is a struct, so mostUsedCommand keeps its vote count after the
-                    // stored tally is reset here. Handlers therefore receive the count before the
-                    // reset.
-                    reportedCommands[mostUsedCommand.Key] = 0;
+                    mostCommands.Add(mostUsedCommand);
                     ExecuteOrder?.Invoke(mostUsedCommand);
                 }
                 catch (Exception ex)
@@ -190,7 +186,7 @@ namespace MyTwitch
                 .ToList();
             string s2 = string.Join(" ", list2);
             string text =
-                $"{TranslationVoid.GetValue("Winner commands out of")} {reportedCommands.Count}: {s2}{CountVotes()}";
+                $"{TranslationVoid.GetValue("Winner commands out of")} {reportedCommands.Count}: {s2} / {CountVotes()}";
 
             twitchSender.SendMessageToTwitch(twitchController.Channel, text);
             try

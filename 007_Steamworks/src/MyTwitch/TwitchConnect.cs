@@ -3,7 +3,7 @@ namespace MyTwitch
 {
     public class TwitchConnect
     {
-        public static TwitchConnect instance;
+        public static TwitchConnect instance = new TwitchConnect();
 
         public bool login;
     }

@@ -489,6 +489,8 @@ namespace MyTwitch
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(availableCommands);
 			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(TwitchController.NativeMethodInfoPtr_StartListener_Public_Void_HashSet_1_ENaughtyKind_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// The kinds this vote offers are the ones the plain executer counts.
+			commandExecuter.SetAvailableCommands(new System.Collections.Generic.HashSet<ENaughtyKind>(availableCommands));
 		}
 
 		[CallerCount(3)]
@@ -498,6 +500,8 @@ namespace MyTwitch
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* args = null;
+			// The vote that ends is counted, its winner executed and announced, before the next one starts.
+			commandExecuter.ProcessCommand();
 			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(TwitchController.NativeMethodInfoPtr_Nextvote_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

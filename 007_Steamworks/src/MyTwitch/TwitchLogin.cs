@@ -191,6 +191,11 @@ namespace MyTwitch
             IntPtr encapsuledPointer = IntPtr.Zero;
             IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteLoginSuccess_Public_Void_Object_OnConnectedArgs_0, intPtr, (void**)args, ref encapsuledPointer);
             Il2CppException.RaiseExceptionIfNecessary(encapsuledPointer);
+            // The connected client (the sender) hands its chat to the plain callbacks, and the chat counts as logged in.
+            TwitchLib.Unity.Client client = new TwitchLib.Unity.Client(sender.Pointer);
+            client.OnMessageReceived += callbacksController.MyMessageRecivedFunction;
+            client.OnChatCommandReceived += callbacksController.OnChatCommandReceived;
+            TwitchConnect.instance.login = true;
         }
         
         /// <summary>

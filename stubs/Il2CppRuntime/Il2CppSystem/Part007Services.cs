@@ -47,11 +47,24 @@ namespace Il2CppSystem.Collections
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class HashSet<T> : Object
+    /// <summary>A native set: its items are kept beside the native object, so every proxy of it sees them.</summary>
+    public class HashSet<T> : Object, System.Collections.Generic.IEnumerable<T>
     {
         public HashSet(IntPtr pointer) : base(pointer)
         {
         }
+
+        public HashSet()
+        {
+        }
+
+        private System.Collections.Generic.HashSet<T> Items => State<System.Collections.Generic.HashSet<T>>();
+
+        public bool Add(T item) => Items.Add(item);
+
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class Queue<T> : Object
