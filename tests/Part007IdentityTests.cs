@@ -84,6 +84,8 @@ public class Part007IdentityTests
         Assert.Equal(first.Count, generator.historys.Count);
         Assert.Equal(7, generator.historys.Count);
         Assert.Equal(6, generator.historySentences.Count);
+        Assert.Equal(11, generator.historySentences1.Count);
+        Assert.Equal(11, generator.historySentences4V2.Count);
     }
 
     private static CompareButton Clue(string owner, out Image image)

@@ -131,6 +131,8 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
         _isInited = false;
         historys.Clear();
         historySentences.Clear();
+        var sentenceLists = new[] { historySentences1, historySentences2, historySentences3, historySentences3V1, historySentences3V2, historySentences4V1, historySentences4V2, historySentences5, historySentences6 };
+        var sceneLineCounts = sentenceLists.Select(list => list.Count).ToArray();
         CheckParameters(crimeID, firstNameID, lastNameID, stance);
         SetRandomVariables();
         SetPrisonerInfo();
@@ -165,6 +167,12 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
         // alone.
         historySentences.AddRange(historys);
         historys.Add(historySentences6[_randomHistory]);
+        // The lines made for this prisoner leave the sentence lists again, so they don't grow with
+        // every prisoner.
+        for (int i = 0; i < sentenceLists.Length; i++)
+        {
+            sentenceLists[i].RemoveRange(sceneLineCounts[i], sentenceLists[i].Count - sceneLineCounts[i]);
+        }
 
         return _prisonerInfo;
     }
