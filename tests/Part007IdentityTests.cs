@@ -28,7 +28,7 @@ public class Part007IdentityTests
         generator.historys = new List<string>();
         generator.historySentences = new List<string>();
         scene.SetActive(true);
-        // The default reservations come in just after Awake; "Troy BAKER" is the last of them.
+        // The default reservations come in just after Awake; "Troy Baker" is the last of them.
         Assert.True(SpinWait.SpinUntil(() => generator.AvailableNames.ContainsKey(2), 5000));
         return generator;
     }
