@@ -6,28 +6,37 @@
 extern alias GameScripts;
 using System;
 using System.Linq;
+using System.Reflection;
 using GameScripts::Bets.Darts;
 using GameScripts::MyTwitch;
+using TMPro;
 using TwitchLib.Client.Models;
 using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 using AI_Manager = GameScripts::AI_Manager;
 using AudioManager_Master = GameScripts::AudioManager_Master;
 using ConsoleView = GameScripts::ConsoleView;
 using Extensions = GameScripts::Extensions;
 using GameDataManager = GameScripts::GameDataManager;
+using HoldButton = GameScripts::HoldButton;
 using HUDUIManager = GameScripts::HUDUIManager;
+using InMenuController = GameScripts::InMenuController;
 using InputManager = GameScripts::InputManager;
 using LoadSceneManager = GameScripts::LoadSceneManager;
 using MainMenuUI_Manager = GameScripts::MainMenuUI_Manager;
 using NPCManager = GameScripts::NPCManager;
+using PanelLoadData = GameScripts::PanelLoadData;
 using PlayerController = GameScripts::PlayerController;
 using PlayfabLogin = GameScripts::PlayfabLogin;
+using PrisonButton = GameScripts::PrisonButton;
+using SaveButton = GameScripts::SaveButton;
 using Scenes = GameScripts::Scenes;
 using SingletonHelper = GameScripts::SingletonsHelper.SingletonHelper;
 using StateManager = GameScripts::StateManager;
 using StoryManager = GameScripts::Story.StoryManager;
+using TranslationManager = GameScripts::TranslationManager;
 using ENaughtyKind = GameScripts::ENaughtyKind;
 
 namespace Start
@@ -38,6 +47,7 @@ namespace Start
         {
             // The engine's start-up hook: the static data initialisation runs before any scene.
             GameDataManager.Init();
+            TranslationManager.LoadData();
 
             // The main-menu scene's objects: the loop wakes them, then starts and updates them.
             int logged = PlayerLoop.Log.Count;
@@ -49,6 +59,7 @@ namespace Start
             menu.AddComponent<PlayfabLogin>();
             menu.AddComponent<ConsoleView>();
             TwitchController twitch = menu.AddComponent<TwitchController>();
+            MenuLoadPanel(menu, mainMenu);
             PlayerLoop.Frames(2);
             Console.WriteLine("Main menu woke and ran: " + string.Join(", ", PlayerLoop.Log.Skip(logged).Where(m => menu.GetComponent(m.Split('.')[0]))));
 
@@ -94,6 +105,36 @@ namespace Start
             LoadSceneManager.LoadSceneAsynch(Scenes.Game);
             PlayerLoop.Frames(2);
             Console.WriteLine("Game scene " + SceneManager.GetActiveScene().name + " woke and ran: " + string.Join(", ", PlayerLoop.Log.Skip(logged).Where(m => GameScene.Any(t => m.StartsWith(t.Name + ".")))));
+        }
+
+        /// <summary>
+        /// The main-menu scene's load panel as the engine loads the scene: the in-menu controller
+        /// with its prison and save button templates, and the hidden panel the menu shows, its
+        /// serialized references set.
+        /// </summary>
+        public static PanelLoadData MenuLoadPanel(GameObject menu, MainMenuUI_Manager mainMenu)
+        {
+            InMenuController controller = menu.AddComponent<InMenuController>();
+            controller.prisonButton = new GameObject("PrisonButton").AddComponent<PrisonButton>();
+            controller.saveButton = new GameObject("SaveButton").AddComponent<SaveButton>();
+            var panelObject = new GameObject("PanelLoadGame");
+            panelObject.SetActive(false);
+            panelObject.transform.SetParent(menu.transform, false);
+            PanelLoadData panel = panelObject.AddComponent<PanelLoadData>();
+            void Part(string name, Type type)
+            {
+                var part = new GameObject(name);
+                part.transform.SetParent(panelObject.transform, false);
+                Component c = type == typeof(Transform) ? part.transform : part.AddComponent(type);
+                typeof(PanelLoadData).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(panel, c);
+            }
+            Part("_dataBoxesParent", typeof(Transform));
+            Part("_loadButton", typeof(Button));
+            Part("_deleteButton", typeof(HoldButton));
+            foreach (string text in new[] { "_storyProgressText", "_levelText", "_playerMoneyText", "_prisonMoneyText", "_questsText" })
+                Part(text, typeof(TextMeshProUGUI));
+            mainMenu.panelLoadGame = panel;
+            return panel;
         }
 
         /// <summary>
