@@ -45,7 +45,8 @@ namespace Start
     {
         static partial void Part007()
         {
-            // The engine's start-up hook: the static data initialisation runs before any scene.
+            // The engine's start-up hook: the static data initialisation (game data, translations)
+            // runs before any scene.
             GameDataManager.Init();
             TranslationManager.LoadData();
 

@@ -1,6 +1,7 @@
 // Stand-in for the Steam client as Steamworks.NET exposes it (SteamAPI, SteamApps, SteamUser,
-// SteamUserStats, CallResult): no client runs unless the host logs a user on; stats and achievements live in
-// memory and read back what was set; call results are delivered by RunCallbacks.
+// SteamUserStats, CallResult): no client runs unless the host logs a user on; the game's language,
+// stats and achievements live in memory and read back what was set; call results are delivered by
+// RunCallbacks.
 using System;
 using System.Collections.Generic;
 using System.Linq;
