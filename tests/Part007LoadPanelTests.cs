@@ -106,6 +106,7 @@ public class Part007LoadPanelTests
         finally
         {
             Time.timeScale = 1f;
+            WriteSaves();
         }
     }
 
