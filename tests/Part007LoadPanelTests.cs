@@ -45,11 +45,12 @@ public class Part007LoadPanelTests
             NativeHost.Register<PrisonButton>("NativeMethodInfoPtr_SetSelected_Public_Void_Boolean_0", (self, args) => { Selected[self] = NativeHost.Arg<bool>(args[0]); return IntPtr.Zero; });
             NativeHost.Register<SaveButton>("NativeMethodInfoPtr_Initialize_Public_Void_0", (self, args) => { Saves.Add((self, args[0], args[1])); return IntPtr.Zero; });
             NativeHost.Register<SaveButton>("NativeMethodInfoPtr_get_PlayerData_Public_get_PlayerData_0", (self, args) => Saves.Last(s => s.button == self).data);
+            NativeHost.Register<SaveButton>("NativeMethodInfoPtr_SetSelected_Public_Void_Boolean_0", (self, args) => { Selected[self] = NativeHost.Arg<bool>(args[0]); return IntPtr.Zero; });
         }
 
         private static PlayerData NewData(string prison) => new PlayerData(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerData>.NativeClassPtr)) { PrisonName = prison };
 
-        public static void Click((IntPtr button, IntPtr data, IntPtr onSelected) button) => new Il2CppSystem.Action<PlayerData>(button.onSelected).Invoke(new PlayerData(button.data));
+        public static void Click((IntPtr button, IntPtr data, IntPtr onSelected) button) => new Il2CppSystem.Action<PlayerData>(button.onSelected).Invoke(Il2CppObjectPool.Get<PlayerData>(button.data));
     }
 
     private static void WriteSaves(params (string file, string[] lines)[] saves)
@@ -96,7 +97,9 @@ public class Part007LoadPanelTests
             SaveNatives.Click(ironwood);
             var ironwoodSaves = natives.Saves.TakeLast(2).ToArray();
             Assert.True(natives.Selected[ironwood.button]);
-            SaveNatives.Click(ironwoodSaves.Single(s => new PlayerData(s.data).Level == 7));
+            var chosen = ironwoodSaves.Single(s => new PlayerData(s.data).Level == 7);
+            SaveNatives.Click(chosen);
+            Assert.Equal((true, false), (natives.Selected[chosen.button], natives.Selected[ironwoodSaves.Single(s => s.button != chosen.button).button]));
             Assert.Equal(("Morgue", "7", "820"), (Text("_storyProgressText"), Text("_levelText"), Text("_playerMoneyText")));
             panel.transform.Find("_loadButton").GetComponent<Button>().onClick.Invoke();
 

@@ -108,7 +108,7 @@ public class PlayerData : Il2CppSystem.Object
         IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_Boolean_ArrayOf_String_byref_PlayerData_0, IntPtr.Zero, (void**)args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The out slot holds the native object the body wrote, or zero.
-        playerData = (result != IntPtr.Zero) ? new PlayerData(result) : null;
+        playerData = (result != IntPtr.Zero) ? Il2CppObjectPool.Get<PlayerData>(result) : null;
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnValue);
     }
 

@@ -15,7 +15,7 @@ public class SaveButton : MonoBehaviour
             IntPtr exception = IntPtr.Zero;
             IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerData_Public_get_PlayerData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return (returnValue != IntPtr.Zero) ? new PlayerData(returnValue) : null;
+            return (returnValue != IntPtr.Zero) ? Il2CppObjectPool.Get<PlayerData>(returnValue) : null;
         }
     }
 
