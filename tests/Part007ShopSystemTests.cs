@@ -235,4 +235,31 @@ public class Part007ShopSystemTests
         Assert.True(shop.Gun.ShopItemData.IsBought);
         Assert.Equal(0, heard);
     }
+
+    [Fact]
+    public void PepperSprayHeldSpraysOnceWhileItHasSpray()
+    {
+        Start.Host.SetUp();
+        WeaponSystem.PepperSpray spray = Native<WeaponSystem.PepperSpray>();
+        spray._container = new GameObject("Spray cloud");
+        spray._container.SetActive(false);
+        spray._bulletObj = new GameObject("Spray");
+        var particles = new GameObject("Particles");
+        particles.transform.SetParent(spray._bulletObj.transform);
+        ParticleSystem particleSystem = particles.AddComponent<ParticleSystem>();
+
+        spray.StartHoldUse(null);
+        bool sprayedEmpty = spray._container.activeSelf;
+        spray.ReloadAmmo();
+        spray.StartHoldUse(null);
+        spray.StartHoldUse(null);
+        spray.StopHoldUse(null);
+        spray.StartHoldUse(null);
+
+        Assert.False(sprayedEmpty);
+        Assert.Equal(2, CallsOf("Use").Count);
+        Assert.True(spray._container.activeSelf);
+        Assert.Equal(WeaponSystem.PepperSpray.StatusGun.Use, spray.statusGun);
+        Assert.Equal(new Color(10f, 1f, 1f), particleSystem.startColor);
+    }
 }

@@ -166,7 +166,7 @@ public class PepperSprayController : UnityEngine.MonoBehaviour
         {
             IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pepperSpray));
             IntPtr ptr = *(IntPtr*)value;
-            return (ptr == IntPtr.Zero ? null : new WeaponSystem.PepperSpray(ptr));
+            return (ptr == IntPtr.Zero ? null : UnhollowerBaseLib.Il2CppObjectPool.Get<WeaponSystem.PepperSpray>(ptr));
         }
         set
         {

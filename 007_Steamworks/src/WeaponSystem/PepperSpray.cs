@@ -2,15 +2,26 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Diagnostics;
 using Il2CppSystem.Reflection;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 namespace WeaponSystem
 {
 	public class PepperSpray : LoadedWeapon
 	{
+		public PepperSpray(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static PepperSpray()
+		{
+			Il2CppClassPointerStore<PepperSpray>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "WeaponSystem", "PepperSpray");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PepperSpray>.NativeClassPtr);
+		}
+
 		public int Damage { get; private set; }
 
-		protected override float AmmoAmount { get; set; }
+		protected new float AmmoAmount { get; set; }
 
 		public override void Init(WeaponManager weaponManager)
 		{
@@ -62,6 +73,12 @@ namespace WeaponSystem
 			component.startColor = new Color(10f, 1f, 1f);
 		}
 
+		private void _NeedState(PepperSpray.StatusGun state)
+		{
+			this.statusGun = state;
+			this.PepperSpray_OnStatusChanged();
+		}
+
 		public virtual void ReloadAmmo()
 		{
 			// Refills to a fixed twenty charges rather than adding to what is left.
@@ -77,5 +94,34 @@ namespace WeaponSystem
 		private string _startHoldUseEvent;
 
 		public ShopSystem.PepperSpray pepperSprayShopItem;
+
+		public PepperSpray.StatusGun statusGun;
+
+		private bool _autoShot;
+
+		private float _timeUse;
+
+		public GameObject _container;
+
+		public GameObject _bulletObj;
+
+		[SerializeField]
+		private string _getUpDefaultEvent;
+
+		private string _getUpEvent;
+
+		private string _unloadEvent;
+
+		private string _reloadEvent;
+
+		private string _idleEvent;
+
+		public enum StatusGun
+		{
+			Idle,
+			Use,
+			Reload,
+			Unload
+		}
 	}
 }

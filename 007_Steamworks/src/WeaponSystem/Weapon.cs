@@ -510,6 +510,16 @@ namespace WeaponSystem
 			this.InvokeWithManager(Weapon.NativeMethodInfoPtr_SpecjalUseHeld_Public_Virtual_New_Void_WeaponManager_0, weaponManager, true);
 		}
 
+		[CallerCount(0)]
+		public unsafe void Use(WeaponManager weaponManager, bool autoShot)
+		{
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(weaponManager);
+			args[1] = (IntPtr)(&autoShot);
+			this.InvokeNative(IL2CPP.il2cpp_object_get_virtual_method(self, Weapon.NativeMethodInfoPtr_Use_Public_Virtual_New_Void_WeaponManager_Boolean_0), (void**)args);
+		}
+
 		/// <summary>
 		/// StartHoldUse and StopHoldUse are separate native calls. Pairing them is up to the
 		/// caller.
