@@ -262,4 +262,46 @@ public class Part007ShopSystemTests
         Assert.Equal(WeaponSystem.PepperSpray.StatusGun.Use, spray.statusGun);
         Assert.Equal(new Color(10f, 1f, 1f), particleSystem.startColor);
     }
+
+    private static GunLevel Level(Dictionary<IntPtr, Dictionary<string, int>> values, int damageBonus, int roundsInMag, int reloadTime)
+    {
+        GunLevel level = Native<GunLevel>();
+        values[level.Pointer] = new Dictionary<string, int> { ["damage_bonus"] = damageBonus, ["round_in_mag"] = roundsInMag, ["reload_time"] = reloadTime, ["cost"] = 300 };
+        return level;
+    }
+
+    [Fact]
+    public void GunTakesItsLevelsFromItsEquipmentEntryAndUpgrades()
+    {
+        Start.Host.SetUp();
+        var values = new Dictionary<IntPtr, Dictionary<string, int>>();
+        NativeHost.Register<GunLevel>("NativeMethodInfoPtr_GetVariableValue_Public_Int32_String_0", (self, args) => NativeHost.Box(values[self][IL2CPP.Il2CppStringToManaged(args[0])]));
+        Gun template = Native<Gun>();
+        template._levels = new List<GunLevel> { Level(values, 0, 8, 150), Level(values, 5, 10, 120) };
+        template._skins = new List<SkinInfo>();
+        PID.Equipment.Guns.Clear();
+        PID.Equipment.Guns.Add(new CrimeDataDictionary.EquipmentEntry<Gun> { ID = "PISTOL" });
+        PID.Equipment.Guns.Add(new CrimeDataDictionary.EquipmentEntry<Gun> { ID = "RIFLE", Equipment = Native<Gun>() });
+        PID.Equipment.Guns.Add(new CrimeDataDictionary.EquipmentEntry<Gun> { ID = "PISTOL", Equipment = template });
+        Gun gun = Native<Gun>();
+        gun.name = "Pistol";
+        gun.ItemID = "PISTOL";
+        gun.damage_range = "10,20";
+        int upgrades = 0;
+        gun.OnUpgrade = (Action)(() => upgrades++);
+
+        gun.LoadData();
+        string description = gun.GetDescription();
+        string upgradeInfo = gun.GetUpgradeInfo();
+        int cost = gun.UpgradeCost();
+        gun.Upgrade();
+
+        Assert.Equal("Pistol\nDamage: 10 - 20 (+0)\nMag size: 8\nReload time: 1.50s", description);
+        Assert.Equal("UPGRADED DAMAGE: 5(10,+5-20)\nMagazine size: 8 -> 10\nReload time: 1.50s -> 1.20s", upgradeInfo);
+        Assert.Equal(300, cost);
+        Assert.Equal(1, upgrades);
+        Assert.Equal("Pistol - LEVEL 2\nDamage: 10 - 20 (+5)\nMag size: 10\nReload time: 1.20s", gun.GetDescription());
+        // At its last level there is nothing more to upgrade.
+        Assert.Equal("UPGRADED DAMAGE: 0(10,+0-20)", gun.GetUpgradeInfo());
+    }
 }

@@ -133,7 +133,7 @@ public class CodeRedeemReward : Reward
 			{
 				return null;
 			}
-			return new ShopSystem.Gun(intPtr2);
+			return Il2CppObjectPool.Get<ShopSystem.Gun>(intPtr2);
 		}
 		set
 		{

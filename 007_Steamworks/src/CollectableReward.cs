@@ -22,7 +22,7 @@ public class CollectableReward : Reward
 			// A null native reference comes back as null instead of a wrapper around a zero
 			// pointer. Each read builds a new Gun wrapper, so two reads can return different
 			// managed objects for the same native object.
-			Gun result = ((!(intPtr2 == IntPtr.Zero)) ? new Gun(intPtr2) : null);
+			Gun result = ((!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Gun>(intPtr2) : null);
 			return result;
 		}
 		set

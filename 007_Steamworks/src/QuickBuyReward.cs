@@ -288,7 +288,7 @@ public class QuickBuyReward : Reward
         {
             IntPtr fieldPtr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gunReward));
             IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
-            return (valuePtr != IntPtr.Zero) ? new ShopSystem.Gun(valuePtr) : null;
+            return (valuePtr != IntPtr.Zero) ? Il2CppObjectPool.Get<ShopSystem.Gun>(valuePtr) : null;
         }
         set
         {

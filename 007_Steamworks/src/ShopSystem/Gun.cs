@@ -1,12 +1,35 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 namespace ShopSystem
 {
 	public class Gun : ShopItem
 	{
+		public Gun(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static Gun()
+		{
+			Il2CppClassPointerStore<Gun>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ShopSystem", "Gun");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Gun>.NativeClassPtr);
+		}
+
+		public string ItemID;
+
+		public string ObjectiveItem;
+
+		public string DefaultSkin;
+
+		public string _weaponName;
+
+		public List<SkinToSave> _ownedSkins = new List<SkinToSave>();
+
+		public SkinManager SkinManager;
+
 		public string damage_range;
 
 		public List<GunLevel> _levels;
@@ -232,7 +255,7 @@ namespace ShopSystem
 				}
 			}
 			// Progress is saved on both paths.
-			this.PlayerSave.Save();
+			PlayerDataManager.Instance.SaveDataToFile();
 		}
 
 		protected void SetDefaultSkin()
@@ -291,7 +314,7 @@ namespace ShopSystem
 		public virtual void Upgrade()
 		{
 			this.Level++;
-			this.BoxManager.RefreshTable();
+			this.OnUpgrade?.Invoke();
 		}
 
 		public virtual int UpgradeCost()

@@ -122,7 +122,20 @@ public class GunLevel : Il2CppSystem.Object
 		NativeMethodInfoPtr_get_UpgradeCost_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GunLevel>.NativeClassPtr, 100678979);
 		NativeMethodInfoPtr_get_RequiredLevel_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GunLevel>.NativeClassPtr, 100678980);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GunLevel>.NativeClassPtr, 100678981);
+		NativeMethodInfoPtr_GetVariableValue_Public_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GunLevel>.NativeClassPtr, false, "GetVariableValue", "System.Int32", "System.String");
 	}
+
+	public unsafe int GetVariableValue(string name)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		IntPtr ex = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVariableValue_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetVariableValue_Public_Int32_String_0;
 
 	/// <summary>
 	/// Wraps an existing native object without running any constructor; the pointer must refer to a
