@@ -1,6 +1,7 @@
 using System;
 using Creator;
 using MySteam.Achievements;
+using MySteamWorkshop;
 using PlayFab;
 using PlayFab.ClientModels;
 using Steamworks;
@@ -106,22 +107,58 @@ public class Part007CreatorSteamTests
         Assert.Equal(string.Empty, missingRow.statisticID);
     }
 
+    private static MySteamWorkshopManager.WorkshopData Item(string title, string folder)
+    {
+        var data = new MySteamWorkshopManager.WorkshopData();
+        data.title = title;
+        data.folder = folder;
+        data.tags = new Il2CppStringArray(new[] { "prisoners" });
+        return data;
+    }
+
     [Fact]
-    public void TheWorkshopSubmissionPumpsSteamCallbacksEachFrame()
+    public void AnItemSubmittedToTheWorkshopIsCreatedUploadedAndRegisteredAsTheSubmissionPumpsSteamCallbacks()
     {
         Start.Host.SetUp();
         SteamAPI.LoggedOnUser = 76561190000000003UL;
         SteamAPI.Init();
-        new GameObject("WorkshopSubmission").AddComponent<WorkshopSubmission>();
-        CreateItemResult_t? created = null;
-        CallResult<CreateItemResult_t>.Create((result, ioFailure) => created = result)
-            .Set(SteamUGC.CreateItem(new AppId_t(1), EWorkshopFileType.k_EWorkshopFileTypeCommunity));
-        bool deliveredBeforeFrame = created.HasValue;
+        string folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "workshop-" + Guid.NewGuid().ToString("N"))).FullName;
+        System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "prisoners.json"), "[]");
+        var workshop = new GameObject("Workshop");
+        workshop.AddComponent<WorkshopSubmission>();
+        MySteamWorkshopManager manager = workshop.AddComponent<MySteamWorkshopManager>();
+        manager.c = new MySteamWorkshopManager.Config { consumerAppId = new AppId_t(1), tagname = "prisoners" };
+        SteamWorkshopUpdater updater = workshop.AddComponent<SteamWorkshopUpdater>();
+        updater.manager = manager;
+        var submitted = new System.Collections.Generic.List<EResult>();
+        updater.ItemSubmitted += submitted.Add;
 
+        MySteamWorkshopManager.WorkshopData blockB = Item("Block B", folder);
+        updater.SubmitToWorkshop("Block B", blockB);
+        bool registeredBeforeFrames = blockB.isRegisteredToWorkshop;
+        PlayerLoop.Frames(3);
+        MySteamWorkshopManager.WorkshopData missing = Item("Missing", System.IO.Path.Combine(folder, "none"));
+        updater.SubmitToWorkshop("Missing", missing);
+        PlayerLoop.Frames(3);
+
+        Assert.False(registeredBeforeFrames);
+        Assert.True(blockB.isRegisteredToWorkshop);
+        Assert.StartsWith("steam://url/CommunityFilePage/", blockB.itemPath);
+        Assert.Equal("76561190000000003", blockB.uploadSteamId);
+        Assert.False(missing.isRegisteredToWorkshop);
+        Assert.Equal(new[] { EResult.k_EResultFileNotFound }, submitted);
+    }
+
+    [Fact]
+    public void ThePrisonersCreatorViewIsPlacedAndTheLoopRunsItsNativeAwakeStartAndUpdate()
+    {
+        Start.Host.SetUp();
+        NativeHost.ClearCalls();
+
+        new GameObject("PrisonersCreator").AddComponent<NPCCreatorView>();
         PlayerLoop.Frame();
 
-        Assert.False(deliveredBeforeFrame);
-        Assert.Equal(EResult.k_EResultOK, created.Value.m_eResult);
+        Assert.Equal(new[] { "Awake", "Start", "Update" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(NativeHost.Calls, c => c.Class == "NPCCreatorView"), c => c.Method.Split('_')[0])));
     }
 
     [Fact]

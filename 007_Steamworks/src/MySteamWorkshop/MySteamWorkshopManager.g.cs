@@ -124,7 +124,7 @@ namespace MySteamWorkshop
                 System.IntPtr __result0 = default;
                 System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(MySteamWorkshopManager.NativeMethodInfoPtr_get_WorkshopUpdater_Public_get_SteamWorkshopUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __result0);
                 Il2CppException.RaiseExceptionIfNecessary(__result0);
-                return __result == IntPtr.Zero ? null : new SteamWorkshopUpdater(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SteamWorkshopUpdater>(__result);
             }
         }
 
@@ -166,6 +166,25 @@ namespace MySteamWorkshop
             System.IntPtr __result0 = default;
             System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(MySteamWorkshopManager.NativeMethodInfoPtr_SetupDirectories_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __result0);
             Il2CppException.RaiseExceptionIfNecessary(__result0);
+        }
+
+        /// <summary>Cancels the workshop work under way; the updater calls it when destroyed.</summary>
+        public void Cancel()
+        {
+            System.IntPtr __result0 = default;
+            IL2CPP.il2cpp_runtime_invoke(MySteamWorkshopManager.NativeMethodInfoPtr_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __result0);
+            Il2CppException.RaiseExceptionIfNecessary(__result0);
+        }
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Cancel_Public_Void_0;
+
+        /// <summary>The app the updater creates items for and the tag it names in its messages.</summary>
+        public Config c;
+
+        public class Config
+        {
+            public Steamworks.AppId_t consumerAppId;
+            public string tagname;
         }
 
         [global::UnhollowerBaseLib.Attributes.CallerCount(0)] [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 326541, XrefRangeEnd = 326544, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -213,6 +232,7 @@ namespace MySteamWorkshop
             MySteamWorkshopManager.NativeMethodInfoPtr_UnsubscribeItem_Public_Void_PublishedFileId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MySteamWorkshopManager>.NativeClassPtr, 100680680);
             MySteamWorkshopManager.NativeMethodInfoPtr_SubscribeItem_Public_Void_PublishedFileId_t_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MySteamWorkshopManager>.NativeClassPtr, 100680681);
             MySteamWorkshopManager.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MySteamWorkshopManager>.NativeClassPtr, 100680682);
+            MySteamWorkshopManager.NativeMethodInfoPtr_Cancel_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MySteamWorkshopManager>.NativeClassPtr, false, "Cancel", "System.Void");
         }
 
         public MySteamWorkshopManager(IntPtr pointer) : base(pointer)
@@ -243,7 +263,7 @@ namespace MySteamWorkshop
                 var __address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_workshopUpdater));
                 System.IntPtr __result;
                 __result = *(System.IntPtr*)__address;
-                return __result == IntPtr.Zero ? null : new SteamWorkshopUpdater(__result);
+                return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SteamWorkshopUpdater>(__result);
             }
             set
             {
@@ -319,6 +339,12 @@ namespace MySteamWorkshop
         [global::System.Serializable]
         public unsafe class WorkshopData : Il2CppSystem.Object
         {
+            /// <summary>What the updater keeps of an upload: who uploads, the content folder, the item's page and whether it is registered.</summary>
+            public string uploadSteamId;
+            public string folder;
+            public string itemPath;
+            public bool isRegisteredToWorkshop;
+
             private static readonly System.IntPtr NativeFieldInfoPtr_fileName;
             
             private static readonly System.IntPtr NativeFieldInfoPtr_changenote;

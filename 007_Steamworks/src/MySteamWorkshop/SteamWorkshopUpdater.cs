@@ -5,12 +5,27 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 namespace MySteamWorkshop
 {
     public class SteamWorkshopUpdater : MonoBehaviour
     {
+        public SteamWorkshopUpdater()
+        {
+        }
+
+        public SteamWorkshopUpdater(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static SteamWorkshopUpdater()
+        {
+            Il2CppClassPointerStore<SteamWorkshopUpdater>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "MySteamWorkshop", "SteamWorkshopUpdater");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SteamWorkshopUpdater>.NativeClassPtr);
+        }
+
         public event Action<EResult> ItemSubmitted;
 
         public event Action<EItemUpdateStatus> UpdateProgressUpdated;
@@ -136,24 +151,19 @@ namespace MySteamWorkshop
             SteamUGC.SetItemVisibility(this.updateHandle, this.workshopData.visibility);
             // The preview is set only for a non-empty path to an existing file, so a missing image
             // does not block the upload.
-            if (this.workshopData.previewPath != null && this.workshopData.previewPath != "" && File.Exists(this.workshopData.previewPath))
+            if (this.workshopData.previewImagePath != null && this.workshopData.previewImagePath != "" && File.Exists(this.workshopData.previewImagePath))
             {
-                SteamUGC.SetItemPreview(this.updateHandle, this.workshopData.previewPath);
+                SteamUGC.SetItemPreview(this.updateHandle, this.workshopData.previewImagePath);
             }
-            // Tags are split on commas with no trimming, so "a, b" gives the tags "a" and " b",
-            // and an empty string gives a single empty tag.
-            string[] array = this.workshopData.tags.Split(new char[]
-            {
-                ','
-            });
+            IEnumerable<string> array = this.workshopData.tags;
             List<string> list = new List<string>();
             foreach (string t in array)
             {
                 list.Add(t);
             }
             SteamUGC.SetItemTags(this.updateHandle, list);
-            this.workshopData.itemChangeNote = "Automated Update";
-            SteamAPICall_t submitCall = SteamUGC.SubmitItemUpdate(this.updateHandle, this.workshopData.itemChangeNote);
+            this.workshopData.changenote = "Automated Update";
+            SteamAPICall_t submitCall = SteamUGC.SubmitItemUpdate(this.updateHandle, this.workshopData.changenote);
             // itemPath is built from the id without waiting for the submit result, so it is set
             // even if the upload later fails.
             this.workshopData.itemPath = "steam://url/CommunityFilePage/" + publishedFileId.ToString();
