@@ -186,7 +186,7 @@ public partial class PlayFabManager : MonoBehaviour
 		internal static void GetFinishPrologueRequestEnqueue(Action<ExecuteCloudScriptResult> onSuccess, Action<PlayFabError> onError)
 		{
 			
-				GetPlayerFinishPrologueDataRequest(
+				CloudScriptRequest(FINISH_PROLOGUE, null,
 						(result) =>
 						{
 							if(onSuccess != null)
