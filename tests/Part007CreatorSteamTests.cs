@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Creator;
 using MySteam.Achievements;
 using MySteamWorkshop;
@@ -158,7 +159,7 @@ public class Part007CreatorSteamTests
         new GameObject("PrisonersCreator").AddComponent<NPCCreatorView>();
         PlayerLoop.Frame();
 
-        Assert.Equal(new[] { "Awake", "Start", "Update" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(NativeHost.Calls, c => c.Class == "NPCCreatorView"), c => c.Method.Split('_')[0])));
+        Assert.Equal(new[] { "Awake", "Start", "Update" }, NativeHost.Calls.Where(c => c.Class == "NPCCreatorView").Select(c => c.Method.Split('_')[0]));
     }
 
     [Fact]
