@@ -138,6 +138,31 @@ public class Part007BombDartsTests
     }
 
     [Fact]
+    public void PuzzleControllerHandsBackTheScenesPieceWhichHoversAndIsNotSolvedOffItsTarget()
+    {
+        Start.Host.SetUp();
+        PuzzlesController controller = new GameObject("Puzzles").AddComponent<PuzzlesController>();
+        PuzzleSpace space = new GameObject("Space").AddComponent<PuzzleSpace>();
+        controller._puzzleSpaces = new Il2CppSystem.Collections.Generic.List<PuzzleSpace>(new[] { space });
+        var pieceObject = new GameObject("Piece");
+        pieceObject.transform.SetParent(controller.transform);
+        new GameObject("PuzzleObject", typeof(BoxCollider)).transform.SetParent(pieceObject.transform);
+        Puzzle piece = pieceObject.AddComponent<Puzzle>();
+        piece._targetCoordinates = new Vector2Int(1, 2);
+        piece.Init();
+        controller._selectedPuzzle = piece;
+
+        Puzzle selected = controller._selectedPuzzle;
+        selected.EnableHover();
+        bool outlined = piece._outline.enabled;
+        selected.Interact();
+
+        Assert.Same(piece, selected);
+        Assert.True(outlined);
+        Assert.Equal((false, false), (piece.Solved, piece._collider.enabled));
+    }
+
+    [Fact]
     public void DartOnTheWireIsAMissAndTheNextCleanTripleScoresItsRing()
     {
         Start.Host.SetUp();

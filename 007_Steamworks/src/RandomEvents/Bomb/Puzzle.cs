@@ -1,5 +1,6 @@
 using QuickOutline;
 using System;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 namespace RandomEvents.Bomb
@@ -23,7 +24,7 @@ namespace RandomEvents.Bomb
 
         public void OnMoveEndHandler()
         {
-            CurrentSpace.AddPuzzle(this);
+            CurrentSpace.SetPuzzle(this);
 
             if (OnMoveEnd != null) OnMoveEnd(this);
         }
@@ -32,30 +33,30 @@ namespace RandomEvents.Bomb
         {
             // The answer is taken before the collider is turned off, so the piece can't be picked
             // again while it is handled.
-            bool wasCorrect = SceneManager.SceneObjects.PuzzleSolver.CheckPuzzle(this);
+            bool wasCorrect = GetComponentInParent<PuzzlesController>().CheckPuzzle(this);
 
             EnableCollider(false);
 
             if (wasCorrect)
             {
                 Solved = true;
-                CurrentSpace.AddPuzzle(this);
+                CurrentSpace.SetPuzzle(this);
                 EnableCollider(false);
             }
             else
             {
-                PuzzleSpace space = PuzzleController.Instance.GetAvailablePuzzleSpace(true, true);
+                PuzzleSpace space = GetComponentInParent<PuzzlesController>().GetAvailablePuzzleSpace(true, true);
 
                 // The returned space is only used when it holds no piece; otherwise the wrong
                 // piece is not moved.
-                if (space.Puzzle == null) space.SetPuzzle(this);
+                if (space.CurrentPuzzle == null) space.SetPuzzle(this);
             }
         }
 
         public virtual void EnableHover()
         {
             if (Solved) return;
-            _outline.OutlineColor = _hoverOverridedColor == default ? PuzzleController.Instance.hoverColor : _hoverOverridedColor;
+            _outline.OutlineColor = _hoverOverridedColor == default ? GetComponentInParent<PuzzlesController>()._selectedColor : _hoverOverridedColor;
 
             _outline.enabled = true;
         }
@@ -69,6 +70,16 @@ namespace RandomEvents.Bomb
             else OverrideHoverColor(default);
         }
 
+        public void EnableCollider(bool enable)
+        {
+            _collider.enabled = enable;
+        }
+
+        public void OverrideHoverColor(Color color)
+        {
+            _hoverOverridedColor = color;
+        }
+
         public void Init()
         {
             SetReferences();
@@ -80,6 +91,16 @@ namespace RandomEvents.Bomb
             // Adds a new Outline on every call, so Init should run once per piece.
             _outline = puzzleObject.gameObject.AddComponent<Outline>();
             _collider = puzzleObject.GetComponent<Collider>();
+        }
+
+        public Puzzle(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static Puzzle()
+        {
+            Il2CppClassPointerStore<Puzzle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "RandomEvents.Bomb", "Puzzle");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Puzzle>.NativeClassPtr);
         }
     }
 }

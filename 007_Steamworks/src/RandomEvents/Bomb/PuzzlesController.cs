@@ -210,6 +210,24 @@ namespace RandomEvents.Bomb
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        /// <summary>
+        /// The piece's check (Puzzle.Interact): it is right when it stands on its target coordinates.
+        /// </summary>
+        public bool CheckPuzzle(Puzzle puzzle)
+        {
+            return puzzle.CurrentSpace != null && puzzle.CurrentSpace.Coordinates == puzzle.TargetCoordinates;
+        }
+
+        /// <summary>
+        /// The space a wrongly picked piece goes to (Puzzle.Interact): among the controller's spaces,
+        /// a free one when free is set, picked at random when random is set, else the first.
+        /// </summary>
+        public PuzzleSpace GetAvailablePuzzleSpace(bool free, bool random)
+        {
+            System.Collections.Generic.List<PuzzleSpace> spaces = new System.Collections.Generic.List<PuzzleSpace>(_puzzleSpaces.ToArray()).FindAll(x => !free || x.CurrentPuzzle == null);
+            return random ? spaces[UnityEngine.Random.Range(0, spaces.Count)] : spaces[0];
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
         /// <summary>
@@ -408,7 +426,7 @@ namespace RandomEvents.Bomb
             {
                 IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__selectedPuzzle);
                 IntPtr value = *(IntPtr*)fieldPtr.ToPointer();
-                return value == IntPtr.Zero ? null : new Puzzle(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Puzzle>(value);
             }
             set
             {
