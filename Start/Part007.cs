@@ -68,7 +68,8 @@ namespace Start
             foreach (var vote in executer.reportedCommands)
                 Console.WriteLine("Twitch vote: " + vote.Key + " " + vote.Value);
 
-            // Darts: each board section reads its number from its name and scores its ring.
+            // Darts: each board section reads its number from its name and scores its ring (11 is
+            // the bull's number: 50 on the single ring, 25 on the double).
             var manager = new DartboardManager();
             foreach (var (name, type) in new[] { ("single_20", DartSectionTypes.Single), ("double_11", DartSectionTypes.Double), ("triple_19", DartSectionTypes.Triple), ("none", DartSectionTypes.Miss) })
             {
@@ -79,6 +80,13 @@ namespace Start
             PlayerLoop.Frame();
             foreach (DartboardSection section in UnityEngine.Object.FindObjectsOfType<DartboardSection>())
                 Console.WriteLine("Dartboard section " + section.gameObject.name + " scores " + section.Score);
+            // Two darts at the triple 19: the first lands on the wire, the second cleanly.
+            DartboardSection triple = GameObject.Find("triple_19").GetComponent<DartboardSection>();
+            foreach (bool wire in new[] { true, false })
+            {
+                triple.Hit(Vector3.one, wire);
+                Console.WriteLine("Dart at triple_19" + (wire ? " on the wire" : "") + " registers " + triple.SectionInfo.Type + " scoring " + triple.SectionInfo.Score);
+            }
 
             // Picks from native lists with the shared generator.
             var list = new Il2CppSystem.Collections.Generic.List<string>();
