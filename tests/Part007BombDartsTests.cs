@@ -167,12 +167,15 @@ public class Part007BombDartsTests
     {
         Start.Host.SetUp();
         var registered = new List<(DartSectionTypes, int)>();
+        System.IntPtr last = System.IntPtr.Zero;
         NativeHost.Register<DartboardManager>("NativeMethodInfoPtr_RegisterHit_Public_Void_DartboardThrowInfo_0", (self, args) =>
         {
             var info = (DartboardThrowInfo)NativeHost.FromNative(typeof(DartboardThrowInfo), args[0]);
             registered.Add((info.Type, info.Score));
+            last = args[0];
             return System.IntPtr.Zero;
         });
+        NativeHost.Register<DartboardManager>("NativeMethodInfoPtr_GetLastThrowInfo_Public_DartboardThrowInfo_0", (self, args) => last);
         var manager = new DartboardManager();
         DartboardSection triple = new GameObject("triple_19").AddComponent<DartboardSection>();
         triple.DartboardManager = manager;
@@ -183,6 +186,7 @@ public class Part007BombDartsTests
         triple.Hit(Vector3.one);
 
         Assert.Equal(new[] { (DartSectionTypes.Miss, 0), (DartSectionTypes.Triple, 57) }, registered);
+        Assert.Equal(57, manager.GetLastThrowInfo().Score);
     }
 
     [Fact]

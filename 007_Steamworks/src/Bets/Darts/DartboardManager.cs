@@ -912,7 +912,7 @@ namespace Bets.Darts
 		}
 
 		/// <summary>
-		/// Returns a fresh wrapper, or null when the native side has no throw recorded.
+		/// Returns the throw's own info object, or null when the native side has no throw recorded.
 		/// </summary>
 		[CallerCount(0)]
 		public unsafe DartboardThrowInfo GetLastThrowInfo()
@@ -929,7 +929,7 @@ namespace Bets.Darts
 			}
 			else
 			{
-				result = new DartboardThrowInfo(value2);
+				result = Il2CppObjectPool.Get<DartboardThrowInfo>(value2);
 			}
 			return result;
 		}
