@@ -26,7 +26,7 @@ namespace RandomEvents.Bomb
 				ringElement.Init();
 				// UnityEngine.Random.Range with int bounds excludes the maximum, so only
 				// orientation values 0, 1 and 2 are ever chosen.
-				ringElement._rotation = UnityEngine.Random.Range(0, 3);
+				ringElement.SetRotation(UnityEngine.Random.Range(0, 3), false);
 				ringElement.EnableCollider(false);
 				ringElement.OnRingElementSolved += new Action(this.CheckIsRingSolved);
 			}

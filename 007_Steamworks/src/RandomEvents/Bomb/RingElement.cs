@@ -86,6 +86,18 @@ namespace RandomEvents.Bomb {
         }
         
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        public unsafe void SetRotation(int rotation, bool animate) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr exception = default;
+            System.IntPtr* param = stackalloc System.IntPtr[2];
+            param[0] = (System.IntPtr)(&rotation);
+            param[1] = (System.IntPtr)(&animate);
+            System.IntPtr methodInfoPointer = NativeMethodInfoPtr_SetRotation_Public_Void_Int32_Boolean_0;
+            System.IntPtr ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(methodInfoPointer, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)param), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe void EnableCollider(bool enable) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = default;
