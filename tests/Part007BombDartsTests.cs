@@ -138,16 +138,44 @@ public class Part007BombDartsTests
     }
 
     [Fact]
+    public void PuzzleControllerHandsBackTheScenesPieceWhichHoversAndIsNotSolvedOffItsTarget()
+    {
+        Start.Host.SetUp();
+        PuzzlesController controller = new GameObject("Puzzles").AddComponent<PuzzlesController>();
+        PuzzleSpace space = new GameObject("Space").AddComponent<PuzzleSpace>();
+        controller._puzzleSpaces = new Il2CppSystem.Collections.Generic.List<PuzzleSpace>(new[] { space });
+        var pieceObject = new GameObject("Piece");
+        pieceObject.transform.SetParent(controller.transform);
+        new GameObject("PuzzleObject", typeof(BoxCollider)).transform.SetParent(pieceObject.transform);
+        Puzzle piece = pieceObject.AddComponent<Puzzle>();
+        piece._targetCoordinates = new Vector2Int(1, 2);
+        piece.Init();
+        controller._selectedPuzzle = piece;
+
+        Puzzle selected = controller._selectedPuzzle;
+        selected.EnableHover();
+        bool outlined = piece._outline.enabled;
+        selected.Interact();
+
+        Assert.Same(piece, selected);
+        Assert.True(outlined);
+        Assert.Equal((false, false), (piece.Solved, piece._collider.enabled));
+    }
+
+    [Fact]
     public void DartOnTheWireIsAMissAndTheNextCleanTripleScoresItsRing()
     {
         Start.Host.SetUp();
         var registered = new List<(DartSectionTypes, int)>();
+        System.IntPtr last = System.IntPtr.Zero;
         NativeHost.Register<DartboardManager>("NativeMethodInfoPtr_RegisterHit_Public_Void_DartboardThrowInfo_0", (self, args) =>
         {
             var info = (DartboardThrowInfo)NativeHost.FromNative(typeof(DartboardThrowInfo), args[0]);
             registered.Add((info.Type, info.Score));
+            last = args[0];
             return System.IntPtr.Zero;
         });
+        NativeHost.Register<DartboardManager>("NativeMethodInfoPtr_GetLastThrowInfo_Public_DartboardThrowInfo_0", (self, args) => last);
         var manager = new DartboardManager();
         DartboardSection triple = new GameObject("triple_19").AddComponent<DartboardSection>();
         triple.DartboardManager = manager;
@@ -158,6 +186,7 @@ public class Part007BombDartsTests
         triple.Hit(Vector3.one);
 
         Assert.Equal(new[] { (DartSectionTypes.Miss, 0), (DartSectionTypes.Triple, 57) }, registered);
+        Assert.Equal(57, manager.GetLastThrowInfo().Score);
     }
 
     [Fact]
