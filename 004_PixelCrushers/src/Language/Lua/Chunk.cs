@@ -71,13 +71,13 @@ namespace Language.Lua
         public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Chunk>.NativeClassPtr));
         public unsafe LuaTable Enviroment { get
         {
-                // Reads the raw pointer at the field's runtime offset. Each read builds a new
-                // wrapper, so two reads are not reference-equal.
+                // Reads the raw pointer at the field's runtime offset; the table comes back as the
+                // object it is, with its entries.
                 var fieldAddress = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enviroment));
                 var pointer = *(IntPtr*) fieldAddress;
                 LuaTable wrapper;
                 if (pointer == IntPtr.Zero) wrapper = null;
-                else wrapper = new LuaTable(pointer);
+                else wrapper = Il2CppObjectPool.Get<LuaTable>(pointer);
                 return wrapper;
         } set
         {

@@ -77,7 +77,7 @@ public class FunctionBody : Il2CppSystem.Object
 				// The slot holds a native object reference; zero means no table was captured and
 				// gives null.
 				IntPtr intPtr = *(IntPtr*)(void*)value;
-				return (intPtr == IntPtr.Zero) ? null : new LuaTable(intPtr);
+				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LuaTable>(intPtr);
 			}
 			set
 			{

@@ -5,12 +5,6 @@ using UnhollowerBaseLib;
 
 namespace Language.Lua
 {
-    public class LuaTable : LuaValue
-    {
-        public LuaTable(IntPtr pointer) : base(pointer) { }
-        static LuaTable() => Il2CppClassPointerStore<LuaTable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Language.Lua", "LuaTable");
-    }
-
     public class ParamList : Il2CppSystem.Object
     {
         public ParamList(IntPtr pointer) : base(pointer) { }

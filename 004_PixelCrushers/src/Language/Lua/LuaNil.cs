@@ -9,9 +9,9 @@ namespace Language.Lua
         /// <summary>
         /// Nil wraps no data, so callers receive null.
         /// </summary>
-        public override object Value => null;
+        public new object Value => null;
 
-        public override string GetTypeCode()
+        public new string GetTypeCode()
         {
             return "TNIL";
         }
@@ -19,7 +19,7 @@ namespace Language.Lua
         /// <summary>
         /// Conditions treat nil as false.
         /// </summary>
-        public override bool GetBooleanValue()
+        public new bool GetBooleanValue()
         {
             return false;
         }

@@ -131,6 +131,16 @@ namespace Language.Lua
             LuaNumber.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LuaNumber>.NativeClassPtr, 100666495);
         }
 
+        [CallerCount(0)]
+        public unsafe LuaNumber(Double number) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LuaNumber>.NativeClassPtr))
+        {
+            IntPtr num = default(IntPtr);
+            void** ptr = stackalloc void*[1];
+            *ptr = &number;
+            IL2CPP.il2cpp_runtime_invoke(LuaNumber.NativeMethodInfoPtr__ctor_Public_Void_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+
         /// <summary>
         /// Wraps an existing native object without creating or initialising one.
         /// </summary>

@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using UnhollowerBaseLib;
+using UnhollowerRuntimeLib;
 
 namespace Language.Lua
 {
@@ -13,7 +15,15 @@ namespace Language.Lua
 	/// </summary>
 	public class LuaTable : LuaValue
 	{
-		public LuaTable()
+		public LuaTable() : this(ClassInjector.DerivedConstructorPointer<LuaTable>())
+		{
+			ClassInjector.DerivedConstructorBody(this);
+		}
+
+		/// <summary>
+		/// Wraps a native table; the game's proxies hand tables over this way.
+		/// </summary>
+		public LuaTable(IntPtr pointer) : base(pointer)
 		{
 			this.list = new List<LuaValue>();
 			this.dict = new Dictionary<LuaValue, LuaValue>();
@@ -27,6 +37,11 @@ namespace Language.Lua
 			
 		}
 
+		static LuaTable()
+		{
+			Il2CppClassPointerStore<LuaTable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Language.Lua", "LuaTable");
+		}
+
 		public LuaTable MetaTable{ get; set; }
 
 		public List<LuaValue> list;
@@ -37,9 +52,9 @@ namespace Language.Lua
 
 		public Dictionary<string, LuaValue> m_stringKeyCache; 
 
-		public override object Value => this;
+		public new object Value => this;
 
-		public override string GetTypeCode()
+		public new string GetTypeCode()
 		{
 			return "table";
 		}
@@ -81,9 +96,9 @@ namespace Language.Lua
 				var metaMethod = this.GetValueFromMetaTable("__tostring");
 				if (metaMethod != null)
 				{
-					// The metamethod must be a LuaFunction whose first result wraps a string;
-					// otherwise the casts throw.
-					return (string)((LuaFunction)metaMethod).Call(this)[0].Value;
+					// The metamethod must be a LuaFunction; otherwise the cast throws. Its result is
+					// turned to text.
+					return ((LuaFunction)metaMethod).Invoke(new LuaValue[] { this }).ToString();
 				}
 			}
 
@@ -114,7 +129,7 @@ namespace Language.Lua
 			// Add throws on a duplicate key, and a throw from the dict step leaves the cache
 			// already holding the new entry.
 			m_stringKeyCache.Add(key, value);
-			dict.Add(new LuaValue(key), value);
+			dict.Add(new LuaString(key), value);
 		}
 
 		public IEnumerable<LuaValue> ListValues { get => list; }
@@ -127,7 +142,7 @@ namespace Language.Lua
 				// yields 1, 2, 3, then the dict keys.
 				for (int index = 1; index <= list.Count; index++)
 				{
-					yield return new LuaValue(index);
+					yield return new LuaNumber(index);
 				}
 
 				foreach (var key in dict.Keys)
@@ -137,11 +152,11 @@ namespace Language.Lua
 			}
 		}
 
-		public IEnumerable<KeyValuePair<LuaValue, LuaValue>> KeyValuePairs { get => ListValues.Select((value, index) => new KeyValuePair<LuaValue, LuaValue>(new LuaValue(index + 1), value)).Concat(dict); }
+		public IEnumerable<KeyValuePair<LuaValue, LuaValue>> KeyValuePairs { get => ListValues.Select((value, index) => new KeyValuePair<LuaValue, LuaValue>(new LuaNumber(index + 1), value)).Concat(dict); }
 
 		public bool ContainsKey(LuaValue key)
 		{
-			switch (key.Value)
+			switch (KeyOf(key))
 			{
 				case string stringKey:
 					return m_stringKeyCache.ContainsKey(stringKey);
@@ -171,9 +186,9 @@ namespace Language.Lua
 		
 		public void Sort(LuaFunction compare)
 		{
-			// The comparer's first return value is turned to text and parsed, so it must read as
-			// an integer; anything else throws FormatException mid-sort.
-			this.list.Sort((a, b) => int.Parse(compare.Call(a, b)[0].ToString()));
+			// The comparer's return value is turned to text and parsed, so it must read as an
+			// integer; anything else throws FormatException mid-sort.
+			this.list.Sort((a, b) => int.Parse(compare.Invoke(new LuaValue[] { a, b }).ToString()));
 		}
 
 		public LuaValue GetValue(string name)
@@ -193,7 +208,7 @@ namespace Language.Lua
 			{
 				// A hit returns the key itself wrapped as a value, not the stored value; a miss
 				// returns whatever the metatable holds under that name.
-				return new LuaValue(key);
+				return new LuaString(key);
 			}
 			return this.GetValueFromMetaTable(key);
 		}
@@ -201,18 +216,18 @@ namespace Language.Lua
 		public void SetNameValue(string name, LuaValue value)
 		{
 			m_stringKeyCache[name] = value;
-			dict[new LuaValue(name)] = value;
+			dict[new LuaString(name)] = value;
 		}
 
 		public void RemoveKey(string name)
 		{
 			m_stringKeyCache.Remove(name);
-			dict.Remove(new LuaValue(name));
+			dict.Remove(new LuaString(name));
 		}
 
 		public void SetKeyValue(LuaValue key, LuaValue value)
 		{
-			switch (key.Value)
+			switch (KeyOf(key))
 			{
 				case string stringKey:
 					m_stringKeyCache[stringKey] = value;
@@ -228,14 +243,14 @@ namespace Language.Lua
 
 		private bool GetIntValue(LuaValue key, out int intValue)
 		{
-			bool isInt = key.IsInt;
-			intValue = key.IntValue;
+			bool isInt = KeyOf(key) is int;
+			intValue = isInt ? (int)KeyOf(key) : 0;
 			return isInt;
 		}
 
 		public void RemoveKey(LuaValue key)
 		{
-			switch (key.Value)
+			switch (KeyOf(key))
 			{
 				case string stringKey:
 					m_stringKeyCache.Remove(stringKey);
@@ -251,7 +266,7 @@ namespace Language.Lua
 
 		public LuaValue GetValue(LuaValue key)
 		{
-			switch (key.Value)
+			switch (KeyOf(key))
 			{
 				case string stringKey:
 					if (m_stringKeyCache.TryGetValue(stringKey, out var value))
@@ -287,6 +302,19 @@ namespace Language.Lua
 			}
 		}
 
+		/// <summary>
+		/// The key as the caches hold it: a string key's text, a whole number key's int, else the
+		/// key itself.
+		/// </summary>
+		private static object KeyOf(LuaValue key)
+		{
+			LuaString text = key.TryCast<LuaString>();
+			if (text != null)
+				return text.Text;
+			LuaNumber number = key.TryCast<LuaNumber>();
+			return number != null && number.Number == (int)number.Number ? (object)(int)number.Number : key;
+		}
+
 		public LuaValue GetValueFromMetaTable(string name)
 		{
 			if (this.MetaTable != null)
@@ -316,7 +344,8 @@ namespace Language.Lua
 
 		public LuaFunction RegisterMethodFunction(string name, object target, System.Reflection.MethodInfo methodInfo)
 		{
-			var func = new LuaFunction(target, methodInfo);
+			// The method takes the argument array and answers a value, as a LuaFunc does.
+			var func = new LuaFunction(DelegateSupport.ConvertDelegate<LuaFunc>(Delegate.CreateDelegate(typeof(Func<Il2CppReferenceArray<LuaValue>, LuaValue>), target, methodInfo)));
 			this.SetNameValue(name, func);
 			return func;
 		}
@@ -326,7 +355,7 @@ namespace Language.Lua
 		/// </summary>
 		public LuaValue RawGetValue(LuaValue key)
 		{
-			switch (key.Value)
+			switch (KeyOf(key))
 			{
 				case string stringKey:
 					return this.RawGetValue(stringKey);
@@ -362,7 +391,7 @@ namespace Language.Lua
 		public void RawSetValue(string key, LuaValue rawValue)
 		{
 			m_stringKeyCache[key] = rawValue;
-			dict[new LuaValue(key)] = rawValue;
+			dict[new LuaString(key)] = rawValue;
 		}
 
 		#endregion

@@ -107,7 +107,7 @@ namespace Language.Lua
 				// found on LuaUserdata.
 				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GetMetaTablePtr, self, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return result == IntPtr.Zero ? null : new LuaTable(result);
+				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LuaTable>(result);
 			}
 			[UnhollowerBaseLib.Attributes.CallerCount(1)]
 			set
@@ -147,7 +147,7 @@ namespace Language.Lua
 			{
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr stored = *(IntPtr*)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(MetaTableFieldPtr));
-				return stored == IntPtr.Zero ? null : new LuaTable(stored);
+				return stored == IntPtr.Zero ? null : Il2CppObjectPool.Get<LuaTable>(stored);
 			}
 			set
 			{

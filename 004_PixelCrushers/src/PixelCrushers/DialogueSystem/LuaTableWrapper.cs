@@ -33,9 +33,8 @@ namespace PixelCrushers.DialogueSystem
 				// native class is never hard-coded here.
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LuaTableWrapper.NativeFieldInfoPtr_luaTable);
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				// A zero pointer in the field maps to null; any other value gets a fresh wrapper,
-				// so two reads never return the same managed instance.
-				return (intPtr2 == (IntPtr)0) ? null : new LuaTable(intPtr2);
+				// A zero pointer in the field maps to null; any other value is the table itself.
+				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<LuaTable>(intPtr2);
 			}
 			[CallerCount(0)]
 			set
