@@ -1,4 +1,5 @@
 using System;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 /// <summary>
@@ -7,6 +8,20 @@ using UnityEngine;
 /// </summary>
 public class HolderObjectUse : MonoBehaviour
 {
+    public HolderObjectUse()
+    {
+    }
+
+    public HolderObjectUse(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static HolderObjectUse()
+    {
+        Il2CppClassPointerStore<HolderObjectUse>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HolderObjectUse");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HolderObjectUse>.NativeClassPtr);
+    }
+
     public Transform HoldPosition
     {
         get

@@ -17,6 +17,22 @@ public class ObjectToUse : MonoBehaviour
 	{
 	}
 
+	public HolderObjectUse HolderObject
+	{
+		get { return this._connectHolder; }
+		set { this._connectHolder = value; }
+	}
+
+	public bool Equipped
+	{
+		get { return this._inHands; }
+	}
+
+	public void MakeUnequip()
+	{
+		this._inHands = false;
+	}
+
 	string _nameID;
 
 	

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using Bets;
+using SideQuests;
+using TMPro;
+using UnhollowerBaseLib;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>One test a job that a joined first-commit class of the game adds to, run from the scene objects
+/// and the player loop as the program runs it.</summary>
+public class Part007JoinedClassesTests
+{
+    [Fact]
+    public void GameTimerUpdatesItsEventsEachFrameAndDropsAnExpiredOneWithoutALastUpdate()
+    {
+        Start.Host.SetUp();
+        GameTimer timer = new GameObject("GameTimer").AddComponent<GameTimer>();
+        TimeEvent alarm = new TimeEvent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimeEvent>.NativeClassPtr));
+        TimeEvent curfew = new TimeEvent(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TimeEvent>.NativeClassPtr));
+        var expired = new HashSet<IntPtr>();
+        var updates = new List<IntPtr>();
+        NativeHost.Register<TimeEvent>("NativeMethodInfoPtr_get_Expired_Public_get_Boolean_0", (self, args) => NativeHost.Box(expired.Contains(self)));
+        NativeHost.Register<TimeEvent>("NativeMethodInfoPtr_Update_Public_Void_0", (self, args) => { updates.Add(self); return IntPtr.Zero; });
+        timer.AddTimeEvent(alarm);
+        timer.AddTimeEvent(curfew);
+
+        PlayerLoop.Frames(2);
+        expired.Add(alarm.Pointer);
+        PlayerLoop.Frames(2);
+
+        Assert.Equal(2, updates.FindAll(p => p == alarm.Pointer).Count);
+        Assert.Equal(4, updates.FindAll(p => p == curfew.Pointer).Count);
+        Assert.Equal(4f / 60f, timer.Time, 4);
+    }
+
+    [Fact]
+    public void SideQuestButtonShowsTheStageOfTheCurrentQuestAsItProgresses()
+    {
+        Start.Host.SetUp();
+        SideQuestController quest = new SideQuestFirstShopping();
+        SideQuestController_Handler.Instance = new SideQuestController_Handler { _currentQuest = quest };
+        SideQuestButton button = new GameObject("SideQuestButton").AddComponent<SideQuestButton>();
+        button._statusText = new GameObject("Status").AddComponent<TextMeshProUGUI>();
+
+        button.UpdateStatus();
+        string offered = button._statusText.text;
+        quest._progressStage = SideQuestController.ProgressStage.In_Progress;
+        button.UpdateStatus();
+        string taken = button._statusText.text;
+        quest._progressStage = SideQuestController.ProgressStage.Completed;
+        button.UpdateStatus();
+
+        Assert.Equal(("New Quest", "In Progress", "Completed"), (offered, taken, button._statusText.text));
+    }
+
+    [Fact]
+    public void SideQuestButtonWithoutAStatusLabelReadsNoQuest()
+    {
+        Start.Host.SetUp();
+        SideQuestController_Handler.Instance = null;
+        SideQuestButton button = new GameObject("SideQuestButton").AddComponent<SideQuestButton>();
+
+        button.UpdateStatus();
+
+        Assert.Null(button._statusText);
+    }
+
+    [Fact]
+    public void VersionLabelShowsTheGamesVersionAndAnObjectWithoutTextIsLeftAlone()
+    {
+        Start.Host.SetUp();
+        GameObject label = new GameObject("Version");
+        TextMeshProUGUI text = label.AddComponent<TextMeshProUGUI>();
+        label.AddComponent<VersionText>();
+        new GameObject("NoText").AddComponent<VersionText>();
+
+        PlayerLoop.Frame();
+
+        Assert.Equal("V" + Application.version, text.text);
+    }
+
+    [Fact]
+    public void BetFeedbackShowsTheMessageThenFloatsAwayAndComesBackToRest()
+    {
+        Start.Host.SetUp();
+        BetsFeedbackUI feedback = new GameObject("BetsFeedback").AddComponent<BetsFeedbackUI>();
+        feedback._feedbackBackground = new GameObject("Background").AddComponent<Image>();
+        feedback._feedbackText = new GameObject("Text").AddComponent<TextMeshProUGUI>();
+        feedback._feedbackText.transform.localPosition = new Vector3(0f, 5f, 0f);
+        feedback._duration = 0.5f;
+        feedback._colorDelay = 0.2f;
+        feedback._distance = 20f;
+
+        feedback.ShowFeedback("You won 50$", Color.green, new Vector3(1f, 2f, 0f));
+        bool shown = feedback._feedbackBackground.gameObject.activeSelf && feedback._feedbackText.gameObject.activeSelf;
+        PlayerLoop.Frames(45);
+        bool backgroundHidden = !feedback._feedbackBackground.gameObject.activeSelf;
+        float floating = feedback._feedbackText.transform.localPosition.y;
+        PlayerLoop.Frames(30);
+
+        Assert.True(shown && backgroundHidden);
+        Assert.Equal((new Vector3(1f, 2f, 0f), "You won 50$"), (feedback.transform.localPosition, feedback._feedbackText.text));
+        Assert.InRange(floating, 5.1f, 24.9f);
+        Assert.False(feedback._feedbackText.gameObject.activeSelf);
+        Assert.Equal((new Color(0f, 1f, 0f, 1f), 5f), (feedback._feedbackText.color, feedback._feedbackText.transform.localPosition.y));
+    }
+
+    [Fact]
+    public void BathingSetLightsUpOnHoverOnlyWhileItHoldsWater()
+    {
+        Start.Host.SetUp();
+        ContainerBathingSet basin = new GameObject("Basin").AddComponent<ContainerBathingSet>();
+        basin.outline = basin.gameObject.AddComponent<QuickOutline.Outline>();
+        basin.outline.enabled = false;
+        basin.typeContainer = ContainerBathingSet.BathingSetType.ONLY_WATER;
+        basin.objectMax = 3;
+
+        basin.EnableHover();
+        bool litWhenEmpty = basin.outline.enabled;
+        basin.objectCount = 2;
+        basin.EnableHover();
+        bool litWithWater = basin.outline.enabled;
+        basin.DisableHover();
+
+        Assert.Equal((false, true, false), (litWhenEmpty, litWithWater, basin.outline.enabled));
+    }
+}
