@@ -1,4 +1,4 @@
-// The game's own MiddleFinger.MiddleFingerController (Assembly-CSharp.dll) as its callers use it: a proxy. MiddleFingerController.cs holds another version's plain class and is left out.
+// The game's own MiddleFinger.MiddleFingerController (Assembly-CSharp.dll) as its callers use it, a proxy standing in the place of MiddleFingerController.cs: that file holds another program's code under the game's name and is left out.
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// The game's own BombHideSpot (Assembly-CSharp.dll) as its proxies see it: BombHideSpot.cs is another program's version, left out.
+// The game's own RandomEvents.Bomb.BombHideSpot (Assembly-CSharp.dll) as its callers use it, a proxy standing in the place of BombHideSpot.cs: that file holds another program's code under the game's name and is left out.
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
