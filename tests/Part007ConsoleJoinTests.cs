@@ -6,6 +6,7 @@ using Console.Console.UI;
 using Story;
 using UnhollowerBaseLib;
 using UnityEngine;
+using UnityEngine.Rendering.PostProcessing;
 using Xunit;
 
 public class Part007ConsoleJoinTests
@@ -108,6 +109,36 @@ public class Part007ConsoleJoinTests
         view.OnSubmit("skip-routine");
 
         Assert.Single(NativeHost.Calls, c => c.Method == "StartNextChapter_Public_Void_0" && c.Instance == StoryManager.Instance.Pointer);
+    }
+
+    [Fact]
+    public void TheFreeCameraTheConsoleDrivesFliesForwardWhileWIsHeldAndFocusesItsDepthOfField()
+    {
+        Start.Host.SetUp();
+        var view = new GameObject("Main Camera") { tag = "MainCamera" };
+        Camera camera = view.AddComponent<Camera>();
+        var volume = view.AddComponent<PostProcessVolume>();
+        volume.profile = new PostProcessProfile();
+        DepthOfField dof = volume.profile.AddSettings<DepthOfField>();
+        MainCamera.aperture = 5.6f;
+        var flyer = new GameObject("FreeFlyCamera");
+        FreeFlyCamera free = flyer.AddComponent<FreeFlyCamera>();
+        free._camera = camera;
+
+        Input.Press(KeyCode.W);
+        try
+        {
+            PlayerLoop.Frames(30);
+        }
+        finally
+        {
+            Input.Release(KeyCode.W);
+        }
+
+        Assert.Same(free, FreeFlyCamera.Instance);
+        Assert.True(flyer.transform.position.z > 0 && flyer.transform.position.x == 0, flyer.transform.position.ToString());
+        // Outside fly-camera mode the focus follows the near plane over the lens.
+        Assert.Equal((0.001f + camera.nearClipPlane) * 50f, dof.focusDistance.value, 4);
     }
 
     [Fact]

@@ -212,6 +212,14 @@ public partial class FreeFlyCamera : MonoBehaviour
         }
     }
 
+    /// <summary>
+    ///     The speed multiplier with acceleration on: the normal speed plus the increase stored with the bracket keys.
+    /// </summary>
+    private void CalculateCurrentIncrease(bool manualFlySpeedChange)
+    {
+        this._currentIncrease = 1f + this._currentIncreaseMem;
+    }
+
     private void Update()
     {
         // Reset angles
