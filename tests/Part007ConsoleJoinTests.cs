@@ -15,13 +15,20 @@ public class Part007ConsoleJoinTests
 
     /// <summary>
     /// The console's native side as far as the typed text passes through it: Awake makes the view
-    /// the console and its command list, a command's constructor keeps its view, the history shows
-    /// each message, and OnSubmit hands the line to the command named by its first word.
+    /// the console and builds its command list (of the native commands, money here), a command's
+    /// constructor keeps its view, the history shows each message, and OnSubmit hands the line to
+    /// the command named by its first word.
     /// </summary>
     private ConsoleView WakeConsole()
     {
         var commands = new Il2CppSystem.Collections.Generic.List<ConsoleCommandBase>();
-        NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_Awake_Private_Void_0", (self, args) => { ConsoleView.Instance = new ConsoleView(self); return IntPtr.Zero; });
+        NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_Awake_Private_Void_0", (self, args) =>
+        {
+            ConsoleView.Instance = new ConsoleView(self);
+            commands.Add(new CC_Money(ConsoleView.Instance));
+            return IntPtr.Zero;
+        });
+        NativeHost.Register<ConsoleCommandBase>("NativeMethodInfoPtr_get_Command_Public_Abstract_Virtual_New_get_String_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp("money"));
         NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_get_Commands_Public_get_List_1_ConsoleCommandBase_0", (self, args) => commands.Pointer);
         NativeBody keepView = (self, args) => { new ConsoleCommandBase(self)._consoleView = new ConsoleView(args[0]); return IntPtr.Zero; };
         NativeHost.Register<ConsoleCommandBase>("NativeMethodInfoPtr__ctor_Public_Void_ConsoleView_0", keepView);
@@ -88,10 +95,14 @@ public class Part007ConsoleJoinTests
         view.OnSubmit("stamina fly");
         view.OnSubmit("teleport");
         view.OnSubmit("teleport warp");
+        view.OnSubmit("money player 150");
 
         Assert.False(stamina.IsLocked);
         Assert.Equal(new[] { "wrong command: fly", "wrong command: ", "wrong command: warp" }, history);
         Assert.DoesNotContain(NativeHost.Calls, c => c.Method == "Warp_Public_Void_Transform_0");
+        // The native command's options are its own: the line reaches its native Invoke.
+        NativeCall money = NativeHost.Calls.Single(c => c.Method == "Invoke_Public_Abstract_Virtual_New_Void_String_0");
+        Assert.Equal("money player 150", IL2CPP.Il2CppStringToManaged(money.Args[0]));
     }
 
     [Fact]

@@ -26,10 +26,16 @@ namespace Console
 
         /// <summary>
         /// The option typed after the command runs the handler of that name with the rest of the
-        /// input; an unknown option is answered with the console's wrong-command text.
+        /// input; an unknown option is answered with the console's wrong-command text. A command
+        /// of a native subclass routes its own options natively.
         /// </summary>
         public override void Invoke(string input)
         {
+            if (IL2CPP.il2cpp_object_get_class(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) != Il2CppClassPointerStore<ConsoleCommandOptions>.NativeClassPtr)
+            {
+                base.Invoke(input);
+                return;
+            }
             string[] words = input.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             string option = words.Length > 1 ? words[1] : "";
             MethodInfo handler = GetType().GetMethod(option, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.IgnoreCase, null, new[] { typeof(string) }, null);
