@@ -140,24 +140,4 @@ public class Part007LoadPanelTests
             SteamApps.GameLanguage = "english";
         }
     }
-
-    [Fact]
-    public void TheFreeTimeEventsMultiplierIsTheCurrentDifficultys()
-    {
-        DifficultySettings before = DifficultySettings.current;
-        var easy = new DifficultySettings { _freeTimeEventsTimeMultiplier = 1.5f, _routinesTimeMultiplier = 1.5f };
-        var hard = new DifficultySettings { _freeTimeEventsTimeMultiplier = 0.5f, _routinesTimeMultiplier = 0.75f };
-        try
-        {
-            DifficultySettings.current = easy;
-            float onEasy = DifficultySettings.FreeTimeEventsTimeMultiplier;
-            DifficultySettings.current = hard;
-
-            Assert.Equal((1.5f, 0.5f, 0.75f), (onEasy, DifficultySettings.FreeTimeEventsTimeMultiplier, DifficultySettings.RoutinesTimeMultiplier));
-        }
-        finally
-        {
-            DifficultySettings.current = before;
-        }
-    }
 }

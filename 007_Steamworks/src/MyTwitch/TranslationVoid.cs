@@ -3,7 +3,7 @@ namespace MyTwitch
 {
     public static class TranslationVoid
     {
-        // No translation table is part of this project, so a key stands for its own text.
+        // A key stands for its own text.
         public static string GetValue(string key)
         {
             return key;
