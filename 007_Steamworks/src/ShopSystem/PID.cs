@@ -12,12 +12,9 @@ namespace ShopSystem
 
 		public static class Items
 		{
-			// A skin asked for stays waiting here: nothing in the program pays for it.
-			public static readonly List<SkinInfo> Requested = new List<SkinInfo>();
-
+			// Nothing in the program pays for a skin: it stays waiting to be bought.
 			public static void BuyItem(SkinInfo item)
 			{
-				Requested.Add(item);
 			}
 		}
 
