@@ -126,4 +126,34 @@ public class Part007JoinedClassesTests
 
         Assert.Equal((false, true, false), (litWhenEmpty, litWithWater, basin.outline.enabled));
     }
+
+    [Fact]
+    public void WeaponWheelEntryShowsItsNumberAndIconAndTurnsChosen()
+    {
+        Start.Host.SetUp();
+        IconMaker.instance = new GameObject("IconMaker").AddComponent<IconMaker>();
+        CircularMenuObjectsScriptableClass pistol = new CircularMenuObjectsScriptableClass { index = 2 };
+        NativeHost.Register<CircularMenuObjectsScriptableClass>("NativeMethodInfoPtr_get_IsAvailable_Public_get_Boolean_0", (self, args) => NativeHost.Box(false));
+        var iconsSet = new List<IntPtr>();
+        NativeHost.Register<IconMaker>("NativeMethodInfoPtr_Set_Public_Void_Image_Object_0", (self, args) => { iconsSet.Add(args[0]); return IntPtr.Zero; });
+        GameObject slotObject = new GameObject("Slot");
+        slotObject.SetActive(false);
+        CircularMenuObject slot = slotObject.AddComponent<CircularMenuObject>();
+        slot.image = new GameObject("Icon").AddComponent<Image>();
+        slot._index = new GameObject("Index").AddComponent<TextMeshProUGUI>();
+        slot.chosenFrame = new GameObject("Chosen");
+        slot.indicatedFrame = new GameObject("Indicated");
+        slot._availableColor = Color.red;
+        slot._chosenColor = Color.blue;
+
+        slot.Init(pistol);
+        slotObject.SetActive(true);
+        Color unavailable = slot.image.color;
+        slot.SetChoseType(CircularMenuObjectChoseType.chosen);
+
+        Assert.Equal("2", slot._index.text);
+        Assert.Equal(new[] { slot.image.Pointer }, iconsSet);
+        Assert.Equal(new Color(1f, 0.4f, 0.4f, 1f), unavailable);
+        Assert.Equal((Color.blue, true, false), (slot.image.color, slot.chosenFrame.activeSelf, slot.indicatedFrame.activeSelf));
+    }
 }

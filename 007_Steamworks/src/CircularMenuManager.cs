@@ -286,7 +286,7 @@ public class CircularMenuManager : MonoBehaviour {
 		{
 			// A new wrapper is created on each call. Identity checks against currentObject or
 			// previousObject have to compare native pointers, not references.
-			circularMenuObject = new CircularMenuObject(intPtr3);
+			circularMenuObject = Il2CppObjectPool.Get<CircularMenuObject>(intPtr3);
 		}
 		return circularMenuObject;
 	}
@@ -627,7 +627,7 @@ public class CircularMenuManager : MonoBehaviour {
 			}
 			else
 			{
-				circularMenuObject = new CircularMenuObject(intPtr2);
+				circularMenuObject = Il2CppObjectPool.Get<CircularMenuObject>(intPtr2);
 			}
 			return circularMenuObject;
 		}
@@ -649,7 +649,7 @@ public class CircularMenuManager : MonoBehaviour {
 			}
 			else
 			{
-				circularMenuObject = new CircularMenuObject(intPtr2);
+				circularMenuObject = Il2CppObjectPool.Get<CircularMenuObject>(intPtr2);
 			}
 			return circularMenuObject;
 		}

@@ -1,9 +1,25 @@
+using System;
 using UnityEngine.UI;
+using UnhollowerBaseLib;
 using UnityEngine;
 using TMPro;
 
 public class CircularMenuObject : MonoBehaviour
 {
+    public CircularMenuObject()
+    {
+    }
+
+    public CircularMenuObject(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static CircularMenuObject()
+    {
+        Il2CppClassPointerStore<CircularMenuObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CircularMenuObject");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CircularMenuObject>.NativeClassPtr);
+    }
+
     public Sprite emptySprite;
     public Image image;
     public TextMeshProUGUI _index;
@@ -29,19 +45,19 @@ public class CircularMenuObject : MonoBehaviour
     {
         switch (choseType)
         {
-            case CircularMenuObjectChoseType.Undefined:
+            case CircularMenuObjectChoseType.none:
                 SetSprite(_availableColor);
                 chosenFrame.SetActive(false);
                 indicatedFrame.SetActive(false);
                 break;
-            case CircularMenuObjectChoseType.Chosen:
+            case CircularMenuObjectChoseType.chosen:
                 // The chosen tint skips the availability blend and leaves notAvailableFrame
                 // unchanged.
                 image.color = _chosenColor;
                 chosenFrame.SetActive(true);
                 indicatedFrame.SetActive(false);
                 break;
-            case CircularMenuObjectChoseType.Indicated:
+            case CircularMenuObjectChoseType.indicated:
                 SetSprite(_availableColor);
                 chosenFrame.SetActive(false);
                 indicatedFrame.SetActive(true);

@@ -22,6 +22,9 @@ public class CircularMenuObjectsScriptableClass : ScriptableObject
         NativeFieldInfoPtr_light = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CircularMenuObjectsScriptableClass>.NativeClassPtr, "light");
         NativeFieldInfoPtr_togglableObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CircularMenuObjectsScriptableClass>.NativeClassPtr, "togglableObject");
         NativeFieldInfoPtr_UseTogglable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CircularMenuObjectsScriptableClass>.NativeClassPtr, "UseTogglable");
+        NativeFieldInfoPtr_objectType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CircularMenuObjectsScriptableClass>.NativeClassPtr, "objectType");
+        NativeFieldInfoPtr_homeShopComponents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CircularMenuObjectsScriptableClass>.NativeClassPtr, "homeShopComponents");
+        NativeMethodInfoPtr_get_IsAvailable_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CircularMenuObjectsScriptableClass>.NativeClassPtr, false, "get_IsAvailable", "System.Boolean");
         // The constructor is looked up by metadata token rather than by name, so this number must
         // match the loaded game assembly or construction fails.
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CircularMenuObjectsScriptableClass>.NativeClassPtr, 100672942);
@@ -170,6 +173,52 @@ public class CircularMenuObjectsScriptableClass : ScriptableObject
             *(bool*)((byte*)ptr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseTogglable)) = value;
         }
     }
+
+    public unsafe CircularMenuObjectType objectType
+    {
+        get
+        {
+            void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            return *(CircularMenuObjectType*)((byte*)ptr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectType));
+        }
+        set
+        {
+            void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(CircularMenuObjectType*)((byte*)ptr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_objectType)) = value;
+        }
+    }
+
+    public unsafe Il2CppSystem.Object homeShopComponents
+    {
+        get
+        {
+            void* ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = *(IntPtr*)((byte*)ptr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_homeShopComponents));
+            return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_homeShopComponents)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe bool IsAvailable
+    {
+        get
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsAvailable_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_objectType;
+
+    private static readonly IntPtr NativeFieldInfoPtr_homeShopComponents;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsAvailable_Public_get_Boolean_0;
 
     private static readonly IntPtr NativeFieldInfoPtr_weapon;
 
