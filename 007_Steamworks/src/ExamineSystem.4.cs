@@ -148,7 +148,7 @@ public partial class ExamineSystem : MonoBehaviour
 			// Each get wraps the native pointer in a fresh managed object, so two reads of the
 			// same field return distinct wrappers over one native object; compare by pointer, not
 			// by wrapper identity.
-			return (intPtr == IntPtr.Zero) ? null : new Parcel(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Parcel>(intPtr);
 		}
 		set
 		{

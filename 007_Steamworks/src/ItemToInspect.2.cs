@@ -22,6 +22,7 @@ public partial class ItemToInspect : MonoBehaviour
 		// before managed code reads or writes it. Moving this below the lookups, or dropping it,
 		// lets early static reads see uninitialized native values.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ItemToInspect>.NativeClassPtr);
+		ItemToInspect.NativeMethodInfoPtr_RemoveItemHint_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ItemToInspect>.NativeClassPtr, false, "RemoveItemHint", "System.Boolean");
 		// Field pointers are found by their exact native name, so renaming a native field without
 		// changing the string here leaves this pointer zero. Accessors that add the field's offset
 		// to an instance pointer then read the wrong memory instead of failing cleanly.

@@ -23,6 +23,16 @@ public partial class ItemToInspect : MonoBehaviour
 		}
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveItemHint_Public_Boolean_0;
+
+	public unsafe bool RemoveItemHint()
+	{
+		IntPtr exception = IntPtr.Zero;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ItemToInspect.NativeMethodInfoPtr_RemoveItemHint_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	public unsafe Parcel Parcel
 	{
 		get
@@ -36,7 +46,7 @@ public partial class ItemToInspect : MonoBehaviour
 			{
 				return null;
 			}
-			return new Parcel(intPtr2);
+			return Il2CppObjectPool.Get<Parcel>(intPtr2);
 		}
 		set
 		{

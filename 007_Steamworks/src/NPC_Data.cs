@@ -26,6 +26,7 @@ public class NPC_Data : MonoBehaviour
     public bool BribeGaveTodayPlayer;
     public Vector3 AssignedToolRotation;
     public bool IsPoisoned;
+    public int NumberOfSmugglingItemsToCheck;
     /// <summary>
     /// Private delegate field; it stays null until something subscribes, and listeners receive the
     /// ENaughtyKind value.

@@ -816,7 +816,7 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelWithBomb));
-			return (intPtr != IntPtr.Zero) ? new Parcel(intPtr) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Parcel>(intPtr) : null;
 		}
 		set
 		{

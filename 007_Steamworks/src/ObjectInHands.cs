@@ -14,6 +14,9 @@ public class ObjectInHands : MonoBehaviour
     private static readonly IntPtr NativeFieldInfoPtr__nameID;
     private static readonly IntPtr NativeFieldInfoPtr__powerThrow;
     private static readonly IntPtr NativeFieldInfoPtr_type;
+    private static readonly IntPtr NativeMethodInfoPtr_MoveToParcelSpace_Public_Void_IObjectInHandsContainer_ParcelSpace_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsMoving_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetInteract_Public_Void_Boolean_0;
     private static readonly IntPtr NativeFieldInfoPtr_count;
     private static readonly IntPtr NativeFieldInfoPtr__canInteract;
     private static readonly IntPtr NativeFieldInfoPtr_meshesToChangeLayer;
@@ -419,6 +422,29 @@ public class ObjectInHands : MonoBehaviour
         IntPtr objPtr = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__powerThrow));
         *(float*)objPtr = value;
     } }
+    public unsafe void MoveToParcelSpace(IObjectInHandsContainer receiverManager, ParcelSpace parcelSpace)
+    {
+        IntPtr exc = default;
+        void** param = stackalloc void*[2];
+        param[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(receiverManager);
+        param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parcelSpace);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveToParcelSpace_Public_Void_IObjectInHandsContainer_ParcelSpace_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    public unsafe bool IsMoving { get {
+        IntPtr exc = default;
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsMoving_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+    } }
+    public unsafe void SetInteract(bool value)
+    {
+        IntPtr exc = default;
+        void** param = stackalloc void*[1];
+        param[0] = &value;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInteract_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
     public unsafe ObjectInHands.ObjectType type { get {
         return *(ObjectInHands.ObjectType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_type));
     } set {
@@ -772,6 +798,9 @@ public class ObjectInHands : MonoBehaviour
         NativeFieldInfoPtr__nameID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "_nameID");
         NativeFieldInfoPtr__powerThrow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "_powerThrow");
         NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "type");
+        NativeMethodInfoPtr_MoveToParcelSpace_Public_Void_IObjectInHandsContainer_ParcelSpace_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, false, "MoveToParcelSpace", "System.Void", "IObjectInHandsContainer", "ParcelSpace");
+        NativeMethodInfoPtr_get_IsMoving_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, false, "get_IsMoving", "System.Boolean");
+        NativeMethodInfoPtr_SetInteract_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, false, "SetInteract", "System.Void", "System.Boolean");
         NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "count");
         NativeFieldInfoPtr__canInteract = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "_canInteract");
         NativeFieldInfoPtr_meshesToChangeLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectInHands>.NativeClassPtr, "meshesToChangeLayer");

@@ -2,10 +2,25 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using FMODUnity;
+using UnhollowerBaseLib;
 using UnityEngine;
 
 public partial class Parcel : ObjectInHands
 {
+	public Parcel()
+	{
+	}
+
+	public Parcel(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	static Parcel()
+	{
+		Il2CppClassPointerStore<Parcel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Parcel");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Parcel>.NativeClassPtr);
+	}
+
 	[SerializeField] private Transform _contrabandParent;
 	[SerializeField] private GameObject _wallFilters;
 	[SerializeField] private List<ParcelTop> _parcelTops;
@@ -57,7 +72,7 @@ public partial class Parcel : ObjectInHands
 		get
 		{
 			// True for an empty list.
-			return _currentContrabandList.TrueForAll((ItemToInspect x) => x.IsChecked);
+			return _currentContrabandList.TrueForAll((ItemToInspect x) => x.Checked);
 		}
 	}
 
@@ -65,7 +80,7 @@ public partial class Parcel : ObjectInHands
 	{
 		get
 		{
-			return _currentContrabandList.Exists((ItemToInspect x) => x.IsChecked);
+			return _currentContrabandList.Exists((ItemToInspect x) => x.Checked);
 		}
 	}
 
@@ -90,7 +105,7 @@ public partial class Parcel : ObjectInHands
 		if (ParcelTable != null)
 		{
 			// The cast gives null when the receiver is not a ParcelSpace.
-			ParcelTable.ParcelRemoved(this, receiverManager as ParcelSpace);
+			ParcelTable.ParcelRemoved(this, receiverManager?.TryCast<ParcelSpace>());
 			ParcelTable = null;
 		}
 		IsOnCheckedParcelsShelf = false;
@@ -147,7 +162,7 @@ public partial class Parcel : ObjectInHands
 
 	public void SetReferences(NPC_References prisoner)
 	{
-		SetRandomContraband(prisoner.Data.NumberOfSmugglingItemsToCheck);
+		SetRandomContraband(prisoner.NPC_Data.NumberOfSmugglingItemsToCheck);
 		Owner = prisoner;
 	}
 
@@ -163,8 +178,17 @@ public partial class Parcel : ObjectInHands
 
 	private void SetSmugglingPackageQuestFailed(NPC_References owner)
 	{
-		string npcNameReplacement = QuestTextReplacementHandler.GetNpcNameReplacement(owner.Data);
+		string npcNameReplacement = QuestTextReplacementHandler.GetNpcNameReplacement(owner.NPC_Data);
 		QuestManager.Instance.SetQuestForUpdate("smuggleQuest_1", 1, new string[] { "<name>" }, new string[] { npcNameReplacement });
+	}
+
+	private void SetRandomContraband(int amount)
+	{
+		_currentContrabandList = new List<ItemToInspect>(_contrabandList);
+		while (_currentContrabandList.Count > amount)
+		{
+			_currentContrabandList.RemoveAt(UnityEngine.Random.Range(0, _currentContrabandList.Count));
+		}
 	}
 
 	private void Awake()

@@ -182,6 +182,7 @@ public class ParcelTop : MonoBehaviour
 		// before anything reads it.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParcelTop>.NativeClassPtr);
 		NativeFieldInfoPtr__collider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParcelTop>.NativeClassPtr, "_collider");
+		NativeMethodInfoPtr_get_Rigidbody_Public_get_Rigidbody_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParcelTop>.NativeClassPtr, false, "get_Rigidbody", "UnityEngine.Rigidbody");
 		NativeFieldInfoPtr__outline = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParcelTop>.NativeClassPtr, "_outline");
 		NativeFieldInfoPtr__axis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParcelTop>.NativeClassPtr, "_axis");
 		NativeFieldInfoPtr__changeAngle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParcelTop>.NativeClassPtr, "_changeAngle");
@@ -381,7 +382,7 @@ public class ParcelTop : MonoBehaviour
 			{
 				return null;
 			}
-			return new Parcel(intPtr);
+			return Il2CppObjectPool.Get<Parcel>(intPtr);
 		}
 		set
 		{
@@ -436,6 +437,19 @@ public class ParcelTop : MonoBehaviour
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_IsClosed;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Rigidbody_Public_get_Rigidbody_0;
+
+	public unsafe Rigidbody Rigidbody
+	{
+		get
+		{
+			IntPtr exc = IntPtr.Zero;
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rigidbody_Public_get_Rigidbody_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return ret == IntPtr.Zero ? null : new Rigidbody(ret);
+		}
+	}
 
 	public unsafe bool IsClosed
 	{

@@ -534,7 +534,7 @@ namespace TipsSystem
 				}
 				else
 				{
-					result = new Parcel(intPtr2);
+					result = Il2CppObjectPool.Get<Parcel>(intPtr2);
 				}
 				return result;
 			}
