@@ -1,5 +1,5 @@
-// The game's own MonitoringCameraButton_Controller (Assembly-CSharp.dll) as the proxies bind it; MonitoringCameraButton_Controller.cs holds another program's
-// version and is left out: a proxy with only the members its callers use.
+// The game's own MonitoringCameraButton_Controller (Assembly-CSharp.dll) as the proxies bind it. MonitoringCameraButton_Controller.cs,
+// the game's plain code of this class, is not joined yet (the members it lacks are named in the project file): until then this proxy stands in its place.
 using System;
 using UnhollowerBaseLib;
 using UnityEngine;
