@@ -156,4 +156,25 @@ public class Part007JoinedClassesTests
         Assert.Equal(new Color(1f, 0.4f, 0.4f, 1f), unavailable);
         Assert.Equal((Color.blue, true, false), (slot.image.color, slot.chosenFrame.activeSelf, slot.indicatedFrame.activeSelf));
     }
+
+    [Fact]
+    public void ToolTakenBackFromItsHolderLeavesTheSlotFreeAndPickable()
+    {
+        Start.Host.SetUp();
+        HolderObjectUse holder = new GameObject("MopHolder").AddComponent<HolderObjectUse>();
+        holder.rayCollider = new GameObject("Ray").AddComponent<BoxCollider>();
+        holder.rayCollider.enabled = false;
+        holder._isUse = true;
+        holder.InteractionType = HolderObjectUse.InteractionTypeEnum.UseWithEquipment;
+        GameObject player = new GameObject("Player");
+        ObjectToUse mop = new GameObject("Mop").AddComponent<ObjectToUse>();
+        mop.transform.SetParent(player.transform);
+        bool canTakeBack = holder.CanInteract;
+
+        holder.Interact(player.transform, HolderObjectUse.InteractionTypeEnum.StopUse);
+
+        Assert.True(canTakeBack);
+        Assert.Equal((false, true, false), (holder.CanInteract, holder.rayCollider.enabled, mop.Equipped));
+        Assert.Same(holder, mop.HolderObject);
+    }
 }
