@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Bets;
 using SideQuests;
 using TMPro;
@@ -176,5 +177,34 @@ public class Part007JoinedClassesTests
         Assert.True(canTakeBack);
         Assert.Equal((false, true, false), (holder.CanInteract, holder.rayCollider.enabled, mop.Equipped));
         Assert.Same(holder, mop.HolderObject);
+    }
+
+    [Fact]
+    public void CameraGoingOutOfControlKnocksOutItsMonitoringButton()
+    {
+        Start.Host.SetUp();
+        MonitoringCamerasGroup_Controller group = new GameObject("Corridor").AddComponent<MonitoringCamerasGroup_Controller>();
+        MonitoringCamera_Controller camera = new GameObject("Camera2").AddComponent<MonitoringCamera_Controller>();
+        var outOfControl = new List<IntPtr>();
+        NativeHost.Register<MonitoringCamera_Controller>("NativeMethodInfoPtr_add_outOfControl_Public_Void_Action_0", (self, args) => { outOfControl.Add(args[0]); return IntPtr.Zero; });
+        var colours = new List<(Color32, bool)>();
+        NativeHost.Register<MonitoringCameraButton_Controller>("NativeMethodInfoPtr_SetColors_Private_Void_Color32_Boolean_0", (self, args) => { colours.Add((NativeHost.Arg<Color32>(args[0]), NativeHost.Arg<bool>(args[1]))); return IntPtr.Zero; });
+        GameObject buttonObject = new GameObject("CameraButton");
+        buttonObject.SetActive(false);
+        MonitoringCameraButton_Controller button = buttonObject.AddComponent<MonitoringCameraButton_Controller>();
+        button.button = buttonObject.AddComponent<Button>();
+        button.destroyedColor = new Color32(40, 40, 40, 255);
+        button.Init(group, camera);
+        buttonObject.SetActive(true);
+        int destroyedBefore = Camera_Secund.destroyedCamsCount;
+
+        camera.destroyed = true;
+        NativeHost.DelegateTarget(outOfControl.Single()).DynamicInvoke();
+        PlayerLoop.Frame();
+        button.CheckColors();
+
+        Assert.Equal((destroyedBefore + 1, 1), (Camera_Secund.destroyedCamsCount, group.destroyedCamsCount));
+        Assert.False(button.button.interactable || buttonObject.activeSelf);
+        Assert.Equal((button.destroyedColor, false), colours.Single());
     }
 }

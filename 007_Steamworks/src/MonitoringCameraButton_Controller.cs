@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using UnhollowerBaseLib;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
@@ -10,6 +11,23 @@ using TMPro;
 
 public partial class MonitoringCameraButton_Controller : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
 {
+    public MonitoringCameraButton_Controller()
+    {
+    }
+
+    public MonitoringCameraButton_Controller(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    static MonitoringCameraButton_Controller()
+    {
+        Il2CppClassPointerStore<MonitoringCameraButton_Controller>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MonitoringCameraButton_Controller");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MonitoringCameraButton_Controller>.NativeClassPtr);
+        NativeMethodInfoPtr_SetColors_Private_Void_Color32_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonitoringCameraButton_Controller>.NativeClassPtr, false, "SetColors", "System.Void", "UnityEngine.Color32", "System.Boolean");
+        NativeMethodInfoPtr_HighlightEnable_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonitoringCameraButton_Controller>.NativeClassPtr, false, "HighlightEnable", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_ToggleInteractivity_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonitoringCameraButton_Controller>.NativeClassPtr, false, "ToggleInteractivity", "System.Void", "System.Boolean");
+    }
+
     public MonitoringCamerasGroup_Controller Group { get; private set; }
 
     /// <summary>
@@ -36,7 +54,7 @@ public partial class MonitoringCameraButton_Controller : MonoBehaviour, IPointer
 
     public void SetNumberText()
     {
-        this.numberText.text = Group.Cameras.IndexOf(_camera).ToString();
+        this.numberText.text = Group._cameras.IndexOf(_camera).ToString();
     }
 
     public void RegisterResetColorsListener()
@@ -113,12 +131,12 @@ public partial class MonitoringCameraButton_Controller : MonoBehaviour, IPointer
     {
         // Precedence is chosen group, then pointed group, then destroyed, then normal; the first
         // two return before interactivity is restored.
-        if (Group.pressed)
+        if (Group.IsCurrentGroupSelect)
         {
             SetColors(groupChosenColor, true);
             return;
         }
-        if (Group.groupPointed)
+        if (Group.IsPointed)
         {
             SetColors(groupPointedColor, false);
             return;
@@ -177,4 +195,38 @@ public partial class MonitoringCameraButton_Controller : MonoBehaviour, IPointer
     public Button button;
 
     public bool animated;
+
+    private unsafe void SetColors(Color32 color, bool chosen)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &color;
+        args[1] = &chosen;
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetColors_Private_Void_Color32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    private unsafe void HighlightEnable(bool enable)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &enable;
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HighlightEnable_Private_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    private unsafe void ToggleInteractivity(bool interactable)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &interactable;
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleInteractivity_Private_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetColors_Private_Void_Color32_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HighlightEnable_Private_Void_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ToggleInteractivity_Private_Void_Boolean_0;
 }

@@ -2,6 +2,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using UnhollowerRuntimeLib;
 using UnityEngine;
 
 public class MonitoringCamera_Controller : MonoBehaviour
@@ -27,6 +28,10 @@ public class MonitoringCamera_Controller : MonoBehaviour
         Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MonitoringCamera_Controller");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr);
         NativeFieldInfoPtr_destroyed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr, "destroyed");
+        NativeMethodInfoPtr_add_outOfControl_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr, false, "add_outOfControl", "System.Void", "System.Action");
+        NativeMethodInfoPtr_remove_outOfControl_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr, false, "remove_outOfControl", "System.Void", "System.Action");
+        NativeMethodInfoPtr_add_OnCameraGroupResetColor_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr, false, "add_OnCameraGroupResetColor", "System.Void", "System.Action");
+        NativeMethodInfoPtr_remove_OnCameraGroupResetColor_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonitoringCamera_Controller>.NativeClassPtr, false, "remove_OnCameraGroupResetColor", "System.Void", "System.Action");
     }
 
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -36,4 +41,33 @@ public class MonitoringCamera_Controller : MonoBehaviour
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_destroyed;
+
+    public event Action outOfControl
+    {
+        add { InvokeWithAction(NativeMethodInfoPtr_add_outOfControl_Public_Void_Action_0, value); }
+        remove { InvokeWithAction(NativeMethodInfoPtr_remove_outOfControl_Public_Void_Action_0, value); }
+    }
+
+    public event Action OnCameraGroupResetColor
+    {
+        add { InvokeWithAction(NativeMethodInfoPtr_add_OnCameraGroupResetColor_Public_Void_Action_0, value); }
+        remove { InvokeWithAction(NativeMethodInfoPtr_remove_OnCameraGroupResetColor_Public_Void_Action_0, value); }
+    }
+
+    private unsafe void InvokeWithAction(IntPtr method, Action value)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value));
+        IntPtr exception = IntPtr.Zero;
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_add_outOfControl_Public_Void_Action_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_remove_outOfControl_Public_Void_Action_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_add_OnCameraGroupResetColor_Public_Void_Action_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_remove_OnCameraGroupResetColor_Public_Void_Action_0;
 }

@@ -315,6 +315,49 @@ public class MonitoringCamerasGroup_Controller : MonoBehaviour
         }
     }
 
+    public unsafe int destroyedCamsCount
+    {
+        get
+        {
+            return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MonitoringCamerasGroup_Controller.NativeFieldInfoPtr_destroyedCamsCount));
+        }
+        set
+        {
+            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MonitoringCamerasGroup_Controller.NativeFieldInfoPtr_destroyedCamsCount)) = value;
+        }
+    }
+
+    public unsafe UnityEngine.UI.Image blackScreen
+    {
+        get
+        {
+            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MonitoringCamerasGroup_Controller.NativeFieldInfoPtr_blackScreen));
+            return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.UI.Image>(intPtr);
+        }
+        set
+        {
+            IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(MonitoringCamerasGroup_Controller.NativeFieldInfoPtr_blackScreen)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<MonitoringCameraButton_Controller> ShownCameraButtons
+    {
+        get
+        {
+            IntPtr exc = default(IntPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MonitoringCamerasGroup_Controller.NativeMethodInfoPtr_get_ShownCameraButtons_Public_get_List_1_MonitoringCameraButton_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<MonitoringCameraButton_Controller>(result);
+        }
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_destroyedCamsCount;
+
+    private static readonly IntPtr NativeFieldInfoPtr_blackScreen;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_ShownCameraButtons_Public_get_List_1_MonitoringCameraButton_Controller_0;
+
     public unsafe bool IsPointed
     {
         [CallerCount(0)]
@@ -438,6 +481,9 @@ public class MonitoringCamerasGroup_Controller : MonoBehaviour
         MonitoringCamerasGroup_Controller.NativeFieldInfoPtr__RoomName_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonitoringCamerasGroup_Controller>.NativeClassPtr, "<RoomName>k__BackingField");
         MonitoringCamerasGroup_Controller.NativeFieldInfoPtr__IsPointed_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonitoringCamerasGroup_Controller>.NativeClassPtr, "<IsPointed>k__BackingField");
         MonitoringCamerasGroup_Controller.NativeFieldInfoPtr__currentCameraIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonitoringCamerasGroup_Controller>.NativeClassPtr, "_currentCameraIndex");
+        MonitoringCamerasGroup_Controller.NativeFieldInfoPtr_destroyedCamsCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonitoringCamerasGroup_Controller>.NativeClassPtr, "destroyedCamsCount");
+        MonitoringCamerasGroup_Controller.NativeFieldInfoPtr_blackScreen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MonitoringCamerasGroup_Controller>.NativeClassPtr, "blackScreen");
+        MonitoringCamerasGroup_Controller.NativeMethodInfoPtr_get_ShownCameraButtons_Public_get_List_1_MonitoringCameraButton_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MonitoringCamerasGroup_Controller>.NativeClassPtr, false, "get_ShownCameraButtons", "System.Collections.Generic.List<MonitoringCameraButton_Controller>");
         // Methods are looked up by metadata token rather than by name, so these numbers only match
         // the one build of Assembly-CSharp they were taken from; a rebuilt game needs them
         // regenerated.
