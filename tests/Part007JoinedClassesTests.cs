@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Bets;
 using SideQuests;
 using TMPro;
@@ -125,5 +126,85 @@ public class Part007JoinedClassesTests
         basin.DisableHover();
 
         Assert.Equal((false, true, false), (litWhenEmpty, litWithWater, basin.outline.enabled));
+    }
+
+    [Fact]
+    public void WeaponWheelEntryShowsItsNumberAndIconAndTurnsChosen()
+    {
+        Start.Host.SetUp();
+        IconMaker.instance = new GameObject("IconMaker").AddComponent<IconMaker>();
+        CircularMenuObjectsScriptableClass pistol = new CircularMenuObjectsScriptableClass { index = 2 };
+        NativeHost.Register<CircularMenuObjectsScriptableClass>("NativeMethodInfoPtr_get_IsAvailable_Public_get_Boolean_0", (self, args) => NativeHost.Box(false));
+        var iconsSet = new List<IntPtr>();
+        NativeHost.Register<IconMaker>("NativeMethodInfoPtr_Set_Public_Void_Image_Object_0", (self, args) => { iconsSet.Add(args[0]); return IntPtr.Zero; });
+        GameObject slotObject = new GameObject("Slot");
+        slotObject.SetActive(false);
+        CircularMenuObject slot = slotObject.AddComponent<CircularMenuObject>();
+        slot.image = new GameObject("Icon").AddComponent<Image>();
+        slot._index = new GameObject("Index").AddComponent<TextMeshProUGUI>();
+        slot.chosenFrame = new GameObject("Chosen");
+        slot.indicatedFrame = new GameObject("Indicated");
+        slot._availableColor = Color.red;
+        slot._chosenColor = Color.blue;
+
+        slot.Init(pistol);
+        slotObject.SetActive(true);
+        Color unavailable = slot.image.color;
+        slot.SetChoseType(CircularMenuObjectChoseType.chosen);
+
+        Assert.Equal("2", slot._index.text);
+        Assert.Equal(new[] { slot.image.Pointer }, iconsSet);
+        Assert.Equal(new Color(1f, 0.4f, 0.4f, 1f), unavailable);
+        Assert.Equal((Color.blue, true, false), (slot.image.color, slot.chosenFrame.activeSelf, slot.indicatedFrame.activeSelf));
+    }
+
+    [Fact]
+    public void ToolTakenBackFromItsHolderLeavesTheSlotFreeAndPickable()
+    {
+        Start.Host.SetUp();
+        HolderObjectUse holder = new GameObject("MopHolder").AddComponent<HolderObjectUse>();
+        holder.rayCollider = new GameObject("Ray").AddComponent<BoxCollider>();
+        holder.rayCollider.enabled = false;
+        holder._isUse = true;
+        holder.InteractionType = HolderObjectUse.InteractionTypeEnum.UseWithEquipment;
+        GameObject player = new GameObject("Player");
+        ObjectToUse mop = new GameObject("Mop").AddComponent<ObjectToUse>();
+        mop.transform.SetParent(player.transform);
+        bool canTakeBack = holder.CanInteract;
+
+        holder.Interact(player.transform, HolderObjectUse.InteractionTypeEnum.StopUse);
+
+        Assert.True(canTakeBack);
+        Assert.Equal((false, true, false), (holder.CanInteract, holder.rayCollider.enabled, mop.Equipped));
+        Assert.Same(holder, mop.HolderObject);
+    }
+
+    [Fact]
+    public void CameraGoingOutOfControlKnocksOutItsMonitoringButton()
+    {
+        Start.Host.SetUp();
+        MonitoringCamerasGroup_Controller group = new GameObject("Corridor").AddComponent<MonitoringCamerasGroup_Controller>();
+        MonitoringCamera_Controller camera = new GameObject("Camera2").AddComponent<MonitoringCamera_Controller>();
+        var outOfControl = new List<IntPtr>();
+        NativeHost.Register<MonitoringCamera_Controller>("NativeMethodInfoPtr_add_outOfControl_Public_Void_Action_0", (self, args) => { outOfControl.Add(args[0]); return IntPtr.Zero; });
+        var colours = new List<(Color32, bool)>();
+        NativeHost.Register<MonitoringCameraButton_Controller>("NativeMethodInfoPtr_SetColors_Private_Void_Color32_Boolean_0", (self, args) => { colours.Add((NativeHost.Arg<Color32>(args[0]), NativeHost.Arg<bool>(args[1]))); return IntPtr.Zero; });
+        GameObject buttonObject = new GameObject("CameraButton");
+        buttonObject.SetActive(false);
+        MonitoringCameraButton_Controller button = buttonObject.AddComponent<MonitoringCameraButton_Controller>();
+        button.button = buttonObject.AddComponent<Button>();
+        button.destroyedColor = new Color32(40, 40, 40, 255);
+        button.Init(group, camera);
+        buttonObject.SetActive(true);
+        int destroyedBefore = Camera_Secund.destroyedCamsCount;
+
+        camera.destroyed = true;
+        NativeHost.DelegateTarget(outOfControl.Single()).DynamicInvoke();
+        PlayerLoop.Frame();
+        button.CheckColors();
+
+        Assert.Equal((destroyedBefore + 1, 1), (Camera_Secund.destroyedCamsCount, group.destroyedCamsCount));
+        Assert.False(button.button.interactable || buttonObject.activeSelf);
+        Assert.Equal((button.destroyedColor, false), colours.Single());
     }
 }
