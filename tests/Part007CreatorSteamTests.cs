@@ -122,11 +122,11 @@ public class Part007CreatorSteamTests
     {
         Start.Host.SetUp();
         SteamAPI.LoggedOnUser = 76561190000000003UL;
-        SteamAPI.Init();
         string folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "workshop-" + Guid.NewGuid().ToString("N"))).FullName;
         System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "prisoners.json"), "[]");
         var workshop = new GameObject("Workshop");
         workshop.AddComponent<WorkshopSubmission>();
+        PlayerLoop.Frame();
         MySteamWorkshopManager manager = workshop.AddComponent<MySteamWorkshopManager>();
         manager.c = new MySteamWorkshopManager.Config { consumerAppId = new AppId_t(1), tagname = "prisoners" };
         SteamWorkshopUpdater updater = workshop.AddComponent<SteamWorkshopUpdater>();
@@ -175,7 +175,7 @@ public class Part007CreatorSteamTests
         prisoner._hand_R = new GameObject("hand_R").transform;
         MarkerController._markers = new[] { KeyCode.None, KeyCode.W, KeyCode.None, KeyCode.None };
 
-        board.SetPrisoner(new PrisonerInfo { _dangerLevel = 2 }, prisoner);
+        board.SetPrisoner(new PrisonerInfo { Stance = NPC_Stance.Aggresive }, prisoner);
         PlayerLoop.Frames(41);
         string first = board._numberText.text;
         Color firstColour = board._numberText.color;

@@ -652,7 +652,6 @@ public partial class PrisonerInfo
     public int BodyPictureID;
     public NPC_Stance Stance { get => _npcStance; set => _npcStance = value; }
     public string Illnes { get => IllnessID; set => IllnessID = value; }
-    public int _dangerLevel;
 
     public PrisonerInfo() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<PrisonerInfo>.NativeClassPtr))
     {

@@ -23,11 +23,12 @@ public partial class WorkshopSubmission : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The start the Start method runs as a coroutine; nothing more of it is known, so it ends at
-	/// once and the callbacks are pumped by Update.
+	/// The start the Start method runs as a coroutine: it starts the Steam client whose callbacks
+	/// Update pumps.
 	/// </summary>
 	private IEnumerator RealStart()
 	{
+		SteamAPI.Init();
 		yield break;
 	}
 

@@ -25,8 +25,9 @@ namespace Creator
         private void Update()
         {
             this._time += Time.deltaTime;
-            // Speed is danger level times 0.75, so danger 2 gives 1.5 steps a second, one every
-            // 0.67 s. At danger 0 the interval is infinite and the board never changes.
+            // Speed is the danger level (the stance: harmless 0, neutral 1, aggressive 2) times
+            // 0.75, so danger 2 gives 1.5 steps a second, one every 0.67 s. At danger 0 the
+            // interval is infinite and the board never changes.
             if (this._time > 1f / this._speed)
             {
                 // Subtracting one interval, rather than resetting to zero, carries the leftover
@@ -50,7 +51,7 @@ namespace Creator
 
         public void SetPrisoner(PrisonerInfo info, NPC_References prisoner)
         {
-            this._speed = (float)info._dangerLevel * 0.75f;
+            this._speed = (float)info._npcStance * 0.75f;
             // SetParent keeps the world pose, so the local values are reset afterwards to snap the
             // board onto the hand.
             this._leftHand.transform.SetParent(prisoner._hand_L);
