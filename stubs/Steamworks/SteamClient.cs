@@ -19,7 +19,7 @@ namespace Steamworks
         private static readonly Dictionary<ulong, object> Results = new Dictionary<ulong, object>();
         private static readonly Dictionary<ulong, Action<object>> Waiting = new Dictionary<ulong, Action<object>>();
 
-        /// <summary>Called by the host (the test or the start), as the engine side starts the client.</summary>
+        /// <summary>Starts the client; called by the game's WorkshopSubmission as it starts, or by a test.</summary>
         public static bool Init()
         {
             Initialized = LoggedOnUser != 0;
