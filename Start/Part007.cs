@@ -17,6 +17,9 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using AI_Manager = GameScripts::AI_Manager;
 using AudioManager_Master = GameScripts::AudioManager_Master;
+using CC_Money = GameScripts::Console.CC_Money;
+using ConsoleCommandBase = GameScripts::Console.ConsoleCommandBase;
+using ConsoleCommandOptions = GameScripts::Console.ConsoleCommandOptions;
 using ConsoleView = GameScripts::ConsoleView;
 using Extensions = GameScripts::Extensions;
 using GameDataManager = GameScripts::GameDataManager;
@@ -29,6 +32,7 @@ using MainMenuUI_Manager = GameScripts::MainMenuUI_Manager;
 using NPCManager = GameScripts::NPCManager;
 using PanelLoadData = GameScripts::PanelLoadData;
 using PlayerController = GameScripts::PlayerController;
+using PlayerStamina = GameScripts::PlayerStamina;
 using PlayfabLogin = GameScripts::PlayfabLogin;
 using PrisonButton = GameScripts::PrisonButton;
 using SaveButton = GameScripts::SaveButton;
@@ -58,7 +62,8 @@ namespace Start
             menu.AddComponent<AudioManager_Master>();
             menu.AddComponent<InputManager>();
             menu.AddComponent<PlayfabLogin>();
-            menu.AddComponent<ConsoleView>();
+            ConsoleNative(message => Console.WriteLine("Console: " + message));
+            ConsoleView console = menu.AddComponent<ConsoleView>();
             TwitchController twitch = menu.AddComponent<TwitchController>();
             MenuLoadPanel(menu, mainMenu);
             PlayerLoop.Frames(2);
@@ -119,6 +124,49 @@ namespace Start
             LoadSceneManager.LoadSceneAsynch(Scenes.Game);
             PlayerLoop.Frames(2);
             Console.WriteLine("Game scene " + SceneManager.GetActiveScene().name + " woke and ran: " + string.Join(", ", PlayerLoop.Log.Skip(logged).Where(m => GameScene.Any(t => m.StartsWith(t.Name + ".")))));
+
+            // The developer console: the player (with the stamina it carries) types a plain
+            // command with its options, one with an option it lacks, and a native command.
+            PlayerStamina stamina = GameObject.Find(nameof(PlayerController)).AddComponent<PlayerStamina>();
+            foreach (string line in new[] { "stamina lock", "stamina refill", "stamina fly", "money player 150" })
+            {
+                Console.WriteLine("Console typed: " + line);
+                console.OnSubmit(line);
+            }
+            Console.WriteLine("Player's stamina locked: " + stamina.IsLocked);
+        }
+
+        /// <summary>
+        /// The native side of the console the typed text passes through (its bodies are the
+        /// game's own, not in this project): Awake makes the view the console and builds its list
+        /// of the native commands (money here), a command's constructor keeps its view, the
+        /// history shows each message, and OnSubmit hands the line to the command named by its
+        /// first word or answers that it knows no such command.
+        /// </summary>
+        public static void ConsoleNative(Action<string> history)
+        {
+            var commands = new Il2CppSystem.Collections.Generic.List<ConsoleCommandBase>();
+            NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_Awake_Private_Void_0", (self, args) =>
+            {
+                ConsoleView.Instance = new ConsoleView(self);
+                commands.Add(new CC_Money(ConsoleView.Instance));
+                return IntPtr.Zero;
+            });
+            NativeHost.Register<ConsoleCommandBase>("NativeMethodInfoPtr_get_Command_Public_Abstract_Virtual_New_get_String_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp("money"));
+            NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_get_Commands_Public_get_List_1_ConsoleCommandBase_0", (self, args) => commands.Pointer);
+            NativeBody keepView = (self, args) => { new ConsoleCommandBase(self)._consoleView = new ConsoleView(args[0]); return IntPtr.Zero; };
+            NativeHost.Register<ConsoleCommandBase>("NativeMethodInfoPtr__ctor_Public_Void_ConsoleView_0", keepView);
+            NativeHost.Register<ConsoleCommandOptions>("NativeMethodInfoPtr__ctor_Public_Void_ConsoleView_0", keepView);
+            NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_AddHistoryMessage_Public_Void_String_0", (self, args) => { history(IL2CPP.Il2CppStringToManaged(args[0])); return IntPtr.Zero; });
+            NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_OnSubmit_Private_Void_String_0", (self, args) =>
+            {
+                string input = IL2CPP.Il2CppStringToManaged(args[0]);
+                string word = input.Split(' ')[0];
+                ConsoleCommandBase command = commands.ToArray().FirstOrDefault(c => c.Command == word);
+                if (command == null) history("wrong command: " + word);
+                else command.Invoke(input);
+                return IntPtr.Zero;
+            });
         }
 
         /// <summary>

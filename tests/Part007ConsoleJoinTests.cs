@@ -14,36 +14,11 @@ public class Part007ConsoleJoinTests
     private readonly List<string> history = new List<string>();
 
     /// <summary>
-    /// The console's native side as far as the typed text passes through it: Awake makes the view
-    /// the console and builds its command list (of the native commands, money here), a command's
-    /// constructor keeps its view, the history shows each message, and OnSubmit hands the line to
-    /// the command named by its first word.
+    /// The console woken with the start's native side of it, its history kept here.
     /// </summary>
     private ConsoleView WakeConsole()
     {
-        var commands = new Il2CppSystem.Collections.Generic.List<ConsoleCommandBase>();
-        NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_Awake_Private_Void_0", (self, args) =>
-        {
-            ConsoleView.Instance = new ConsoleView(self);
-            commands.Add(new CC_Money(ConsoleView.Instance));
-            return IntPtr.Zero;
-        });
-        NativeHost.Register<ConsoleCommandBase>("NativeMethodInfoPtr_get_Command_Public_Abstract_Virtual_New_get_String_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp("money"));
-        NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_get_Commands_Public_get_List_1_ConsoleCommandBase_0", (self, args) => commands.Pointer);
-        NativeBody keepView = (self, args) => { new ConsoleCommandBase(self)._consoleView = new ConsoleView(args[0]); return IntPtr.Zero; };
-        NativeHost.Register<ConsoleCommandBase>("NativeMethodInfoPtr__ctor_Public_Void_ConsoleView_0", keepView);
-        NativeHost.Register<ConsoleCommandOptions>("NativeMethodInfoPtr__ctor_Public_Void_ConsoleView_0", keepView);
-        NativeHost.Register<ConsoleCommandBase>("NativeMethodInfoPtr_get__wrongCommand_Protected_get_String_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp("wrong command: "));
-        NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_AddHistoryMessage_Public_Void_String_0", (self, args) => { history.Add(IL2CPP.Il2CppStringToManaged(args[0])); return IntPtr.Zero; });
-        NativeHost.Register<ConsoleView>("NativeMethodInfoPtr_OnSubmit_Private_Void_String_0", (self, args) =>
-        {
-            string input = IL2CPP.Il2CppStringToManaged(args[0]);
-            string word = input.Split(' ')[0];
-            ConsoleCommandBase command = commands.ToArray().FirstOrDefault(c => c.Command == word);
-            if (command == null) history.Add("wrong command: " + word);
-            else command.Invoke(input);
-            return IntPtr.Zero;
-        });
+        Start.Program.ConsoleNative(history.Add);
         ConsoleView view = new GameObject("Console").AddComponent<ConsoleView>();
         PlayerLoop.Frame();
         return view;
@@ -55,14 +30,18 @@ public class Part007ConsoleJoinTests
         Start.Host.SetUp();
         ConsoleView view = WakeConsole();
         PlayerStamina stamina = new GameObject("Player").AddComponent<PlayerStamina>();
+        // The game's Colors writes a text in a colour; the money colour is its player-money one.
+        NativeHost.Register<Colors>("NativeMethodInfoPtr_get_PlayerMoney_Public_Static_get_String_0", (self, args) => IL2CPP.ManagedStringToIl2Cpp("#FFD700"));
+        NativeHost.Register<Colors>("NativeMethodInfoPtr_Color_Public_Static_String_String_Object_0", (self, args) =>
+            IL2CPP.ManagedStringToIl2Cpp("<color=" + IL2CPP.Il2CppStringToManaged(args[0]) + ">" + IL2CPP.Il2CppStringToManaged(args[1]) + "</color>"));
         var lockOption = new StaminaLockCommandOption("lock", null);
-        Assert.Equal("Locked to: False".Colour(StaticColors.MoneyColour), lockOption.Message);
+        Assert.Equal("<color=#FFD700>Locked to: False</color>", lockOption.Message);
 
         view.OnSubmit("stamina lock");
         view.OnSubmit("stamina refill");
 
         Assert.True(stamina.IsLocked);
-        Assert.Equal("<color=#00FF00FF>Locked to: True</color>", lockOption.Message);
+        Assert.Equal("<color=#FFD700>Locked to: True</color>", lockOption.Message);
         Assert.Contains(NativeHost.Calls, c => c.Method == "RefreshStamina_Public_Void_0" && c.Instance == stamina.Pointer);
         Assert.Equal(new[] { "Locked stamina to cap!", "Refilled stamina!" }, history);
     }
@@ -98,11 +77,12 @@ public class Part007ConsoleJoinTests
         view.OnSubmit("money player 150");
 
         Assert.False(stamina.IsLocked);
-        Assert.Equal(new[] { "wrong command: fly", "wrong command: ", "wrong command: warp" }, history);
+        Assert.Empty(history);
         Assert.DoesNotContain(NativeHost.Calls, c => c.Method == "Warp_Public_Void_Transform_0");
-        // The native command's options are its own: the line reaches its native Invoke.
-        NativeCall money = NativeHost.Calls.Single(c => c.Method == "Invoke_Public_Abstract_Virtual_New_Void_String_0");
-        Assert.Equal("money player 150", IL2CPP.Il2CppStringToManaged(money.Args[0]));
+        // An option no handler takes is answered by the native Invoke, as a native command's
+        // options are: each line reaches it whole.
+        string[] invoked = NativeHost.Calls.Where(c => c.Method == "Invoke_Public_Abstract_Virtual_New_Void_String_0").Select(c => IL2CPP.Il2CppStringToManaged(c.Args[0])).ToArray();
+        Assert.Equal(new[] { "stamina fly", "teleport", "teleport warp", "money player 150" }, invoked);
     }
 
     [Fact]
@@ -131,7 +111,6 @@ public class Part007ConsoleJoinTests
         var volume = view.AddComponent<PostProcessVolume>();
         volume.profile = new PostProcessProfile();
         DepthOfField dof = volume.profile.AddSettings<DepthOfField>();
-        MainCamera.aperture = 5.6f;
         var flyer = new GameObject("FreeFlyCamera");
         FreeFlyCamera free = flyer.AddComponent<FreeFlyCamera>();
         free._camera = camera;

@@ -123,12 +123,11 @@ public static class Extensions
 	}
 
 	/// <summary>
-	/// Wraps the text in a rich-text colour tag.
+	/// The text in the colour, as the game's Colors writes it.
 	/// </summary>
-	public static string Colour(this string text, Color colour)
+	public static string Colour(this string text, string colour)
 	{
-		Color32 c = colour;
-		return string.Format("<color=#{0:X2}{1:X2}{2:X2}{3:X2}>{4}</color>", c.r, c.g, c.b, c.a, text);
+		return Colors.Color(colour, new Il2CppSystem.String(UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(text)));
 	}
 
 	public static void ToggleEmission(this Material material, Il2CppSystem.Nullable<bool> active = null)

@@ -5,8 +5,8 @@ public static class MainCamera
     /// <summary>Whether the main camera is in fly-camera mode.</summary>
     public static bool isFlycam;
 
-    /// <summary>The depth of field's aperture.</summary>
-    public static float aperture;
+    /// <summary>The depth of field's aperture, at the depth of field's own default until set.</summary>
+    public static float aperture = 5.6f;
 
     /// <summary>The depth of field's focal distance outside fly-camera mode.</summary>
     public static float focalDistance;

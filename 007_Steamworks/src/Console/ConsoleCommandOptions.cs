@@ -26,8 +26,8 @@ namespace Console
 
         /// <summary>
         /// The option typed after the command runs the handler of that name with the rest of the
-        /// input; an unknown option is answered with the console's wrong-command text. A command
-        /// of a native subclass routes its own options natively.
+        /// input; an unknown option goes to the native Invoke, which answers it as it answers the
+        /// native commands'. A command of a native subclass routes its own options natively.
         /// </summary>
         public override void Invoke(string input)
         {
@@ -40,7 +40,7 @@ namespace Console
             string option = words.Length > 1 ? words[1] : "";
             MethodInfo handler = GetType().GetMethod(option, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.IgnoreCase, null, new[] { typeof(string) }, null);
             if (handler == null)
-                _consoleView.AddHistoryMessage(_wrongCommand + option);
+                base.Invoke(input);
             else
                 handler.Invoke(this, new object[] { words.Length > 2 ? words[2] : "" });
         }
