@@ -138,28 +138,46 @@ public class Part007BombDartsTests
     }
 
     [Fact]
-    public void PuzzleControllerHandsBackTheScenesPieceWhichHoversAndIsNotSolvedOffItsTarget()
+    public void PuzzlePiecePickedOffItsTargetMovesToTheFreeSpaceAndIsSolvedThere()
     {
         Start.Host.SetUp();
         PuzzlesController controller = new GameObject("Puzzles").AddComponent<PuzzlesController>();
-        PuzzleSpace space = new GameObject("Space").AddComponent<PuzzleSpace>();
-        controller._puzzleSpaces = new Il2CppSystem.Collections.Generic.List<PuzzleSpace>(new[] { space });
-        var pieceObject = new GameObject("Piece");
-        pieceObject.transform.SetParent(controller.transform);
-        new GameObject("PuzzleObject", typeof(BoxCollider)).transform.SetParent(pieceObject.transform);
-        Puzzle piece = pieceObject.AddComponent<Puzzle>();
-        piece._targetCoordinates = new Vector2Int(1, 2);
-        piece.Init();
-        controller._selectedPuzzle = piece;
+        PuzzleSpace Space(int x)
+        {
+            PuzzleSpace space = new GameObject("Space" + x).AddComponent<PuzzleSpace>();
+            space._coordinates = new Vector2Int(x, 0);
+            space.transform.position = new Vector3(x, 0, 0);
+            return space;
+        }
+        Puzzle Piece(string name, int targetX)
+        {
+            var pieceObject = new GameObject(name);
+            pieceObject.transform.SetParent(controller.transform);
+            new GameObject("PuzzleObject", typeof(BoxCollider)).transform.SetParent(pieceObject.transform);
+            Puzzle piece = pieceObject.AddComponent<Puzzle>();
+            piece._targetCoordinates = new Vector2Int(targetX, 0);
+            piece.Init();
+            return piece;
+        }
+        PuzzleSpace s0 = Space(0), s1 = Space(1), s2 = Space(2);
+        controller._puzzleSpaces = new Il2CppSystem.Collections.Generic.List<PuzzleSpace>(new[] { s0, s1, s2 });
+        Puzzle wrong = Piece("Wrong", 1), right = Piece("Right", 2);
+        // The controller's shuffle lays the pieces out: one off its target, one on it.
+        s0.SetPuzzle(wrong);
+        s2.SetPuzzle(right);
 
-        Puzzle selected = controller._selectedPuzzle;
-        selected.EnableHover();
-        bool outlined = piece._outline.enabled;
-        selected.Interact();
+        wrong.EnableHover();
+        bool outlined = wrong._outline.enabled;
+        right.Interact();
+        wrong.Interact();
+        bool solvedOffTarget = wrong.Solved;
+        wrong.Interact();
 
-        Assert.Same(piece, selected);
         Assert.True(outlined);
-        Assert.Equal((false, false), (piece.Solved, piece._collider.enabled));
+        Assert.False(solvedOffTarget);
+        Assert.Equal((true, true), (right.Solved, wrong.Solved));
+        Assert.Equal((null, wrong, right), (s0.CurrentPuzzle, s1.CurrentPuzzle, s2.CurrentPuzzle));
+        Assert.Equal((s1, s1.transform.position), (wrong.CurrentSpace, wrong.transform.position));
     }
 
     [Fact]

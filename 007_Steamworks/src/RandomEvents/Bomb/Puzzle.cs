@@ -13,7 +13,7 @@ namespace RandomEvents.Bomb
         public Collider _collider;
         public Color _hoverOverridedColor;
 
-        public PuzzleSpace CurrentSpace { get; private set; }
+        public PuzzleSpace CurrentSpace { get; internal set; }
 
         public Vector2 TargetCoordinates => _targetCoordinates;
         public virtual string DescriptionID => "";

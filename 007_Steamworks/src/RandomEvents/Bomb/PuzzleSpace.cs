@@ -18,7 +18,10 @@ namespace RandomEvents.Bomb
                 public Vector2Int Coordinates => _coordinates;
                 public void SetPuzzle(Puzzle puzzle)
                 {
-
+                        if (puzzle.CurrentSpace != null) puzzle.CurrentSpace.CurrentPuzzle = null;
+                        CurrentPuzzle = puzzle;
+                        puzzle.CurrentSpace = this;
+                        puzzle.transform.position = transform.position;
                 }
         }
 }
