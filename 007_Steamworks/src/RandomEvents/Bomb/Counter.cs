@@ -40,8 +40,8 @@ public class Counter : MonoBehaviour
 	private IEnumerator CountCoroutine()
 	{
 		var wait = new WaitForEndOfFrame();
-		// The delay is read once per cycle, so a battery change during a countdown only takes
-		// effect on the next cycle.
+		// The delay is read once per countdown, so a battery change during a countdown only takes
+		// effect when counting starts again.
 		var timeLeft = _currentDelay;
 		while (_counting)
 		{
