@@ -207,4 +207,33 @@ public class Part007JoinedClassesTests
         Assert.False(button.button.interactable || buttonObject.activeSelf);
         Assert.Equal((button.destroyedColor, false), colours.Single());
     }
+
+    [Fact]
+    public void ParcelOfAPrisonerIsCheckedOnceEachOfHisSmuggledItemsIsChecked()
+    {
+        Start.Host.SetUp();
+        NPC_Data data = new GameObject("PrisonerData").AddComponent<NPC_Data>();
+        data.NumberOfSmugglingItemsToCheck = 2;
+        NPC_References prisoner = new GameObject("Prisoner").AddComponent<NPC_References>();
+        NativeHost.Register<NPC_References>("NativeMethodInfoPtr_get_NPC_Data_Public_get_NPC_Data_0", (self, args) => data.Pointer);
+        GameObject parcelObject = new GameObject("Parcel");
+        parcelObject.SetActive(false);
+        new GameObject("Contraband").transform.SetParent(parcelObject.transform);
+        Parcel parcel = parcelObject.AddComponent<Parcel>();
+        List<ItemToInspect> items = new[] { "Knife", "Phone", "Pills" }.Select(n => new GameObject(n).AddComponent<ItemToInspect>()).ToList();
+        SceneData.Set(parcel, "_contrabandList", items);
+        SceneData.Set(parcel, "_parcelTops", new List<ParcelTop>());
+        parcelObject.SetActive(true);
+
+        parcel.SetReferences(prisoner);
+        bool checkedBefore = parcel.CheckedAll || parcel.AnyChecked;
+        items.ForEach(i => i.Checked = true);
+        bool checkedAll = parcel.CheckedAll;
+        int toCheck = items.Count(i => { i.Checked = false; bool stillAll = parcel.CheckedAll; i.Checked = true; return !stillAll; });
+
+        Assert.Same(prisoner, parcel.Owner);
+        Assert.False(checkedBefore);
+        Assert.True(checkedAll);
+        Assert.Equal(2, toCheck);
+    }
 }
