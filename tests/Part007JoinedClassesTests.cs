@@ -236,4 +236,56 @@ public class Part007JoinedClassesTests
         Assert.True(checkedAll);
         Assert.Equal(2, toCheck);
     }
+
+    [Fact]
+    public void ElectricChairDisplayShowsTheReadingOfThePluggedCablesAndTheDefaultForNone()
+    {
+        Start.Host.SetUp();
+        VelveZa.ControlPanel panel = new GameObject("ControlPanel").AddComponent<VelveZa.ControlPanel>();
+        panel.powerKnob = new GameObject("PowerKnob").AddComponent<VelveZa.PowerKnob>();
+        VelveZa.Display display = new GameObject("Display").AddComponent<VelveZa.Display>();
+        display._volts = new GameObject("Volts").AddComponent<TextMeshProUGUI>();
+        display._ampers = new GameObject("Ampers").AddComponent<TextMeshProUGUI>();
+        display.Init(panel);
+
+        panel.powerKnob.activeCables = 3;
+        display.CheckPower();
+        (string, string) three = (display._volts.text, display._ampers.text);
+        panel.powerKnob.activeCables = 0;
+        display.CheckPower();
+
+        Assert.Equal(("2.4v", "4"), three);
+        Assert.Equal(("2.0v", "7"), (display._volts.text, display._ampers.text));
+    }
+
+    [Fact]
+    public void ScrewUnscrewedSlidesOutOntoThe2DLayerAndRestoresToItsPlaceAndLook()
+    {
+        Start.Host.SetUp();
+        UnscrewedElement screw = new GameObject("Screw").AddComponent<UnscrewedElement>();
+        BoxCollider collider = screw.gameObject.AddComponent<BoxCollider>();
+        MeshRenderer renderer = screw.gameObject.AddComponent<MeshRenderer>();
+        renderer.material = new Material((Shader)null) { color = Color.grey };
+        QuickOutline.Outline outline = screw.gameObject.AddComponent<QuickOutline.Outline>();
+        outline.outlineFillMaterial = new Material((Shader)null);
+        SceneData.Set(screw, "outline", outline);
+        SceneData.Set(screw, "meshRenderer", renderer);
+        screw.transform.localPosition = new Vector3(1f, 0f, 0f);
+        screw.protrude = new Vector3(1f, -2f, 0f);
+        screw.unscrewedMoveDuration = 0.25f;
+        int unscrewed = 0;
+        screw.Unscrewed += () => unscrewed++;
+
+        screw.Interact();
+        PlayerLoop.Frames(30);
+        (Vector3, int, bool) outState = (screw.transform.localPosition, screw.gameObject.layer, collider.enabled);
+        Color outColour = renderer.material.color;
+        screw.Restore();
+
+        Assert.Equal((new Vector3(1f, -2f, 0f), LayerMask.NameToLayer("2D Collision"), false), outState);
+        Assert.NotEqual(Color.grey, outColour);
+        Assert.Equal(1, unscrewed);
+        Assert.Equal((new Vector3(1f, 0f, 0f), LayerMask.NameToLayer("3D Collision"), true), (screw.transform.localPosition, screw.gameObject.layer, collider.enabled));
+        Assert.Equal(Color.grey, renderer.material.color);
+    }
 }
