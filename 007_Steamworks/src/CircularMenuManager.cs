@@ -284,8 +284,8 @@ public class CircularMenuManager : MonoBehaviour {
 		}
 		else
 		{
-			// A new wrapper is created on each call. Identity checks against currentObject or
-			// previousObject have to compare native pointers, not references.
+			// The pool hands back the scene's own menu object for this pointer, so identity checks
+			// against currentObject or previousObject may compare references.
 			circularMenuObject = Il2CppObjectPool.Get<CircularMenuObject>(intPtr3);
 		}
 		return circularMenuObject;
