@@ -207,4 +207,85 @@ public class Part007JoinedClassesTests
         Assert.False(button.button.interactable || buttonObject.activeSelf);
         Assert.Equal((button.destroyedColor, false), colours.Single());
     }
+
+    [Fact]
+    public void ParcelOfAPrisonerIsCheckedOnceEachOfHisSmuggledItemsIsChecked()
+    {
+        Start.Host.SetUp();
+        NPC_Data data = new GameObject("PrisonerData").AddComponent<NPC_Data>();
+        data.NumberOfSmugglingItemsToCheck = 2;
+        NPC_References prisoner = new GameObject("Prisoner").AddComponent<NPC_References>();
+        NativeHost.Register<NPC_References>("NativeMethodInfoPtr_get_NPC_Data_Public_get_NPC_Data_0", (self, args) => data.Pointer);
+        GameObject parcelObject = new GameObject("Parcel");
+        parcelObject.SetActive(false);
+        new GameObject("Contraband").transform.SetParent(parcelObject.transform);
+        Parcel parcel = parcelObject.AddComponent<Parcel>();
+        List<ItemToInspect> items = new[] { "Knife", "Phone", "Pills" }.Select(n => new GameObject(n).AddComponent<ItemToInspect>()).ToList();
+        SceneData.Set(parcel, "_contrabandList", items);
+        SceneData.Set(parcel, "_parcelTops", new List<ParcelTop>());
+        parcelObject.SetActive(true);
+
+        parcel.SetReferences(prisoner);
+        bool checkedBefore = parcel.CheckedAll || parcel.AnyChecked;
+        items.ForEach(i => i.Checked = true);
+        bool checkedAll = parcel.CheckedAll;
+        int toCheck = items.Count(i => { i.Checked = false; bool stillAll = parcel.CheckedAll; i.Checked = true; return !stillAll; });
+
+        Assert.Same(prisoner, parcel.Owner);
+        Assert.False(checkedBefore);
+        Assert.True(checkedAll);
+        Assert.Equal(2, toCheck);
+    }
+
+    [Fact]
+    public void ElectricChairDisplayShowsTheReadingOfThePluggedCablesAndTheDefaultForNone()
+    {
+        Start.Host.SetUp();
+        VelveZa.ControlPanel panel = new GameObject("ControlPanel").AddComponent<VelveZa.ControlPanel>();
+        panel.powerKnob = new GameObject("PowerKnob").AddComponent<VelveZa.PowerKnob>();
+        VelveZa.Display display = new GameObject("Display").AddComponent<VelveZa.Display>();
+        display._volts = new GameObject("Volts").AddComponent<TextMeshProUGUI>();
+        display._ampers = new GameObject("Ampers").AddComponent<TextMeshProUGUI>();
+        display.Init(panel);
+
+        panel.powerKnob.activeCables = 3;
+        display.CheckPower();
+        (string, string) three = (display._volts.text, display._ampers.text);
+        panel.powerKnob.activeCables = 0;
+        display.CheckPower();
+
+        Assert.Equal(("2.4v", "4"), three);
+        Assert.Equal(("2.0v", "7"), (display._volts.text, display._ampers.text));
+    }
+
+    [Fact]
+    public void ScrewUnscrewedSlidesOutOntoThe2DLayerAndRestoresToItsPlaceAndLook()
+    {
+        Start.Host.SetUp();
+        UnscrewedElement screw = new GameObject("Screw").AddComponent<UnscrewedElement>();
+        BoxCollider collider = screw.gameObject.AddComponent<BoxCollider>();
+        MeshRenderer renderer = screw.gameObject.AddComponent<MeshRenderer>();
+        renderer.material = new Material((Shader)null) { color = Color.grey };
+        QuickOutline.Outline outline = screw.gameObject.AddComponent<QuickOutline.Outline>();
+        outline.outlineFillMaterial = new Material((Shader)null);
+        SceneData.Set(screw, "outline", outline);
+        SceneData.Set(screw, "meshRenderer", renderer);
+        screw.transform.localPosition = new Vector3(1f, 0f, 0f);
+        screw.protrude = new Vector3(1f, -2f, 0f);
+        screw.unscrewedMoveDuration = 0.25f;
+        int unscrewed = 0;
+        screw.Unscrewed += () => unscrewed++;
+
+        screw.Interact();
+        PlayerLoop.Frames(30);
+        (Vector3, int, bool) outState = (screw.transform.localPosition, screw.gameObject.layer, collider.enabled);
+        Color outColour = renderer.material.color;
+        screw.Restore();
+
+        Assert.Equal((new Vector3(1f, -2f, 0f), LayerMask.NameToLayer("2D Collision"), false), outState);
+        Assert.NotEqual(Color.grey, outColour);
+        Assert.Equal(1, unscrewed);
+        Assert.Equal((new Vector3(1f, 0f, 0f), LayerMask.NameToLayer("3D Collision"), true), (screw.transform.localPosition, screw.gameObject.layer, collider.enabled));
+        Assert.Equal(Color.grey, renderer.material.color);
+    }
 }
