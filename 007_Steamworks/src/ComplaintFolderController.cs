@@ -35,9 +35,7 @@ public class ComplaintFolderController : FolderController
 			// address always matches the loaded class layout.
 			IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__letterOfRecomendationView));
 			IntPtr intPtr2 = *(IntPtr*)intPtr;
-			// A zero pointer in the native field comes back as null. Otherwise a new wrapper is
-			// made on each read, so two reads give distinct managed objects over one native
-			// object.
+			// A zero pointer in the native field comes back as null, otherwise the scene's own object.
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<LetterOfRecommendationView>(intPtr2) : null;
 		}
 		set

@@ -68,8 +68,7 @@ public class SequenceFireFighter : NpcSequence
 			// offset is asked for on every access, not cached.
 			IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__firePoint));
 			IntPtr intPtr = *(IntPtr*)(void*)obj;
-			// A zero native reference comes back as C# null; otherwise a fresh wrapper is made on
-			// each read, so two reads are not reference-equal.
+			// A zero native reference comes back as C# null; otherwise the scene's own object.
 			return (intPtr != (IntPtr)0) ? Il2CppObjectPool.Get<FirePoint>(intPtr) : null;
 		}
 		set

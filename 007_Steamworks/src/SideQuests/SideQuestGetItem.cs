@@ -73,9 +73,7 @@ namespace SideQuests
                 }
                 else
                 {
-                    // Each call builds a new wrapper around the same native object. Two reads can
-                    // therefore be different managed objects even when the native data is the
-                    // same.
+                    // Each call hands back the one managed object of that native object.
                     result = UnhollowerBaseLib.Il2CppObjectPool.Get<SideQuestGetItemData>(intPtr4);
                 }
                 return result;
