@@ -6,7 +6,6 @@
 extern alias GameScripts;
 using System;
 using System.Linq;
-using System.Reflection;
 using GameScripts::Bets.Darts;
 using GameScripts::MyTwitch;
 using TMPro;
@@ -188,7 +187,7 @@ namespace Start
                 var part = new GameObject(name);
                 part.transform.SetParent(panelObject.transform, false);
                 Component c = type == typeof(Transform) ? part.transform : part.AddComponent(type);
-                typeof(PanelLoadData).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(panel, c);
+                SceneData.Set(panel, name, c);
             }
             Part("_dataBoxesParent", typeof(Transform));
             Part("_loadButton", typeof(Button));
