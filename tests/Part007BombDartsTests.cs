@@ -22,8 +22,12 @@ public class Part007BombDartsTests
         NativeHost.Register<BombComponentsGroup>("NativeMethodInfoPtr_get_CurrentPuzzle_Public_get_IBombComponent_0", (self, args) => wires.Pointer);
         NativeHost.Register<BombComponentsGroup>("NativeMethodInfoPtr_get_InitialActive_Public_get_Boolean_0", (self, args) => NativeHost.Box(true));
         NativeHost.Register<BombComponentsGroup>("NativeMethodInfoPtr_get_CurrentStatus_Public_get_PuzzleStatus_0", (self, args) => NativeHost.Box((int)status()));
-        NativeHost.Register<IBombComponent>("NativeMethodInfoPtr_get_OnStatusChanged_Public_Abstract_Virtual_New_get_Action_0", (self, args) => onStatusChanged);
-        NativeHost.Register<IBombComponent>("NativeMethodInfoPtr_set_OnStatusChanged_Public_Abstract_Virtual_New_set_Void_Action_0", (self, args) => { onStatusChanged = args[0]; return System.IntPtr.Zero; });
+        // The wire puzzle's class answers the interface's callback slots with its own accessors.
+        System.IntPtr cables = Il2CppClassPointerStore<CablesController>.NativeClassPtr;
+        NativeHost.Override(cables, NativeHost.Method<IBombComponent>("NativeMethodInfoPtr_get_OnStatusChanged_Public_Abstract_Virtual_New_get_Action_0"), NativeHost.Method<CablesController>("NativeMethodInfoPtr_get_OnStatusChanged_Public_Virtual_Final_New_get_Action_0"));
+        NativeHost.Override(cables, NativeHost.Method<IBombComponent>("NativeMethodInfoPtr_set_OnStatusChanged_Public_Abstract_Virtual_New_set_Void_Action_0"), NativeHost.Method<CablesController>("NativeMethodInfoPtr_set_OnStatusChanged_Public_Virtual_Final_New_set_Void_Action_0"));
+        NativeHost.Register<CablesController>("NativeMethodInfoPtr_get_OnStatusChanged_Public_Virtual_Final_New_get_Action_0", (self, args) => onStatusChanged);
+        NativeHost.Register<CablesController>("NativeMethodInfoPtr_set_OnStatusChanged_Public_Virtual_Final_New_set_Void_Action_0", (self, args) => { onStatusChanged = args[0]; return System.IntPtr.Zero; });
         var bombObject = new GameObject("Bomb");
         bombObject.SetActive(false);
         Bomb bomb = bombObject.AddComponent<Bomb>();
@@ -96,45 +100,83 @@ public class Part007BombDartsTests
         Assert.Equal(new[] { 7 }, typed);
     }
 
+    /// <summary>The scene's ring puzzle: an outer ring of two native elements and an inner ring of one, solved as the set says.</summary>
+    private static RingsController RingPuzzle(HashSet<System.IntPtr> solved, out RingElement[] elements, out MeshRenderer green, out MeshRenderer red)
+    {
+        NativeHost.Register<RingElement>("NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0", (self, args) => NativeHost.Box(solved.Contains(self)));
+        Ring NewRing(string name, params RingElement[] ringElements)
+        {
+            Ring ring = new GameObject(name).AddComponent<Ring>();
+            ring._elements = new List<RingElement>(ringElements);
+            return ring;
+        }
+        RingElement Element(string name) => new GameObject(name).AddComponent<RingElement>();
+        elements = new[] { Element("A1"), Element("B1"), Element("A2") };
+        var puzzleObject = new GameObject("Rings");
+        puzzleObject.SetActive(false);
+        RingsController rings = puzzleObject.AddComponent<RingsController>();
+        green = new GameObject("Green").AddComponent<MeshRenderer>();
+        red = new GameObject("Red").AddComponent<MeshRenderer>();
+        SceneData.Set(rings, "_rings", new List<Ring> { NewRing("Outer", elements[0], elements[2]), NewRing("Inner", elements[1]) });
+        SceneData.Set(rings, "_greenLamp", green);
+        SceneData.Set(rings, "_redLamp", red);
+        puzzleObject.SetActive(true);
+        return rings;
+    }
+
     [Fact]
     public void RingPuzzleIsSolvedWhenEveryElementOfEveryRingIs()
     {
         Start.Host.SetUp();
         var solved = new HashSet<System.IntPtr>();
-        NativeHost.Register<RingElement>("NativeMethodInfoPtr_get_Solved_Public_get_Boolean_0", (self, args) => NativeHost.Box(solved.Contains(self)));
-        Ring NewRing(string name, params RingElement[] elements)
-        {
-            Ring ring = new GameObject(name).AddComponent<Ring>();
-            ring._elements = new List<RingElement>(elements);
-            return ring;
-        }
-        RingElement Element(string name) => new GameObject(name).AddComponent<RingElement>();
-        RingElement a1 = Element("A1"), a2 = Element("A2"), b1 = Element("B1");
-        var puzzleObject = new GameObject("Rings");
-        puzzleObject.SetActive(false);
-        RingsController rings = puzzleObject.AddComponent<RingsController>();
-        MeshRenderer green = new GameObject("Green").AddComponent<MeshRenderer>(), red = new GameObject("Red").AddComponent<MeshRenderer>();
-        SceneData.Set(rings, "_rings", new List<Ring> { NewRing("Outer", a1, a2), NewRing("Inner", b1) });
-        SceneData.Set(rings, "_greenLamp", green);
-        SceneData.Set(rings, "_redLamp", red);
-        puzzleObject.SetActive(true);
+        RingsController rings = RingPuzzle(solved, out RingElement[] elements, out MeshRenderer green, out MeshRenderer red);
         int reported = 0;
         rings.OnStatusChanged += () => reported++;
         rings.InitComponent();
 
         // The native elements report as the player turns each one into place.
-        foreach (RingElement element in new[] { a1, b1 })
+        foreach (RingElement element in new[] { elements[0], elements[1] })
         {
             solved.Add(element.Pointer);
             element.OnRingElementSolved.Invoke();
         }
         bool solvedEarly = rings.Solved || green.enabled;
-        solved.Add(a2.Pointer);
-        a2.OnRingElementSolved.Invoke();
+        solved.Add(elements[2].Pointer);
+        elements[2].OnRingElementSolved.Invoke();
 
         Assert.False(solvedEarly);
         Assert.True(rings.Solved);
         Assert.Equal((true, false, 1), (green.enabled, red.enabled, reported));
+    }
+
+    [Fact]
+    public void BombIsDefusedBySolvingItsRingPuzzle()
+    {
+        Start.Host.SetUp();
+        var solved = new HashSet<System.IntPtr>();
+        RingsController rings = RingPuzzle(solved, out RingElement[] elements, out _, out _);
+        // The native group holds the scene's ring controller as its puzzle and reads its status from it.
+        NativeHost.Register<BombComponentsGroup>("NativeMethodInfoPtr_get_CurrentPuzzle_Public_get_IBombComponent_0", (self, args) => rings.Pointer);
+        NativeHost.Register<BombComponentsGroup>("NativeMethodInfoPtr_get_InitialActive_Public_get_Boolean_0", (self, args) => NativeHost.Box(true));
+        NativeHost.Register<BombComponentsGroup>("NativeMethodInfoPtr_get_CurrentStatus_Public_get_PuzzleStatus_0", (self, args) =>
+            NativeHost.Box((int)(new BombComponentsGroup(self).CurrentPuzzle.Solved ? BombComponentsGroup.PuzzleStatus.Success : BombComponentsGroup.PuzzleStatus.None)));
+        var group = new BombComponentsGroup();
+        var bombObject = new GameObject("Bomb");
+        bombObject.SetActive(false);
+        Bomb bomb = bombObject.AddComponent<Bomb>();
+        bomb._bombComponentsGroups = new List<BombComponentsGroup> { group };
+        bombObject.SetActive(true);
+        group.CurrentPuzzle.InitComponent();
+
+        foreach (RingElement element in elements)
+        {
+            bool armed = !bomb.Defused;
+            solved.Add(element.Pointer);
+            element.OnRingElementSolved.Invoke();
+            Assert.True(armed);
+        }
+
+        Assert.True(bomb.Defused);
     }
 
     [Fact]

@@ -25,14 +25,14 @@ namespace UnhollowerBaseLib
         protected Il2CppObjectBase()
         {
             Pointer = NativeMemoryStore.Allocate(NativeMemoryStore.ClassForManaged(GetType()));
-            Il2CppObjectPool.Keep(this);
+            Il2CppObjectPool.Keep(this, true);
         }
 
         /// <summary>Lets a parameterless constructor of a plain class adopt the native object made for it.</summary>
         protected void AdoptPointer(IntPtr pointer)
         {
             Pointer = pointer;
-            Il2CppObjectPool.Keep(this);
+            Il2CppObjectPool.Keep(this, true);
         }
 
         public bool WasCollected => false;
@@ -100,11 +100,21 @@ namespace UnhollowerBaseLib
     /// <summary>Wraps native object pointers in proxies; an object the program made itself comes back as that same object.</summary>
     public static class Il2CppObjectPool
     {
-        private static readonly Dictionary<IntPtr, WeakReference<Il2CppObjectBase>> Kept = new Dictionary<IntPtr, WeakReference<Il2CppObjectBase>>();
+        // An object of the program's own classes lives as long as its native object, which is never
+        // freed here: it is held strongly. A proxy wrapping a native object is held weakly.
+        private static readonly Dictionary<IntPtr, object> Kept = new Dictionary<IntPtr, object>();
 
-        internal static void Keep(Il2CppObjectBase obj)
+        internal static void Keep(Il2CppObjectBase obj, bool own = false)
         {
-            lock (Kept) Kept[obj.Pointer] = new WeakReference<Il2CppObjectBase>(obj);
+            lock (Kept)
+                if (own || Owned(obj.Pointer) == null)
+                    Kept[obj.Pointer] = own ? obj : new WeakReference<Il2CppObjectBase>(obj);
+        }
+
+        /// <summary>The object of one of the program's own classes that a native object stands for, if any.</summary>
+        internal static Il2CppObjectBase Owned(IntPtr ptr)
+        {
+            lock (Kept) return Kept.TryGetValue(ptr, out object held) ? held as Il2CppObjectBase : null;
         }
 
         public static T Get<T>(IntPtr ptr) => (T)Get(typeof(T), ptr);
@@ -113,8 +123,12 @@ namespace UnhollowerBaseLib
         {
             if (ptr == IntPtr.Zero) return null;
             lock (Kept)
-                if (Kept.TryGetValue(ptr, out var weak) && weak.TryGetTarget(out Il2CppObjectBase known) && type.IsInstanceOfType(known))
-                    return known;
+                if (Kept.TryGetValue(ptr, out object held))
+                {
+                    Il2CppObjectBase known = held as Il2CppObjectBase;
+                    if (known == null) ((WeakReference<Il2CppObjectBase>)held).TryGetTarget(out known);
+                    if (type.IsInstanceOfType(known)) return known;
+                }
             if (type == typeof(string)) return IL2CPP.Il2CppStringToManaged(ptr);
             ConstructorInfo ctor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(IntPtr) }, null);
             if (ctor == null || type.IsAbstract)
@@ -158,7 +172,7 @@ namespace UnhollowerRuntimeLib
 
         public static void DerivedConstructorBody(Il2CppObjectBase objectBase)
         {
-            Il2CppObjectPool.Keep(objectBase);
+            Il2CppObjectPool.Keep(objectBase, true);
         }
     }
 

@@ -47,25 +47,59 @@ namespace UnhollowerBaseLib
             lock (DelegateTargets) return DelegateTargets.TryGetValue(obj, out Delegate d) ? d : null;
         }
 
-        private static IntPtr InvokeManaged(Delegate target, IntPtr[] args)
+        private static object[] ManagedArgs(ParameterInfo[] ps, IntPtr[] args)
         {
-            ParameterInfo[] ps = target.Method.GetParameters();
             object[] values = new object[ps.Length];
             for (int i = 0; i < ps.Length && i < args.Length; i++)
             {
                 Type t = ps[i].ParameterType;
                 values[i] = t.IsValueType
                     ? typeof(NativeHost).GetMethod(nameof(ReadValue), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(t).Invoke(null, new object[] { args[i] })
-                    : FromNative(t, args[i]);
+                    : typeof(Delegate).IsAssignableFrom(t) ? DelegateTarget(args[i]) : FromNative(t, args[i]);
             }
+            return values;
+        }
+
+        private static IntPtr InvokeManaged(Delegate target, IntPtr[] args)
+        {
             try
             {
-                return ToNative(target.DynamicInvoke(values));
+                return ToNative(target.DynamicInvoke(ManagedArgs(target.Method.GetParameters(), args)));
             }
             catch (TargetInvocationException e)
             {
                 throw e.InnerException ?? e;
             }
+        }
+
+        /// <summary>
+        /// An object of one of the program's own classes answers a call of a native class it does not
+        /// derive from (an interface slot) with its own member of that name, as an injected class does.
+        /// </summary>
+        private static MethodInfo OwnMember(IntPtr method, Il2CppObjectBase self, NativeMethod m)
+        {
+            if (self == null || m?.Class.ManagedType == null || m.Class.ManagedType.IsInstanceOfType(self)) return null;
+            MethodBase wrapper = FindWrapper(method);
+            return wrapper == null ? null : self.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
+                .FirstOrDefault(mi => mi.Name == wrapper.Name && mi.GetParameters().Length == wrapper.GetParameters().Length);
+        }
+
+        private static IntPtr InvokeOwn(MethodInfo member, Il2CppObjectBase self, IntPtr method, IntPtr[] args)
+        {
+            object result;
+            try
+            {
+                result = member.Invoke(self, ManagedArgs(member.GetParameters(), args));
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException ?? e;
+            }
+            if (!(result is Delegate d)) return ToNative(result);
+            // A managed delegate goes back as a native delegate of the type the slot returns.
+            IntPtr obj = NativeMemoryStore.Allocate(NativeMemoryStore.ClassForManaged(((MethodInfo)FindWrapper(method)).ReturnType));
+            SetDelegateTarget(obj, d);
+            return obj;
         }
 
         /// <summary>Raised on every call the runtime receives.</summary>
@@ -144,20 +178,22 @@ namespace UnhollowerBaseLib
             NativeBody body;
             lock (Bodies) Bodies.TryGetValue(method, out body);
             Delegate target = body == null && obj != IntPtr.Zero ? DelegateTarget(obj) : null;
+            NativeMethod m;
+            lock (NativeMemoryStore.Sync) NativeMemoryStore.Methods.TryGetValue(method, out m);
+            Il2CppObjectBase self = body == null && target == null && obj != IntPtr.Zero ? Il2CppObjectPool.Owned(obj) : null;
+            MethodInfo own = OwnMember(method, self, m);
             IntPtr[] args = new IntPtr[target != null ? Math.Max(ArgCount(method), target.Method.GetParameters().Length) : ArgCount(method)];
             if (param != null)
                 for (int i = 0; i < args.Length; i++) args[i] = (IntPtr)param[i];
-            var call = new NativeCall { MethodPointer = method, Instance = obj, Args = args, Handled = body != null || target != null };
-            NativeMethod m;
-            lock (NativeMemoryStore.Sync) NativeMemoryStore.Methods.TryGetValue(method, out m);
+            var call = new NativeCall { MethodPointer = method, Instance = obj, Args = args, Handled = body != null || target != null || own != null };
             call.Class = m?.Class.FullName ?? "?";
             call.Method = MethodName(method, m);
             lock (calls) calls.Add(call);
             CallReceived?.Invoke(call);
-            if (body == null && target == null) return IntPtr.Zero;
+            if (body == null && target == null && own == null) return IntPtr.Zero;
             try
             {
-                return body != null ? body(obj, args) : InvokeManaged(target, args);
+                return body != null ? body(obj, args) : target != null ? InvokeManaged(target, args) : InvokeOwn(own, self, method, args);
             }
             catch (Exception e)
             {

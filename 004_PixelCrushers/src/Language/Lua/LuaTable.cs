@@ -142,7 +142,7 @@ namespace Language.Lua
 				// yields 1, 2, 3, then the dict keys.
 				for (int index = 1; index <= list.Count; index++)
 				{
-					yield return new LuaNumber(index);
+					yield return new LuaNumber((double)index);
 				}
 
 				foreach (var key in dict.Keys)
@@ -152,7 +152,7 @@ namespace Language.Lua
 			}
 		}
 
-		public IEnumerable<KeyValuePair<LuaValue, LuaValue>> KeyValuePairs { get => ListValues.Select((value, index) => new KeyValuePair<LuaValue, LuaValue>(new LuaNumber(index + 1), value)).Concat(dict); }
+		public IEnumerable<KeyValuePair<LuaValue, LuaValue>> KeyValuePairs { get => ListValues.Select((value, index) => new KeyValuePair<LuaValue, LuaValue>(new LuaNumber((double)(index + 1)), value)).Concat(dict); }
 
 		public bool ContainsKey(LuaValue key)
 		{
