@@ -175,10 +175,13 @@ public class Part007ShopSystemTests
         Assert.Throws<ArgumentException>(() => view.SetFirstFromList("Garden"));
     }
 
-    [Fact]
-    public void BuyingTheLastWorkshopItemReachesTheWorkshopAchievements()
+    [Theory]
+    [InlineData(default(AchievementState), AchievementState.Reached, "AlmostLikeHome AstaLaVista")]
+    // A claimed AstaLaVista leaves the other workshop achievement to be reached.
+    [InlineData(AchievementState.Claimed, AchievementState.Claimed, "AlmostLikeHome")]
+    public void BuyingTheLastWorkshopItemReachesTheWorkshopAchievements(AchievementState astaLaVista, AchievementState astaLaVistaAfter, string notifications)
     {
-        ShopManager shop = Shop();
+        ShopManager shop = Shop(default, s => StatsManager.AchievementSave.AstaLaVista = astaLaVista);
         money = 1000;
         var before = new List<AchievementState>();
 
@@ -190,10 +193,10 @@ public class Part007ShopSystemTests
 
         Assert.All(before, s => Assert.Equal(default(AchievementState), s));
         Assert.Equal(AchievementState.Reached, StatsManager.AchievementSave.AOH1);
-        Assert.Equal(AchievementState.Reached, StatsManager.AchievementSave.AstaLaVista);
+        Assert.Equal(astaLaVistaAfter, StatsManager.AchievementSave.AstaLaVista);
         Assert.Equal(1U, ChallengeManager.Progress[ChallengeType.Challenge06]);
         Assert.Equal(400, money);
-        Assert.Equal(2, CallsOf("Send").Count(c => c.Class.EndsWith("Notifications")));
+        Assert.Equal(notifications, string.Join(" ", CallsOf("Send").Where(c => c.Class.EndsWith("Notifications")).Select(c => IL2CPP.Il2CppStringToManaged(c.Args[0]))));
     }
 
     [Fact]

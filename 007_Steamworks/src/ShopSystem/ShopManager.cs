@@ -242,7 +242,7 @@ namespace ShopSystem
 		{
 			// Once the achievement is Claimed no listeners are attached, so later purchases do no
 			// achievement or challenge work.
-			if (StatsManager.AchievementSave.AstaLaVista == AchievementState.Claimed)
+			if (StatsManager.AchievementSave.AOH1 == AchievementState.Claimed)
 			{
 				return;
 			}
