@@ -26,6 +26,7 @@ using HoldButton = GameScripts::HoldButton;
 using HUDUIManager = GameScripts::HUDUIManager;
 using InMenuController = GameScripts::InMenuController;
 using InputManager = GameScripts::InputManager;
+using InteractionManager = GameScripts::InteractionManager;
 using LoadSceneManager = GameScripts::LoadSceneManager;
 using MainMenuUI_Manager = GameScripts::MainMenuUI_Manager;
 using NPCManager = GameScripts::NPCManager;
@@ -264,6 +265,6 @@ namespace Start
             });
         }
 
-        private static readonly Type[] GameScene = { typeof(StateManager), typeof(AI_Manager), typeof(NPCManager), typeof(StoryManager), typeof(PlayerController), typeof(HUDUIManager) };
+        private static readonly Type[] GameScene = { typeof(StateManager), typeof(AI_Manager), typeof(NPCManager), typeof(StoryManager), typeof(PlayerController), typeof(HUDUIManager), typeof(InteractionManager) };
     }
 }

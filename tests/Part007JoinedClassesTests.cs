@@ -162,11 +162,23 @@ public class Part007JoinedClassesTests
     public void ToolTakenBackFromItsHolderLeavesTheSlotFreeAndPickable()
     {
         Start.Host.SetUp();
+        TranslationManager.LoadData();
+        NativeHost.CallReceived += Start.Program.LoadScene;
+        try
+        {
+            LoadSceneManager.LoadSceneAsynch(Scenes.Game);
+        }
+        finally
+        {
+            NativeHost.CallReceived -= Start.Program.LoadScene;
+        }
         HolderObjectUse holder = new GameObject("MopHolder").AddComponent<HolderObjectUse>();
-        holder.rayCollider = new GameObject("Ray").AddComponent<BoxCollider>();
+        SceneData.Set(holder, "_nameID", "Interact");
+        new GameObject("Ray").AddComponent<BoxCollider>().transform.SetParent(holder.transform);
+        holder.InteractionType = HolderObjectUse.InteractionTypeEnum.UseWithEquipment;
+        PlayerLoop.Frame();
         holder.rayCollider.enabled = false;
         holder._isUse = true;
-        holder.InteractionType = HolderObjectUse.InteractionTypeEnum.UseWithEquipment;
         GameObject player = new GameObject("Player");
         ObjectToUse mop = new GameObject("Mop").AddComponent<ObjectToUse>();
         mop.transform.SetParent(player.transform);

@@ -45,7 +45,7 @@ public class Part007StartTests
         }
 
         Assert.Equal("Game", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
-        Assert.Equal(new[] { "StoryManager.Awake", "HUDUIManager.Awake", "StateManager.Start", "NPCManager.Start", "PlayerController.Start", "PlayerController.Update" }, PlayerLoop.Log);
+        Assert.Equal(new[] { "StoryManager.Awake", "HUDUIManager.Awake", "InteractionManager.Awake", "StateManager.Start", "NPCManager.Start", "PlayerController.Start", "InteractionManager.Start", "PlayerController.Update" }, PlayerLoop.Log);
         Assert.True(Reached("StateManager.Start_Private_Void_0"));
     }
 
