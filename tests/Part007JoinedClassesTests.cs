@@ -238,6 +238,40 @@ public class Part007JoinedClassesTests
     }
 
     [Fact]
+    public void TwoParcelsCheckedOnTheCheckedShelfAreAllItAsksFor()
+    {
+        Start.Host.SetUp();
+        GameObject shelfObject = new GameObject("CheckedParcelsShelf");
+        List<ParcelSpace> spaces = new[] { "Space1", "Space2", "Space3" }.Select(n => new GameObject(n).AddComponent<ParcelSpace>()).ToList();
+        spaces.ForEach(s => s.transform.SetParent(shelfObject.transform));
+        var held = new HashSet<IntPtr>();
+        NativeHost.Register<ParcelSpace>("NativeMethodInfoPtr_CanPlaceObject_Public_Boolean_ObjectInHands_0", (self, args) => NativeHost.Box(!held.Contains(self)));
+        NativeHost.Register<ParcelSpace>("NativeMethodInfoPtr_get_IsChecked_Public_get_Boolean_0", (self, args) => NativeHost.Box(held.Contains(self)));
+        CheckedParcelsShelf shelf = shelfObject.AddComponent<CheckedParcelsShelf>();
+        shelf.AmountToCheck = 2;
+        Parcel[] parcels = new[] { "Parcel1", "Parcel2" }.Select(n =>
+        {
+            GameObject parcelObject = new GameObject(n);
+            parcelObject.SetActive(false);
+            new GameObject("Contraband").transform.SetParent(parcelObject.transform);
+            Parcel parcel = parcelObject.AddComponent<Parcel>();
+            SceneData.Set(parcel, "_parcelTops", new List<ParcelTop>());
+            parcelObject.SetActive(true);
+            return parcel;
+        }).ToArray();
+
+        var steps = new List<(bool, bool)>();
+        for (int i = 0; i < parcels.Length; i++)
+        {
+            bool taken = shelf.CanTakeObject(parcels[i]);
+            held.Add(spaces[i].Pointer);
+            steps.Add((taken, shelf.AllChecked()));
+        }
+
+        Assert.Equal(new[] { (true, false), (true, true) }, steps);
+    }
+
+    [Fact]
     public void ElectricChairDisplayShowsTheReadingOfThePluggedCablesAndTheDefaultForNone()
     {
         Start.Host.SetUp();

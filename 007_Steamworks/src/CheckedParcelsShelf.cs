@@ -79,6 +79,12 @@ public class CheckedParcelsShelf : MonoBehaviour, IObjectReceiver
 		}
 	}
 
+	private void Awake()
+	{
+		this._parcelSpaces = new List<ParcelSpace>(base.GetComponentsInChildren<ParcelSpace>());
+		this._freeParcelSpaces = new List<ParcelSpace>(this._parcelSpaces);
+	}
+
 	public bool AllChecked()
 	{
 		int num = 0;
