@@ -91,21 +91,27 @@ public class Part007CreatorSteamTests
     }
 
     [Fact]
-    public void TheScoreTableShownFillsEachRowWithTheBestOfTwoPlayersAndMarksAStatisticNobodyHas()
+    public void TheScoreTableShownFillsEachRowWithTheBestOfItsPlayersAndMarksAStatisticNobodyHas()
     {
         Start.Host.SetUp();
         string found = "MOST_CONTRABAND_FOUNDS_" + Guid.NewGuid().ToString("N");
+        string time = "PLAYING_TIME_" + Guid.NewGuid().ToString("N");
         Player(found, 12);
         Player(found, 30);
+        Player(time, 7);
         var table = new GameObject("Leaderboards");
+        table.SetActive(false);
+        table.AddComponent<LeaderboardsUIManager>();
         LeaderboardsEntryUI foundRow = Row(table.transform, found);
+        LeaderboardsEntryUI timeRow = Row(table.transform, time);
         LeaderboardsEntryUI missingRow = Row(table.transform, "NO_SUCH_STATISTIC_" + Guid.NewGuid().ToString("N"));
 
-        table.AddComponent<LeaderboardsUIManager>();
+        table.SetActive(true);
+        PlayerLoop.Frames(2);
 
         Assert.Equal("30", foundRow.statisticTMP.text);
-        Assert.Equal(found, foundRow.statisticID);
-        Assert.Equal(string.Empty, missingRow.statisticID);
+        Assert.Equal("7", timeRow.statisticTMP.text);
+        Assert.Equal("?üêù-------", missingRow.statisticTMP.text);
     }
 
     private static MySteamWorkshopManager.WorkshopData Item(string title, string folder)

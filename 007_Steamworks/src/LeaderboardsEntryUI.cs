@@ -33,6 +33,8 @@ public class LeaderboardsEntryUI : MonoBehaviour
     }
     public void InitializeOnError()
     {
+        if(statisticTMP == null || statisticTMP.transform != transform.Find("StatisticTMP"))
+            statisticTMP = transform.Find("StatisticTMP").GetComponent<TextMeshProUGUI>();
         statisticTMP.text = $"?üêù-------";
         // The row is left tied to no statistic.
         this.statisticID = string.Empty;
