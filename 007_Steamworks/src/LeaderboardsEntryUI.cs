@@ -25,16 +25,19 @@ public class LeaderboardsEntryUI : MonoBehaviour
     }
     public void Initialize(int statisticID)
     {
+            FindLabel();
+            statisticTMP.text = statisticID.ToString();
+    }
+    private void FindLabel()
+    {
             // Looks the label up again when the assigned one is not the direct child named
             // StatisticTMP.
             if(statisticTMP == null || statisticTMP.transform != transform.Find("StatisticTMP"))
                 statisticTMP = transform.Find("StatisticTMP").GetComponent<TextMeshProUGUI>();
-            statisticTMP.text = statisticID.ToString();
     }
     public void InitializeOnError()
     {
-        if(statisticTMP == null || statisticTMP.transform != transform.Find("StatisticTMP"))
-            statisticTMP = transform.Find("StatisticTMP").GetComponent<TextMeshProUGUI>();
+        FindLabel();
         statisticTMP.text = $"?üêù-------";
         // The row is left tied to no statistic.
         this.statisticID = string.Empty;

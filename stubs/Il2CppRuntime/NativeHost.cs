@@ -76,15 +76,16 @@ namespace UnhollowerBaseLib
         /// An object of one of the program's own classes answers a call of a native class it does not
         /// derive from (an interface slot) with its own member of that name, as an injected class does.
         /// </summary>
-        private static MethodInfo OwnMember(IntPtr method, Il2CppObjectBase self, NativeMethod m)
+        private static MethodInfo OwnMember(IntPtr method, Il2CppObjectBase self, NativeMethod m, out MethodInfo slot)
         {
+            slot = null;
             if (self == null || m?.Class.ManagedType == null || m.Class.ManagedType.IsInstanceOfType(self)) return null;
-            MethodBase wrapper = FindWrapper(method);
+            MethodInfo wrapper = slot = FindWrapper(method) as MethodInfo;
             return wrapper == null ? null : self.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .FirstOrDefault(mi => mi.Name == wrapper.Name && mi.GetParameters().Length == wrapper.GetParameters().Length);
         }
 
-        private static IntPtr InvokeOwn(MethodInfo member, Il2CppObjectBase self, IntPtr method, IntPtr[] args)
+        private static IntPtr InvokeOwn(MethodInfo member, Il2CppObjectBase self, MethodInfo slot, IntPtr[] args)
         {
             object result;
             try
@@ -97,7 +98,7 @@ namespace UnhollowerBaseLib
             }
             if (!(result is Delegate d)) return ToNative(result);
             // A managed delegate goes back as a native delegate of the type the slot returns.
-            IntPtr obj = NativeMemoryStore.Allocate(NativeMemoryStore.ClassForManaged(((MethodInfo)FindWrapper(method)).ReturnType));
+            IntPtr obj = NativeMemoryStore.Allocate(NativeMemoryStore.ClassForManaged(slot.ReturnType));
             SetDelegateTarget(obj, d);
             return obj;
         }
@@ -181,7 +182,7 @@ namespace UnhollowerBaseLib
             NativeMethod m;
             lock (NativeMemoryStore.Sync) NativeMemoryStore.Methods.TryGetValue(method, out m);
             Il2CppObjectBase self = body == null && target == null && obj != IntPtr.Zero ? Il2CppObjectPool.Owned(obj) : null;
-            MethodInfo own = OwnMember(method, self, m);
+            MethodInfo own = OwnMember(method, self, m, out MethodInfo slot);
             IntPtr[] args = new IntPtr[target != null ? Math.Max(ArgCount(method), target.Method.GetParameters().Length) : ArgCount(method)];
             if (param != null)
                 for (int i = 0; i < args.Length; i++) args[i] = (IntPtr)param[i];
@@ -193,7 +194,7 @@ namespace UnhollowerBaseLib
             if (body == null && target == null && own == null) return IntPtr.Zero;
             try
             {
-                return body != null ? body(obj, args) : target != null ? InvokeManaged(target, args) : InvokeOwn(own, self, method, args);
+                return body != null ? body(obj, args) : target != null ? InvokeManaged(target, args) : InvokeOwn(own, self, slot, args);
             }
             catch (Exception e)
             {
