@@ -37,7 +37,7 @@ namespace Language.Lua.Library
 		public static LuaValue print(LuaValue[] values)
 		{
 			// Only the first argument is printed; extra arguments are ignored.
-			var str = values[0].ToStringValue();
+			var str = values[0]==null ? LuaValue.NilStr : values[0].ToStringValue();
 			UnityEngine.Debug.Log(str);
 			return null;
 		}
@@ -124,7 +124,10 @@ namespace Language.Lua.Library
 				var iterTable = (LuaTable)args[0];
 				var pos = (LuaNumber)args[1];
 				++pos.Value;
-				return iterTable[pos];
+				var item = iterTable[pos];
+				if(item==null || item==LuaNil.Instance)
+					return null;
+				return new LuaWrapper((LuaNumber)pos.AsInt, item);
 			};
 			// Starts at 0 so the first call yields index 1.
 			return new LuaWrapper(func, table, (LuaNumber)0);
@@ -178,13 +181,15 @@ namespace Language.Lua.Library
 			LuaValue level = values.Length>1 ? values[1].ToNumberValue() : null;
 			// For a level other than 1, the message is prefixed with an upvalue value from the
 			// current scope, indexed by level minus one, e.g. level 2 reads index 1.
-			if(level!=null && ((LuaNumber)level)!=1)
+			if(level!=null && ((LuaNumber)level)!=1 && ((LuaNumber)level)!=0)
 				str = Scope.Current.GetUpvaluesValues()[((LuaNumber)level).AsInt-1]+": "+str;
 			throw new LuaError(str);
 		}
 		
 		public static LuaValue select(LuaValue[] values)
 		{
+			if(values[0] is LuaString sel && sel.Value=="#")
+				return (LuaNumber)(values.Length-1);
 			var num = values[0].ToNumberValue();
 			int index = (int)((LuaNumber)num);
 			if(index<0)
@@ -236,7 +241,7 @@ namespace Language.Lua.Library
 			LuaNumber num = values.Length<=1 || values[1]==null ? (LuaNumber)1 : (LuaNumber)values[1].ToNumberValue();
 			LuaValue value = table[num]!=null ? table[num] : LuaNil.Instance;
 			if(value!=LuaNil.Instance)
-				return new LuaWrapper(num, value, table, unpack(new LuaValue[]{table,num+1}));
+				return new LuaWrapper(value, unpack(new LuaValue[]{table,num+1}));
 			return null;
 		}
 		
