@@ -85,8 +85,8 @@ namespace Language.Lua
                 void** ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), LuaString.NativeMethodInfoPtr_get_Value_Public_Virtual_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
-                // Unlike LuaNumber.Value, a zero result is not mapped to null but still wrapped.
-                return new Il2CppSystem.Object(intPtr);
+                // As with LuaNumber.Value, a zero result is mapped to null.
+                return intPtr != IntPtr.Zero ? new Il2CppSystem.Object(intPtr) : null;
             }
         }
 
