@@ -82,4 +82,17 @@ public class Part004LuaTests
         Assert.Equal(values.Select(v => v.Pointer), table.Keys.Select(key => table.GetValue(key)?.Pointer ?? IntPtr.Zero));
         Assert.Equal(values.Select(v => v.Pointer), table.KeyValuePairs.Select(pair => table.GetValue(pair.Key)?.Pointer ?? IntPtr.Zero));
     }
+
+    [Fact]
+    public unsafe void ATableHoldsTheIndexOfAValueAddedToItsArrayPart()
+    {
+        Start.Host.SetUp();
+        var numbers = new Dictionary<IntPtr, double>();
+        NativeHost.Register<LuaNumber>("NativeMethodInfoPtr__ctor_Public_Void_Double_0", (self, args) => { numbers[self] = *(double*)args[0]; return IntPtr.Zero; });
+        NativeHost.Register<LuaNumber>("NativeMethodInfoPtr_get_Number_Public_get_Double_0", (self, args) => NativeHost.Box(numbers.GetValueOrDefault(self)));
+        var table = new LuaTable();
+        table.AddValue(new LuaString("guard"));
+
+        Assert.True(table.ContainsKey(new LuaNumber(1.0)));
+    }
 }

@@ -161,7 +161,7 @@ namespace Language.Lua
 				case string stringKey:
 					return m_stringKeyCache.ContainsKey(stringKey);
 				case int intKey:
-					return m_intKeyCache.ContainsKey(intKey);
+					return (intKey > 0 && intKey <= this.list.Count) || m_intKeyCache.ContainsKey(intKey);
 				default:
 					return dict.ContainsKey(key);
 			}
