@@ -89,4 +89,19 @@ public class Part004Tests
 
         Assert.Equal(9, indices[1]);
     }
+
+    [Fact]
+    public void AStandardUITimerStartedAfterItHidItselfTimesOut()
+    {
+        Start.Host.SetUp();
+        // Awake hides the timer's object; the dialogue UI starts the countdown later.
+        StandardUITimer timer = new GameObject("ResponseTimer").AddComponent<StandardUITimer>();
+        bool timedOut = false;
+
+        timer.StartCountdown(0.5f, () => timedOut = true);
+        PlayerLoop.Frames(40);
+
+        Assert.True(timedOut);
+    }
+
 }

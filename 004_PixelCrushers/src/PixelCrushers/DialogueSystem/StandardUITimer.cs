@@ -38,25 +38,28 @@ namespace PixelCrushers.DialogueSystem
         public virtual void StartCountdown(float duration, Action timeoutHandler)
         {
             StopAllCoroutines();
+            gameObject.SetActive(true);
             StartCoroutine(Countdown(duration, timeoutHandler));
         }
 
         private IEnumerator Countdown(float duration, Action timeoutHandler)
         {
-            // The end time is fixed before the first yield, so the frame spent waiting counts
+            // The start time is fixed before the first yield, so the frame spent waiting counts
             // against the duration. Real time ignores Time.timeScale, so the countdown keeps
             // running while the game is paused.
             var endTime = Time.realtimeSinceStartup + duration;
-            // Waits one frame before the bar is shown and filled.
+            m_startTime = endTime - duration;
+            // Waits one frame before the bar is filled.
             yield return null;
             gameObject.SetActive(true);
             if (slider == null) slider = GetComponent<Slider>();
-            m_startTime = Time.realtimeSinceStartup;
+            endTime = m_startTime + duration;
             // Fills in proportion to the time left. With min 0, max 1, duration 10 and 4 seconds
             // left, the value is 0.4.
             if (slider != null) slider.value = slider.minValue + (slider.maxValue - slider.minValue) * (endTime - Time.realtimeSinceStartup) / duration;
-            while (Time.realtimeSinceStartup < endTime)
+            while (Time.realtimeSinceStartup < m_startTime + duration)
             {
+                endTime = m_startTime + duration;
                 if (slider != null) slider.value = slider.minValue + (slider.maxValue - slider.minValue) * (endTime - Time.realtimeSinceStartup) / duration;
                 yield return null;
             }
