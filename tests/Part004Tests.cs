@@ -6,6 +6,7 @@ using Language.Lua;
 using PixelCrushers.DialogueSystem;
 using UnhollowerBaseLib;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 public class Part004Tests
@@ -104,4 +105,19 @@ public class Part004Tests
         Assert.True(timedOut);
     }
 
+    [Fact]
+    public void SkippingTimeOnAUnityUITimerBringsItsTimeoutSooner()
+    {
+        Start.Host.SetUp();
+        var bar = new GameObject("ResponseTimer");
+        bar.AddComponent<Slider>();
+        UnityUITimer timer = bar.AddComponent<UnityUITimer>();
+        bool timedOut = false;
+
+        timer.StartCountdown(1f, () => timedOut = true);
+        timer.SkipTime(0.5f);
+        PlayerLoop.Frames(40);
+
+        Assert.True(timedOut);
+    }
 }

@@ -63,18 +63,19 @@ namespace PixelCrushers.DialogueSystem
 
         private IEnumerator Countdown(float duration, Action timeoutHandler)
         {
-            // The loop is bound by this end time, not by startTime or the slider, so SkipTime
-            // shortens the bar but does not bring the timeout sooner.
-            var endTime = Time.time + duration;
+            // The loop is bound by this end time, taken from startTime each frame, so SkipTime
+            // shortens the bar and brings the timeout sooner.
+            var endTime = startTime + duration;
             while (Time.time < endTime)
             {
                 // Slider holds time remaining, not elapsed: with duration 10 and 3 seconds gone it
                 // reads 7, draining toward minValue 0.
                 slider.value = endTime - Time.time;
                 yield return null;
+                endTime = startTime + duration;
             }
-            // Runs once, only after the full duration has passed; a disabled object stops the
-            // coroutine, so the handler never fires then.
+            // Runs once, only after the duration less any skipped time has passed; a disabled
+            // object stops the coroutine, so the handler never fires then.
             timeoutHandler();
         }
 
