@@ -116,10 +116,11 @@ namespace UnityEngine.ProBuilder.KdTree
 		{
 			get
 			{
-				// The returned array wrapper is built from the field's address, not from a copy of
-				// its current contents.
+				// The returned array wrapper is built from the array pointer stored in the field,
+				// not from a copy of its current contents.
 				IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(KdTreeNode<TKey, TValue>.NativeFieldInfoPtr_Point));
-				return Il2CppArrayBase<TKey>.WrapNativeGenericArrayPointer(fieldPtr);
+				IntPtr arrayPtr = *(IntPtr*)(void*)fieldPtr;
+				return arrayPtr == IntPtr.Zero ? null : Il2CppArrayBase<TKey>.WrapNativeGenericArrayPointer(arrayPtr);
 			}
 			set
 			{
