@@ -44,4 +44,15 @@ public class Part006Tests
         Assert.Equal(5, overwrite.Count);
         Assert.Equal("c2", overwrite.RadialSearch(new[] { 1d, 1d }, 0.1d, 1).Single().Value);
     }
+
+    [Fact]
+    public void ANearestNeighbourListWithoutAComparerKeepsTheNearestByTheDefaultOrder()
+    {
+        var list = new NearestNeighbourList<string, double>(2, null, null);
+        list.TryAdd("far", 5d);
+        list.TryAdd("near", 1d);
+        list.TryAdd("mid", 3d);
+
+        Assert.Equal(new[] { "near", "mid" }, list.Select(p => p.Key));
+    }
 }

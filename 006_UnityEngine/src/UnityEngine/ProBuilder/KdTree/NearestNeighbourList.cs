@@ -184,9 +184,8 @@ namespace UnityEngine.ProBuilder.KdTree
 		public NearestNeighbourList(int maximumCapacity, IComparer<TPriority> comparer, Func<TPriority, TPriority, TPriority> subtractFunction)
 		{
 			this.maximumCapacity = maximumCapacity;
-			// The comparer is passed through as given, so a null comparer reaches the queue
-			// unchanged while this class falls back to the default.
-			items = new PriorityQueue(maximumCapacity, comparer, subtractFunction);
+			// A null comparer falls back to the default, both for the queue and this class.
+			items = new PriorityQueue(maximumCapacity, comparer ?? Comparer<TPriority>.Default, subtractFunction);
 			this.comparer = comparer ?? Comparer<TPriority>.Default;
 		}
 
