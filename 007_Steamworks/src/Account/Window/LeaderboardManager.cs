@@ -42,9 +42,9 @@ namespace Account.Window
             // Waits one frame before resetting state, so the work runs after the enable call has
             // finished.
             yield return 0;
-            // Resetting the counter and flag here means responses carrying an older index can be
-            // told apart from the fresh load.
-            downloadIndex = 0;
+            // Advancing the counter and resetting the flag here means responses carrying an older
+            // index can be told apart from the fresh load.
+            downloadIndex += 1;
             downloaded = false;
 
             ClearEntities();
