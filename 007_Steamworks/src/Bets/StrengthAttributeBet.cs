@@ -112,6 +112,11 @@ namespace Bets
 			this._base.ClearOpponent();
 			npc.gameObject.SetActive(true);
 			this._strength.Value *= -1f;
+			GameObject player = GameObject.FindGameObjectWithTag("Player");
+			if (player != null)
+			{
+				player.GetComponent<PlayerAttack>()._active = true;
+			}
 		}
 
 		private void OpponentsAttackPlayer()
@@ -130,7 +135,7 @@ namespace Bets
 			// passes.
 			if (UnityEngine.Random.Range(1, 100) <= component._intensity)
 			{
-				// Toggles rather than sets, so two passing rolls in a row re-enable the weapon.
+				// Disables the player weapon; ClearOpponent enables it again when free time ends.
 				this.LockPlayerWeapon();
 				QuestStateMachine component3 = this._conversantOpponent.GetComponent<QuestStateMachine>();
 				component3._upQuest = this;
@@ -152,8 +157,8 @@ namespace Bets
 		private void LockPlayerWeapon()
 		{
 			PlayerAttack component = GameObject.FindGameObjectWithTag("Player").GetComponent<PlayerAttack>();
-			// Flips the current state instead of forcing it off.
-			component._active = !component._active;
+			// Forces the weapon off.
+			component._active = false;
 		}
 
 		private void SetFans()
