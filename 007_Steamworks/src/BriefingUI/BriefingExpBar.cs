@@ -239,9 +239,9 @@ namespace BriefingUI
             var returnedException = IntPtr.Zero;
             void** array = stackalloc void*[1];
             // Only one slot is needed because the native method takes the closure as its single
-            // argument. The slot holds the closure object's base pointer, and a null closure
-            // throws here before any native call runs.
-            array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+            // argument. The slot holds the address of the closure's unboxed struct data, and a
+            // null closure throws here before any native call runs.
+            array[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
             // The shown code never copies the native result back into the closure. The ref on the
             // parameter therefore changes nothing on this side, and callers should not expect
             // their wrapper to be swapped.
