@@ -67,11 +67,15 @@ public class CagesDoorsCells_Toggle : MonoBehaviour
         System.Collections.Generic.List<CagesDoorsCells_Toggle> list = Enumerable.ToList<CagesDoorsCells_Toggle>(Object.FindObjectsOfType<CagesDoorsCells_Toggle>());
         for (int i = 0; i < list.Count; i++)
         {
+            if (list[i] == this)
+            {
+                continue;
+            }
             list[i].animLock = false;
             list[i].isOn = !use;
-            // A true argument sends Disable, which closes the levers, while the Instance caller
-            // has just been set on.
-            list[i].Interact(null, use ? InteractionTypeEnum.Disable : InteractionTypeEnum.Enable);
+            // A true argument sends Enable, which opens the other levers to match the Instance
+            // caller that has just been set on.
+            list[i].Interact(null, use ? InteractionTypeEnum.Enable : InteractionTypeEnum.Disable);
         }
     }
 
