@@ -59,14 +59,12 @@ public partial class CircularMenuController : MonoBehaviour
 			this.SetCurrentMenuObject();
 			return;
 		}
-		// A locked menu destroys every slice and empties the list. The SetCurrentMenuObject call
-		// after it then indexes an empty list.
+		// A locked menu destroys every slice and empties the list, so no slice is made current.
 		foreach (CircularMenuObject obj in this.circularMenuObjects)
 		{
 			UnityEngine.Object.Destroy(obj.gameObject);
 		}
 		this.circularMenuObjects.Clear();
-		this.SetCurrentMenuObject();
 	}
 
 	private void Update()
