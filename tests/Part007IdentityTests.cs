@@ -126,6 +126,9 @@ public class Part007IdentityTests
         Assert.Same(match, stampImage.sprite);
         Assert.Same(match, letterImage.sprite);
         Assert.False(stamp.canBeModified);
+        // Moving the clues back to the table frees both buttons again.
+        board.MoveToTable();
+        Assert.Equal((true, true), (stamp.canBeModified, letter.canBeModified));
     }
 
     [Fact]

@@ -16,6 +16,7 @@ public class CompareManager : MonoBehaviour
 
 	private void Awake()
 	{
+		CompareManager.Instance = this;
 		this.Compare();
 	}
 
@@ -287,6 +288,8 @@ public class CompareManager : MonoBehaviour
 		UnityEngine.Debug.Log("Moving to table");
 		if (this._compareButton1 != null && this._compareButton2 != null)
 		{
+			this._compareButton1.canBeModified = true;
+			this._compareButton2.canBeModified = true;
 			this._compareButton1 = null;
 			this._compareButton2 = null;
 		}
