@@ -26,9 +26,11 @@ public class DisableOnScene : UnityEngine.MonoBehaviour
 
 	[CallerCount(1)]
 	public unsafe DisableOnScene()
-		: this(ClassInjector.DerivedConstructorPointer<DisableOnScene>())
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DisableOnScene>.NativeClassPtr))
 	{
-		ClassInjector.DerivedConstructorBody((Il2CppObjectBase)(object)this);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	static DisableOnScene()
