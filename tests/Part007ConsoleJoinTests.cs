@@ -114,8 +114,11 @@ public class Part007ConsoleJoinTests
         var flyer = new GameObject("FreeFlyCamera");
         FreeFlyCamera free = flyer.AddComponent<FreeFlyCamera>();
         free._camera = camera;
+        free._mouseSmooth = 30f;
 
         Input.Press(KeyCode.W);
+        Input.SetAxis("Mouse X", 1f);
+        Input.SetAxis("Mouse Y", 1f);
         try
         {
             PlayerLoop.Frames(30);
@@ -123,10 +126,14 @@ public class Part007ConsoleJoinTests
         finally
         {
             Input.Release(KeyCode.W);
+            Input.SetAxis("Mouse X", 0f);
+            Input.SetAxis("Mouse Y", 0f);
         }
 
         Assert.Same(free, FreeFlyCamera.Instance);
         Assert.True(flyer.transform.position.z > 0 && flyer.transform.position.x == 0, flyer.transform.position.ToString());
+        // Turned sideways and tilted, the view does not roll: its right stays level.
+        Assert.Equal(0f, (view.transform.localRotation * Vector3.right).y, 4);
         // Outside fly-camera mode the focus follows the near plane over the lens.
         Assert.Equal((0.001f + camera.nearClipPlane) * 50f, dof.focusDistance.value, 4);
     }

@@ -270,8 +270,8 @@ public partial class FreeFlyCamera : MonoBehaviour
 
                 // Apply angle to camera
                 this._mainCameraTransform.localRotation
-                    = Quaternion.AngleAxis(this._currentPitch, Vector3.right)
-                      * Quaternion.AngleAxis(this._currentYaw, Vector3.up);
+                    = Quaternion.AngleAxis(this._currentYaw, Vector3.up)
+                      * Quaternion.AngleAxis(this._currentPitch, Vector3.right);
             }
 
             // Movement
