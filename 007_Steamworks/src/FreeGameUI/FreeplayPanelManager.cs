@@ -93,7 +93,7 @@ namespace FreeGameUI
 
                     CreateDragableRoutineUIElement(selectedQuest, selectedQuest.ToString());
 
-                    // When the routine count no longer equals the slot count, the routine just
+                    // When the routine count exceeds the slot count, the routine just
                     // added is removed and filling stops for this pass.
                     if (!ValidateCount())
                     {
@@ -119,6 +119,7 @@ namespace FreeGameUI
         {
             for (int i = 0; i < routineSlotsContent.childCount; i++)
                 Destroy(routineSlotsContent.GetChild(i).gameObject);
+            routineSlotsContent.DetachChildren();
 
             routinesUIElements.Clear();
             slotsUIElements.Clear();
@@ -194,7 +195,7 @@ namespace FreeGameUI
 
         private bool ValidateCount()
         {
-            return routinesUIElements.Count == routineSlotsContent.GetComponentsInChildren<ItemSlot>().Length;
+            return routinesUIElements.Count <= routineSlotsContent.GetComponentsInChildren<ItemSlot>().Length;
         }
 
         private void CreateUIElements()
