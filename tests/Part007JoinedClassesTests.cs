@@ -182,6 +182,8 @@ public class Part007JoinedClassesTests
         GameObject player = new GameObject("Player");
         ObjectToUse mop = new GameObject("Mop").AddComponent<ObjectToUse>();
         mop.transform.SetParent(player.transform);
+        // The descriptions reloaded while the mop sits in the slot leave it held.
+        TranslationManager.ChangeChooseLanguage(TranslationManager.chooseLanguage);
         bool canTakeBack = holder.CanInteract;
 
         holder.Interact(player.transform, HolderObjectUse.InteractionTypeEnum.StopUse);

@@ -46,8 +46,6 @@ public class HolderObjectUse : MonoBehaviour
     private void SetReferences()
     {
         this._nameID = InteractionDescriptionsUtilities.instance.GetDescriptionIDFromInteraction(this.InteractionDescription);
-        // Re-setting descriptions also marks the slot empty, without re-enabling the collider.
-        this._isUse = false;
         // rayCollider is assigned only here, so PutObject and TakeObject need
         // OnPostSetDescriptions to have fired first.
         this.rayCollider = base.GetComponentInChildren<Collider>();
