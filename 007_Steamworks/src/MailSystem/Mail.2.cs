@@ -45,5 +45,6 @@ public partial class Mail : Il2CppSystem.Object
             return;
         }
         Displayed = true;
+        OnStatusChanged?.Invoke();
     }
 }
