@@ -225,6 +225,8 @@ public class MenuAllInventoryManager : MonoBehaviour
     void MenuService()
     {
         ToggleEnable();
+        inventoryGroup.SetActive(!inventoryGroup.activeSelf);
+        MenuToggleEvent.Invoke();
     }
 
     void TabToggle(GameObject tabObject, UITab uiTab)
