@@ -78,11 +78,8 @@ namespace Michsky.UI.ModernUIPack
             if (enableTimer == true) { StartCoroutine("StartTimer"); }
             if (useStacking == true)
             {
-                for (int i = NotificationManagerStacker.notifications.Count - 1; i >= 0; i--)
-                {
-                    if (NotificationManagerStacker.notifications.Contains(this) == false) { NotificationManagerStacker.notifications.Insert(0, this); }
-                    else { NotificationManagerStacker.notifications.RemoveAt(NotificationManagerStacker.notifications.Count - 1); NotificationManagerStacker.notifications.Insert(0, this); }
-                }
+                if (NotificationManagerStacker.notifications.Contains(this) == false) { NotificationManagerStacker.notifications.Insert(0, this); }
+                else { NotificationManagerStacker.notifications.Remove(this); NotificationManagerStacker.notifications.Insert(0, this); }
             }
         }
 
