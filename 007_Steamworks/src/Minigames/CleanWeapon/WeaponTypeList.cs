@@ -61,10 +61,11 @@ namespace Minigames.CleanWeapon
 			get
 			{
 				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				// The instance pointer is reused as the exception slot, so it is only checked for
+				// A separate zeroed exception slot is passed, and it is only checked for
 				// an exception after this call.
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeaponList_Public_get_List_1_WeaponTypeHolder_0, ptr, null, ref ptr);
-				Il2CppException.RaiseExceptionIfNecessary(ptr);
+				nint exception = 0;
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeaponList_Public_get_List_1_WeaponTypeHolder_0, ptr, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint intPtr = value;
 				return ((intPtr != 0) ? new List<WeaponTypeHolder>(intPtr) : null)!;
 			}
