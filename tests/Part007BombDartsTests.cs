@@ -268,14 +268,19 @@ public class Part007BombDartsTests
         for (int i = 0; i < 4; i++)
             ui.Init(() => pauses++, null, () => cancels++);
         bool shown = panel.activeSelf && ui.IsActive;
+        (Cursor.visible, Cursor.lockState) = (false, CursorLockMode.Locked);
         Input.Press(KeyCode.Escape);
         PlayerLoop.Frames(3);
         Input.Release(KeyCode.Escape);
         bool waiting = ui.IsWaiting;
+        // After Escape the prompt is up with a free cursor, so its buttons can be reached.
+        bool prompted = panel.activeSelf && Cursor.visible && Cursor.lockState == CursorLockMode.None;
         cancel.onClick.Invoke();
 
         Assert.True(shown);
         Assert.Equal((1, true), (pauses, waiting));
+        Assert.True(prompted);
         Assert.Equal((1, false), (cancels, ui.IsWaiting));
+        Assert.Equal((false, CursorLockMode.Locked), (Cursor.visible, Cursor.lockState));
     }
 }

@@ -52,6 +52,7 @@ namespace Minigames
 			{
 				this._onCancel?.Invoke();
 				this.IsWaiting = false;
+				this.Enable(true);
 			}
 			this._panel.SetActive(true);
 			this.IsActive = true;
@@ -126,7 +127,8 @@ namespace Minigames
 			{
 				if (this.IsActive && Input.GetKeyDown(KeyCode.Escape))
 				{
-					this._panel.SetActive(false);
+					this._panel.SetActive(true);
+					this.Enable(false);
 					this._onPause?.Invoke();
 					this.IsWaiting = true;
 					// Further Escape presses are ignored until Confirm, Cancel, Clear or Init ends
