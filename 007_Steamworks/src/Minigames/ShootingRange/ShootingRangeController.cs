@@ -153,8 +153,8 @@ namespace Minigames.ShootingRange
         }
 
         /// <summary>
-        /// Runs on every UnitCreated event; each run rebuilds the marker and appends TargetPoint
-        /// again, so targets that were already subscribed get SubmitScenario added once more.
+        /// Runs on every UnitCreated event; each run rebuilds the marker and adds TargetPoint
+        /// only once, and each target keeps a single SubmitScenario subscription.
         /// </summary>
         private void Init()
         {
@@ -168,10 +168,15 @@ namespace Minigames.ShootingRange
             this._marker = new MinigamesMarker(this._markerSprite, this.transform.Find("MarkerPoint").position, true);
             List<Target> list = new List<Target>();
             list.AddRange(this._targets);
-            list.Add(this.transform.Find("TargetPoint").GetComponent<Target>());
+            Target targetPoint = this.transform.Find("TargetPoint").GetComponent<Target>();
+            if (!list.Contains(targetPoint))
+            {
+                list.Add(targetPoint);
+            }
             this._targets = list;
             this._targets.ForEach(delegate (Target t)
             {
+                t.OnDestroyEvent -= this.SubmitScenario;
                 t.OnDestroyEvent += this.SubmitScenario;
             });
         }
