@@ -223,6 +223,35 @@ public class Part007JoinedClassesTests
     }
 
     [Fact]
+    public void TheLastShownAnimatedButtonBlacksOutItsGroupThenClearsTheScreenAndHides()
+    {
+        Start.Host.SetUp();
+        MonitoringCamerasGroup_Controller group = new GameObject("Yard").AddComponent<MonitoringCamerasGroup_Controller>();
+        group.blackScreen = new GameObject("BlackScreen").AddComponent<Image>();
+        group.blackScreen.gameObject.SetActive(false);
+        MonitoringCamera_Controller camera = new GameObject("Camera5").AddComponent<MonitoringCamera_Controller>();
+        var outOfControl = new List<IntPtr>();
+        NativeHost.Register<MonitoringCamera_Controller>("NativeMethodInfoPtr_add_outOfControl_Public_Void_Action_0", (self, args) => { outOfControl.Add(args[0]); return IntPtr.Zero; });
+        GameObject buttonObject = new GameObject("CameraButton");
+        buttonObject.SetActive(false);
+        MonitoringCameraButton_Controller button = buttonObject.AddComponent<MonitoringCameraButton_Controller>();
+        button.button = buttonObject.AddComponent<Button>();
+        button.animated = true;
+        button.Init(group, camera);
+        buttonObject.SetActive(true);
+        NativeHost.Register<MonitoringCamerasGroup_Controller>("NativeMethodInfoPtr_get_ShownCameraButtons_Public_get_List_1_MonitoringCameraButton_Controller_0", (self, args) =>
+            new Il2CppSystem.Collections.Generic.List<MonitoringCameraButton_Controller>(new[] { button }).Pointer);
+
+        NativeHost.DelegateTarget(outOfControl.Single()).DynamicInvoke();
+        bool blackedOut = group.blackScreen.gameObject.activeSelf;
+        PlayerLoop.Frames(120);
+
+        Assert.True(blackedOut);
+        Assert.False(group.blackScreen.gameObject.activeSelf || buttonObject.activeSelf);
+        Assert.Equal(0f, group.blackScreen.color.a);
+    }
+
+    [Fact]
     public void ParcelOfAPrisonerIsCheckedOnceEachOfHisSmuggledItemsIsChecked()
     {
         Start.Host.SetUp();

@@ -80,10 +80,8 @@ public partial class MonitoringCameraButton_Controller : MonoBehaviour, IPointer
             this.Group.destroyedCamsCount = this.Group.destroyedCamsCount + 1;
         }
         this.button.interactable = false;
-        // Deactivating this object does not stop the coroutine already running, because it was
-        // started from this component; Unity stops coroutines only when the component itself is
-        // disabled or destroyed.
-        base.gameObject.SetActive(false);
+        // Deactivating this object stops the coroutine running on this component, so the object
+        // is deactivated only after the animated steps have finished.
         if (animated)
         {
             WaitForSecondsRealtime wait = new WaitForSecondsRealtime(0.8f);
@@ -100,10 +98,12 @@ public partial class MonitoringCameraButton_Controller : MonoBehaviour, IPointer
                 yield return wait;
                 group.blackScreen.color = new Color(0f, 0f, 0f, 0f);
                 group.blackScreen.gameObject.SetActive(false);
+                base.gameObject.SetActive(false);
                 yield break;
             }
             yield return wait;
         }
+        base.gameObject.SetActive(false);
         yield break;
     }
 
