@@ -21,7 +21,11 @@ namespace MySteam.Achievements
 
 		public override bool SetSteamStats()
 		{
-			// The unlock does not test isAchieve here; any check event sets it.
+			// The unlock is set only when isAchieve holds at a check event.
+			if (!this.isAchieve())
+			{
+				return false;
+			}
 			SteamUserStats.SetAchievement(PrisonBullyAchievement.steamStatAPIName);
 			return true;
 		}
