@@ -20,7 +20,11 @@ namespace MySteam.Achievements
 
 		public override bool SetSteamStats()
 		{
-			// Sets the achievement without consulting isAchieve.
+			// Sets the achievement only when isAchieve holds.
+			if (!this.isAchieve())
+			{
+				return false;
+			}
 			SteamUserStats.SetAchievement(RamboAchievement.steamStatAPIName);
 			return true;
 		}
