@@ -153,7 +153,7 @@ public class Part007CreatorSteamTests
         Assert.StartsWith("steam://url/CommunityFilePage/", blockB.itemPath);
         Assert.Equal("76561190000000003", blockB.uploadSteamId);
         Assert.False(missing.isRegisteredToWorkshop);
-        Assert.Equal(new[] { EResult.k_EResultFileNotFound }, submitted);
+        Assert.Equal(new[] { EResult.k_EResultOK, EResult.k_EResultFileNotFound }, submitted);
     }
 
     [Fact]

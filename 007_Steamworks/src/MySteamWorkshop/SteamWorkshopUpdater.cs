@@ -44,6 +44,10 @@ namespace MySteamWorkshop
 
         public Action<CreateItemResult_t, bool> itemCreateCallResult;
 
+        private CallResult<CreateItemResult_t> createCallResult;
+
+        private CallResult<SubmitItemUpdateResult_t> submitCallResult;
+
         public MySteamWorkshopManager.WorkshopData workshopData;
 
         private void OnDestroy()
@@ -80,9 +84,9 @@ namespace MySteamWorkshop
         {
             Debug.LogWarning("Create new item");
             SteamAPICall_t createCall = SteamUGC.CreateItem(this.manager.c.consumerAppId, EWorkshopFileType.k_EWorkshopFileTypeCommunity);
-            // The CallResult is held only in a local variable. The outer ItemUpdateResult and
+            // The CallResult is held in a field so it stays alive. The outer ItemUpdateResult and
             // itemCreateCallResult hooks run before the built-in handler.
-            CallResult<CreateItemResult_t> createCallResult = CallResult<CreateItemResult_t>.Create(delegate (CreateItemResult_t param_0, bool bIOFailure)
+            this.createCallResult = CallResult<CreateItemResult_t>.Create(delegate (CreateItemResult_t param_0, bool bIOFailure)
             {
                 if (this.itemCreateCallResult != null)
                 {
@@ -167,7 +171,7 @@ namespace MySteamWorkshop
             // itemPath is built from the id without waiting for the submit result, so it is set
             // even if the upload later fails.
             this.workshopData.itemPath = "steam://url/CommunityFilePage/" + publishedFileId.ToString();
-            CallResult<SubmitItemUpdateResult_t> submitCallResult = CallResult<SubmitItemUpdateResult_t>.Create(delegate (SubmitItemUpdateResult_t param_0, bool bIOFailure)
+            this.submitCallResult = CallResult<SubmitItemUpdateResult_t>.Create(delegate (SubmitItemUpdateResult_t param_0, bool bIOFailure)
             {
                 if (this.ItemUpdateResult != null)
                 {
@@ -229,6 +233,11 @@ namespace MySteamWorkshop
             }
             this.DeleteLocalFiles();
             Debug.Log("Successfully Uploaded!");
+            Action<EResult> submitted = this.ItemSubmitted;
+            if (submitted != null)
+            {
+                submitted(param.m_eResult);
+            }
         }
 
         private void DeleteLocalFiles()
