@@ -252,6 +252,23 @@ public class Part007JoinedClassesTests
     }
 
     [Fact]
+    public void InteractionCollidersOfAnNpcGiveHimAHeadTriggerAndABodyCapsuleWithoutCopyingHisObject()
+    {
+        Start.Host.SetUp();
+        GameObject prisoner = new GameObject("Prisoner");
+        NPC_References npc = new GameObject("NPC").AddComponent<NPC_References>();
+        npc.transform.SetParent(prisoner.transform);
+        NPCInteractionColliders interaction = new GameObject("Interaction").AddComponent<NPCInteractionColliders>();
+        interaction.transform.SetParent(npc.transform);
+
+        interaction.Initialize(npc);
+
+        Assert.Single(prisoner.GetComponentsInChildren<NPCInteractionColliders>(true));
+        Assert.Same(interaction.HeadCollider, npc.transform.Find("AureNPC HeadCollider").GetComponent<Collider>());
+        Assert.Equal(("AureNPC BodyOnlyCollider", false, 1.4f, 8f), (interaction.BodyCollider.name, interaction.BodyCollider.isTrigger, interaction.BodyCollider.radius, interaction.BodyCollider.height));
+    }
+
+    [Fact]
     public void ParcelOfAPrisonerIsCheckedOnceEachOfHisSmuggledItemsIsChecked()
     {
         Start.Host.SetUp();

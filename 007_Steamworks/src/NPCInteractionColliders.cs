@@ -58,9 +58,15 @@ public class NPCInteractionColliders : MonoBehaviour
         sphereOne.name = "AureNPC HeadCollider";
         sphereOne.enabled = false;
 
-        // Cloning copies radius 1.4 and height 8 from the head trigger, so both capsules start the
-        // same size; the clone becomes solid.
-        var sphereTwo = Instantiate(sphereOne, gameObject.transform);
+        // The body capsule goes on its own child object (naming a collider names its object), on
+        // this object's layer. Radius 1.4 and height 8 are copied from the head trigger, so both
+        // capsules start the same size; the copy becomes solid.
+        var bodyObject = new GameObject("AureNPC BodyOnlyCollider");
+        bodyObject.transform.SetParent(gameObject.transform, false);
+        bodyObject.layer = gameObject.layer;
+        var sphereTwo = bodyObject.AddComponent<CapsuleCollider>();
+        sphereTwo.radius = sphereOne.radius;
+        sphereTwo.height = sphereOne.height;
         sphereTwo.direction = 1;
         sphereTwo.enabled = false;
         sphereTwo.name = "AureNPC BodyOnlyCollider";
