@@ -4,14 +4,17 @@ using UnityEngine;
 public partial class NPCPrisonerInteraction : NPCInteraction
 {
 	/// <summary>
-	/// Clears namePrisoner after the base setup, so until something assigns a name every switch on
-	/// it falls through and dialogue is activated with null data.
+	/// Keeps namePrisoner after the base setup and only turns a missing name into an empty one; an
+	/// empty name makes every switch on it fall through and dialogue is activated with null data.
 	/// </summary>
 	public override void Initialize(NPC_References npc)
 	{
 		base.Initialize(npc);
 		this._npcRefs = npc;
-		this.namePrisoner = "";
+		if (this.namePrisoner == null)
+		{
+			this.namePrisoner = "";
+		}
 	}
 
 	private void Start()
@@ -22,7 +25,7 @@ public partial class NPCPrisonerInteraction : NPCInteraction
 	}
 
 	/// <summary>
-	/// Returns the raw prisoner name, empty after Initialize until it is set.
+	/// Returns the raw prisoner name, empty after Initialize if none was set.
 	/// </summary>
 	public string InteractionDescription
 	{
@@ -108,6 +111,21 @@ public partial class NPCPrisonerInteraction : NPCInteraction
 		this.NPCTimelapseScript.InteractId = GameManager._gm.GetCurrentInteractID();
 		// A LoadPoint of -1 is written on every accepted interaction and again in TakeObject.
 		this.NPCTimelapseScript.LoadPoint = -1;
+		switch (interact)
+		{
+		case InteractionTypeEnum.Dialogue:
+			this.DialogueInteract(masterInteraction);
+			break;
+		case InteractionTypeEnum.Search:
+			this.SearchInteract(masterInteraction);
+			break;
+		case InteractionTypeEnum.Give:
+			this.GiveObject(masterInteraction);
+			break;
+		case InteractionTypeEnum.Take:
+			this.TakeObject(masterInteraction);
+			break;
+		}
 	}
 
 	/// <summary>
