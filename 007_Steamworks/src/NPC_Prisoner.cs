@@ -27,9 +27,11 @@ public class NPC_Prisoner : NPC
 
 	[CallerCount(1)]
 	public unsafe NPC_Prisoner()
-		: this(ClassInjector.DerivedConstructorPointer<NPC_Prisoner>())
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NPC_Prisoner>.NativeClassPtr))
 	{
-		ClassInjector.DerivedConstructorBody((Il2CppObjectBase)(object)this);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	public unsafe int CellFloor
