@@ -362,7 +362,7 @@ public partial class NPC_Vigilance : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     /// <summary>
-    /// A null state is still boxed as a Nullable object, so the non-null conversion does not fail.
+    /// A null state is passed as a zeroed Nullable payload, which the native side reads as having no value.
     /// By the name, a state with no value flips the lock, while true or false sets it explicitly.
     /// </summary>
     [CallerCount(0)]
@@ -373,7 +373,9 @@ public partial class NPC_Vigilance : MonoBehaviour
         IntPtr* args = stackalloc IntPtr[1];
         // The native method takes a Nullable<bool> by value, so the boxed object is unboxed and a
         // pointer to its payload is passed.
-        args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
+        IntPtr* emptyState = stackalloc IntPtr[1];
+        emptyState[0] = IntPtr.Zero;
+        args[0] = (state == null) ? (IntPtr)emptyState : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         IL2CPP.il2cpp_runtime_invoke(NPC_Vigilance.NativeMethodInfoPtr_ToggleLock_Public_Static_Void_Nullable_1_Boolean_0, IntPtr.Zero, (void**)args, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
