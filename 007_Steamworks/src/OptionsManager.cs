@@ -162,12 +162,17 @@ public partial class OptionsManager : MonoBehaviour
   public static OptionsManager Instance { get; protected set; }
 
   /// <summary>
-  /// Destroys only this component, never its GameObject, so calling it removes this options
-  /// controller while the object and its other components stay alive.
+  /// Registers this component as Instance; a duplicate destroys its own component, and OnDestroy
+  /// then destroys its GameObject too.
   /// </summary>
   public void InitSingleton()
   {
-    Destroy(this);
+    if (Instance != null && Instance != this)
+    {
+      Destroy(this);
+      return;
+    }
+    Instance = this;
   }
 
   /// <summary>
