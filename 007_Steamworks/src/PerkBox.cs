@@ -31,7 +31,7 @@ public class PerkBox : MonoBehaviour
 	public void SetIcon()
 	{
 		this._iconImage.sprite = this._perk.Weapon.Stats.Sprite;
-		this._iconImage.color = ((this._perk.Weapon.Stats.Sprite.texture != null) ? Color.white : Color.black);
+		this._iconImage.color = ((this._perk.Weapon.Stats.Sprite != null && this._perk.Weapon.Stats.Sprite.texture != null) ? Color.white : Color.black);
 		if (this._iconImage.sprite == null)
 		{
 			Image iconImage = this._iconImage;
@@ -40,9 +40,9 @@ public class PerkBox : MonoBehaviour
 			// notification sprite.
 			iconImage.sprite = ((sprite != null) ? sprite : this._perk.Weapon.Stats.CharmCard.Sprite) ?? this._perk.Weapon.Stats.NotificationSprite;
 			Color white = Color.white;
-			// The tint still depends on the weapon's own sprite, so a fallback picture is drawn
-			// black whenever that sprite has no texture.
-			if (this._perk.Weapon.Stats.Sprite.texture == null)
+			// The tint still depends on the weapon's own sprite, which is missing on this branch,
+			// so the fallback picture is drawn white.
+			if (this._perk.Weapon.Stats.Sprite != null && this._perk.Weapon.Stats.Sprite.texture == null)
 			{
 				white = Color.black;
 			}
