@@ -45,6 +45,8 @@ public partial class QuestNightshift : QuestEscortBase
 
 	private Il2CppSystem.Collections.Generic.List<Destruction> _destructionsLeft;
 
+	private Collider _fireInstance;
+
 	private void Awake()
 	{
 		QuestNightshift.Instance = this;
@@ -205,6 +207,7 @@ public partial class QuestNightshift : QuestEscortBase
 		Collider collider;
 		nightshiftRoomController.Fire = (collider = UnityEngine.Object.Instantiate<Collider>(this._fire, nightshiftRoomController.transform.position, Quaternion.identity, nightshiftRoomController.transform));
 		collider.tag = "Nightshift";
+		this._fireInstance = collider;
 		// The first character of the enum name is lowercased for the tutorial text, so FuelRoom
 		// becomes fuelRoom.
 		string roomName = nightshiftRoomController.RoomNameField.ToString().Substring(0, 1).ToLower() + nightshiftRoomController.RoomNameField.ToString().Remove(0, 1);
@@ -275,7 +278,7 @@ public partial class QuestNightshift : QuestEscortBase
 			roomsToSearch.Remove(nightshiftRoomController2);
 			this._roomControllers.Add(nightshiftRoomController2);
 		}
-		this._roomControllers.Add(this._roomsToStartFire.ToArray().Random<NightshiftRoomController>());
+		this._roomControllers.Add(nightshiftRoomController);
 		this._roomsToStartFire.Clear();
 		this.SetupDestructions();
 	}
@@ -427,7 +430,7 @@ public partial class QuestNightshift : QuestEscortBase
 		// for i from 0 to 49, which is 0.6125.
 		for (int i = 0; i < 50; i++)
 		{
-			this._fire.transform.localScale = new Vector3(this._fire.transform.localScale.x, this._fire.transform.localScale.y + 0.0028333333f, this._fire.transform.localScale.z);
+			this._fireInstance.transform.localScale = new Vector3(this._fireInstance.transform.localScale.x, this._fireInstance.transform.localScale.y + 0.0028333333f, this._fireInstance.transform.localScale.z);
 			FireLight[] array = UnityEngine.Object.FindObjectsOfType<FireLight>();
 			for (int j = 0; j < array.Length; j++)
 			{
