@@ -1191,6 +1191,7 @@ public partial class QuestShower : QuestEscortBase
 
 			SetDoorsObstacle(false);
 
+			m_KeyQuestState = questState;
 			ResetPrisoners();
 			SetSectorImpactOnEnd();
 
@@ -1284,7 +1285,7 @@ public partial class QuestShower : QuestEscortBase
 
 		private void ResetPrisoners()
 		{
-			// Reads m_KeyQuestState, which ClearQuest assigns after this call, so the previous
+			// Reads m_KeyQuestState, which ClearQuest assigns before this call, so the new end
 			// state is used here.
 			if (m_KeyQuestState == QuestState.FAIL &&
 			    PlayerDataHandler.Instance.CityGeoZone.SectorArail
