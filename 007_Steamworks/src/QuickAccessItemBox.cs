@@ -25,11 +25,15 @@ public class QuickAccessItemBox : MonoBehaviour
 
     public Coroutine _dontNeedThisInfoCoroutine;
 
+    private void OnEnable()
+    {
+        // Subscribed on enable and removed in OnDisable, so a slot that is disabled and re-enabled
+        // responds to its input again.
+        this._pocketAction.action.performed += this.UseItem;
+    }
+
     private void Start()
     {
-        // Subscribed here but removed in OnDisable, so a slot that is disabled and re-enabled no
-        // longer responds to its input; the handler is not re-added on enable.
-        this._pocketAction.action.performed += this.UseItem;
         this.SetItemInfo();
     }
 
