@@ -115,9 +115,9 @@ namespace RandomEvents.Bomb
 
         public void Init(int difficulty)
         {
-            // The upper bound of Next is exclusive, so the roll is 0 to 8 and each value has a
-            // case that sets both the colour and _number.
-            switch (new System.Random().Next(0, 9))
+            // The upper bound of Range is exclusive for integers, so the roll is 0 to 8 and each
+            // value has a case that sets both the colour and _number.
+            switch (UnityEngine.Random.Range(0, 9))
             {
                 case 0:
                     // Reading renderer.material gives this renderer its own material instance, so
