@@ -256,7 +256,7 @@ public class SideQuestsManager : MonoBehaviour
         {
             if (Quests.Exists(x => x.Status == SideQuestStatus.Active) == false)
             {
-                Quests.Find(x => x.Status == SideQuestStatus.NotAccepted).UnlockQuest();
+                Quests.Find(x => x.Status == SideQuestStatus.NotAccepted)?.UnlockQuest();
             }
         }
     }
@@ -267,9 +267,10 @@ public class SideQuestsManager : MonoBehaviour
         {
             if (Quests[i].Status == SideQuestStatus.Unavailable)
             {
-                // The slot is set to null rather than removed, so the indices of the other quests
-                // stay the same.
-                Quests[i] = null;
+                // The quest object is destroyed and its slot removed from the list.
+                Destroy(Quests[i].gameObject);
+                Quests.RemoveAt(i);
+                i--;
             }
         }
     }
