@@ -68,14 +68,13 @@ public partial class SpoilElement : MonoBehaviour
 
         var dirtsData =  SystemDataController.GetSystemData<DirtsSystemData>().dirts;
         
-        // The roll is inverted: a result within the upgraded chance yields 0, so the element stays
-        // clean, and only a miss yields 100. Random.Range with ints excludes the upper bound, so
-        // the roll is 1 to 99.
+        // A result within the upgraded chance yields 100, so the element spoils, and a miss
+        // yields 0. Random.Range with ints excludes the upper bound, so the roll is 1 to 99.
         var spoilChance = Random.Range(1, 100) <= chanceToSpoil * SystemDataController.GetSystemData<UpgradesSystemData>().upgradesSystemDataDbWrapper.SpoilingChancesUpgradesData.
             SpoilingChancesUpgrades[(int)GameDataController.GetGameData<MarketingGameData>().GetActualProductSpoilerLevel]
             .spoilingChance
-            ? 0 
-            : 100;
+            ? 100 
+            : 0;
 
         if (spoilingObject is Renderer renderer && spoilChance > 0)
         {
@@ -105,7 +104,8 @@ public partial class SpoilElement : MonoBehaviour
         // entries do not outlive the object.
         if(InGameController.CleaningMonitor.Contains(this)) 
             InGameController.CleaningMonitor.Remove(this);
-        GetComponentInChildren<ClearZone>().onChangeActiveElements -=TestSpoil;
+        if(GetComponentInChildren<ClearZone>())
+            GetComponentInChildren<ClearZone>().onChangeActiveElements -=TestSpoil;
         FaunaController.eventOnEndQuest -= OnEndQuest;
         OcclusionTestForSpoilElementsController.Instance.spoilElements.Remove(this);
     }
@@ -133,16 +133,16 @@ public partial class SpoilElement : MonoBehaviour
     
     void SetShaderProperties()
     {
-        // This subscribes before the null check below, so it needs a ClearZone child to exist.
-        // Each call adds another handler, and OnDestroy removes only one.
-        GetComponentInChildren<ClearZone>().onChangeActiveElements +=TestSpoil;
-        
         // isSpoiled is false when _DirtAlpha is set further down, so the initial dirt alpha is
         // always 0.
         isSpoiled = false;
         
         if(!GetComponentInChildren<ClearZone>())
             return ;
+        
+        // This subscribes after the null check above, so a ClearZone child exists here.
+        // Each call adds another handler, and OnDestroy removes only one.
+        GetComponentInChildren<ClearZone>().onChangeActiveElements +=TestSpoil;
         
         var spoilElement = GetComponentInChildren<ClearZone>();
 
@@ -175,8 +175,8 @@ public partial class SpoilElement : MonoBehaviour
                      ? new Vector3(0f, 0f, 0f) 
                      : GetComponent<BoxCollider>().size);
         material.SetMatrix(Shader.PropertyToID("_VolumeRotation"), Matrix4x4.Rotate(transform.localRotation));
-        material.SetInt(Shader.PropertyToID("_ColliderType"), GetComponent<BoxCollider>() != null ||  !GetComponent<BoxCollider>().enabled  &&
-                                                                           GetComponent<MeshCollider>() != null ||  !GetComponent<MeshCollider>().enabled
+        material.SetInt(Shader.PropertyToID("_ColliderType"), (GetComponent<BoxCollider>() != null && GetComponent<BoxCollider>().enabled) ||
+                                                                           (GetComponent<MeshCollider>() != null && GetComponent<MeshCollider>().enabled)
             ? 0
             : 2);
         material.SetTexture(Shader.PropertyToID("_MaskTexture"), drawnDirtData.MaskTexture);
@@ -204,10 +204,6 @@ public partial class SpoilElement : MonoBehaviour
     IEnumerator CleanSequneceUsingCuttOff(float cleanPower, float cleanDuration, CleaningItem cleaningItem)
     {
         var partialCleanPower = cleanPower / cleanDuration;
-        // Children are destroyed and the stage is set to End before the animation runs. The
-        // ClearZone lookups on the next line therefore rely on Destroy being deferred to the end
-        // of the frame.
-        OnCleaningAnimationEnd();
         gameObject.GetComponentInChildren<ClearZone>()._cleanEffect.SetFloat("SpawnRate", gameObject.GetComponentInChildren<ClearZone>().EffectRate);
         var time = 0f;
         var currentDirt = GetComponentInChildren<Renderer>().material.GetFloat(UniversalDirtShaderPropertiesID.StartCutOffDirtAlphaID);
@@ -222,6 +218,10 @@ public partial class SpoilElement : MonoBehaviour
         // The final value is written explicitly because the last loop frame stops short of time /
         // cleanDuration = 1.
         GetComponentInChildren<Renderer>().material.SetFloat(UniversalDirtShaderPropertiesID.StartCutOffDirtAlphaID, currentDirt + partialCleanPower);
+        // Children are destroyed and the stage is set to End after the animation runs. The
+        // ClearZone lookup in FinishClean therefore relies on Destroy being deferred to the end
+        // of the frame.
+        OnCleaningAnimationEnd();
         FinishClean(cleaningItem);
     }
 
@@ -231,7 +231,6 @@ public partial class SpoilElement : MonoBehaviour
     IEnumerator CleanSequnece(float cleanPower, float cleanDuration, CleaningItem cleaningItem)
     {
         var partialCleanPower = cleanPower / cleanDuration;
-        OnCleaningAnimationEnd();
         gameObject.GetComponentInChildren<ClearZone>()._cleanEffect.SetFloat("SpawnRate", gameObject.GetComponentInChildren<ClearZone>().EffectRate);
         var time = 0f;
         var currentDirt = GetComponentInChildren<Renderer>().material.GetFloat(UniversalDirtShaderPropertiesID.StartDirtAlpha);
@@ -245,6 +244,7 @@ public partial class SpoilElement : MonoBehaviour
 
         GetComponentInChildren<Renderer>().material.SetFloat(UniversalDirtShaderPropertiesID.StartDirtAlpha,
             currentDirt + partialCleanPower);
+        OnCleaningAnimationEnd();
         FinishClean(cleaningItem);
     }
 
