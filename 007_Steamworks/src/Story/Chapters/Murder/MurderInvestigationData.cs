@@ -18,6 +18,9 @@ namespace Story.Chapters.Murder
 
         public MurderInvestigationData(MurderInvestigationData data) : base(data)
         {
+            MonitoringTalk = data.MonitoringTalk;
+            FriendTalk = data.FriendTalk;
+            FriendQuest = data.FriendQuest;
         }
 
        /// <summary>
