@@ -382,4 +382,28 @@ public class Part007JoinedClassesTests
         Assert.Equal((new Vector3(1f, 0f, 0f), LayerMask.NameToLayer("3D Collision"), true), (screw.transform.localPosition, screw.gameObject.layer, collider.enabled));
         Assert.Equal(Color.grey, renderer.material.color);
     }
+
+    [Fact]
+    public void ScrewRestoredWhileItSlidesOutStaysInItsPlaceUnspunAndHittable()
+    {
+        Start.Host.SetUp();
+        UnscrewedElement screw = new GameObject("Screw").AddComponent<UnscrewedElement>();
+        BoxCollider collider = screw.gameObject.AddComponent<BoxCollider>();
+        MeshRenderer renderer = screw.gameObject.AddComponent<MeshRenderer>();
+        renderer.material = new Material((Shader)null);
+        QuickOutline.Outline outline = screw.gameObject.AddComponent<QuickOutline.Outline>();
+        outline.outlineFillMaterial = new Material((Shader)null);
+        SceneData.Set(screw, "outline", outline);
+        SceneData.Set(screw, "meshRenderer", renderer);
+        screw.unscrewedMoveDuration = 0.25f;
+        int unscrewed = 0;
+        screw.Unscrewed += () => unscrewed++;
+
+        screw.Interact();
+        PlayerLoop.Frames(5);
+        screw.Restore();
+        PlayerLoop.Frames(20);
+
+        Assert.Equal((Vector3.zero, Vector3.zero, LayerMask.NameToLayer("3D Collision"), true, 0), (screw.transform.localPosition, screw.transform.localEulerAngles, screw.gameObject.layer, collider.enabled, unscrewed));
+    }
 }

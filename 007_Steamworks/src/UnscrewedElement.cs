@@ -117,6 +117,8 @@ public partial class UnscrewedElement: MonoBehaviour
 
     public void Restore() 
     {
+        StopAllCoroutines();
+        if (tweener != null) tweener.Kill();
         this.gameObject.layer = _3D_COLLISION_LAYER_INDEX;
         this.gameObject.transform.localPosition = startPosition;
         this.gameObject.transform.localEulerAngles = this.startRotation;

@@ -70,7 +70,7 @@ namespace DG.Tweening
             return true;
         }
 
-        internal void Kill(bool complete)
+        public void Kill(bool complete = false)
         {
             if (complete) Goto(R.Duration);
             R.Active = false;
