@@ -46,10 +46,9 @@ namespace Minigames.CleanWeapon
 				// A null entry is passed as a zero pointer rather than rejected here, so how null
 				// is handled is left to the native side.
 				ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
-				// The instance pointer variable doubles as the exception slot; after this call it
-				// holds an exception pointer, not the instance.
-				nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OrderByLevel_b__4_0_Internal_Int32_WeaponToSpawnData_0, ptr, (void**)ptr2, ref ptr);
-				Il2CppException.RaiseExceptionIfNecessary(ptr);
+				nint exception = 0;
+				nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OrderByLevel_b__4_0_Internal_Int32_WeaponToSpawnData_0, ptr, (void**)ptr2, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native result comes back boxed, so it is unboxed and read as a 32-bit int.
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
 			}
@@ -193,10 +192,11 @@ namespace Minigames.CleanWeapon
 			get
 			{
 				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeaponData_Public_get_IReadOnlyList_1_WeaponToSpawnData_0, ptr, null, ref ptr);
+				nint exception = 0;
+				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeaponData_Public_get_IReadOnlyList_1_WeaponToSpawnData_0, ptr, null, ref exception);
 				// An exception raised inside the native getter is rethrown here, before the result
 				// pointer is used.
-				Il2CppException.RaiseExceptionIfNecessary(ptr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint intPtr = value;
 				return ((intPtr != 0) ? new IReadOnlyList<WeaponToSpawnData>(intPtr) : null)!;
 			}
