@@ -641,8 +641,8 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parcel);
 		// The closure must not be null: the NotNull conversion throws here, while a null parcel is
-		// allowed through as zero.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)displayClass);
+		// allowed through as zero. The slot holds the address of the closure's unboxed struct data.
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)displayClass));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NotCheckedParcelsShelf.NativeMethodInfoPtr_Method_Private_Void_Parcel_byref___c__DisplayClass33_0_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
