@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XRefScans;
+using UnhollowerRuntimeLib.XrefScans;
 
 /// <summary>
 /// Managed view of the native PlayerBalanceStats object: the lowercase properties touch the field

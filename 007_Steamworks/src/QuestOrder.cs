@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XRefScans;
+using UnhollowerRuntimeLib.XrefScans;
 
 /// <summary>
 /// Managed view of the native QuestOrder object, which holds the list of DayQuestOrder entries.

@@ -46,7 +46,6 @@ namespace UnhollowerBaseLib.Runtime.VersionSpecific.PropertyInfo { public interf
 namespace UnhollowerBaseLib.Runtime.VersionSpecific.Type { public interface INativeTypeStruct { } }
 namespace UnhollowerBaseLib.Abstractions.PropInvoke { public interface IPropInvoke { } }
 namespace UnhollowerRuntimeLib.XrefScans { public static class XrefScanner { } }
-namespace UnhollowerRuntimeLib.XRefScans { public static class XRefScanner { } }
 
 namespace UnhollowerBaseLib.Attributes
 {
