@@ -6,6 +6,7 @@ using Language.Lua;
 using PixelCrushers.DialogueSystem;
 using UnhollowerBaseLib;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 public class Part004Tests
@@ -88,5 +89,35 @@ public class Part004Tests
         indices.Add(9);
 
         Assert.Equal(9, indices[1]);
+    }
+
+    [Fact]
+    public void AStandardUITimerStartedAfterItHidItselfTimesOut()
+    {
+        Start.Host.SetUp();
+        // Awake hides the timer's object; the dialogue UI starts the countdown later.
+        StandardUITimer timer = new GameObject("ResponseTimer").AddComponent<StandardUITimer>();
+        bool timedOut = false;
+
+        timer.StartCountdown(0.5f, () => timedOut = true);
+        PlayerLoop.Frames(40);
+
+        Assert.True(timedOut);
+    }
+
+    [Fact]
+    public void SkippingTimeOnAUnityUITimerBringsItsTimeoutSooner()
+    {
+        Start.Host.SetUp();
+        var bar = new GameObject("ResponseTimer");
+        bar.AddComponent<Slider>();
+        UnityUITimer timer = bar.AddComponent<UnityUITimer>();
+        bool timedOut = false;
+
+        timer.StartCountdown(1f, () => timedOut = true);
+        timer.SkipTime(0.5f);
+        PlayerLoop.Frames(40);
+
+        Assert.True(timedOut);
     }
 }

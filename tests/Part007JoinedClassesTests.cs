@@ -182,6 +182,8 @@ public class Part007JoinedClassesTests
         GameObject player = new GameObject("Player");
         ObjectToUse mop = new GameObject("Mop").AddComponent<ObjectToUse>();
         mop.transform.SetParent(player.transform);
+        // The descriptions reloaded while the mop sits in the slot leave it held.
+        TranslationManager.ChangeChooseLanguage(TranslationManager.chooseLanguage);
         bool canTakeBack = holder.CanInteract;
 
         holder.Interact(player.transform, HolderObjectUse.InteractionTypeEnum.StopUse);
@@ -218,6 +220,52 @@ public class Part007JoinedClassesTests
         Assert.Equal((destroyedBefore + 1, 1), (Camera_Secund.destroyedCamsCount, group.destroyedCamsCount));
         Assert.False(button.button.interactable || buttonObject.activeSelf);
         Assert.Equal((button.destroyedColor, false), colours.Single());
+    }
+
+    [Fact]
+    public void TheLastShownAnimatedButtonBlacksOutItsGroupThenClearsTheScreenAndHides()
+    {
+        Start.Host.SetUp();
+        MonitoringCamerasGroup_Controller group = new GameObject("Yard").AddComponent<MonitoringCamerasGroup_Controller>();
+        group.blackScreen = new GameObject("BlackScreen").AddComponent<Image>();
+        group.blackScreen.gameObject.SetActive(false);
+        MonitoringCamera_Controller camera = new GameObject("Camera5").AddComponent<MonitoringCamera_Controller>();
+        var outOfControl = new List<IntPtr>();
+        NativeHost.Register<MonitoringCamera_Controller>("NativeMethodInfoPtr_add_outOfControl_Public_Void_Action_0", (self, args) => { outOfControl.Add(args[0]); return IntPtr.Zero; });
+        GameObject buttonObject = new GameObject("CameraButton");
+        buttonObject.SetActive(false);
+        MonitoringCameraButton_Controller button = buttonObject.AddComponent<MonitoringCameraButton_Controller>();
+        button.button = buttonObject.AddComponent<Button>();
+        button.animated = true;
+        button.Init(group, camera);
+        buttonObject.SetActive(true);
+        NativeHost.Register<MonitoringCamerasGroup_Controller>("NativeMethodInfoPtr_get_ShownCameraButtons_Public_get_List_1_MonitoringCameraButton_Controller_0", (self, args) =>
+            new Il2CppSystem.Collections.Generic.List<MonitoringCameraButton_Controller>(new[] { button }).Pointer);
+
+        NativeHost.DelegateTarget(outOfControl.Single()).DynamicInvoke();
+        bool blackedOut = group.blackScreen.gameObject.activeSelf;
+        PlayerLoop.Frames(120);
+
+        Assert.True(blackedOut);
+        Assert.False(group.blackScreen.gameObject.activeSelf || buttonObject.activeSelf);
+        Assert.Equal(0f, group.blackScreen.color.a);
+    }
+
+    [Fact]
+    public void InteractionCollidersOfAnNpcGiveHimAHeadTriggerAndABodyCapsuleWithoutCopyingHisObject()
+    {
+        Start.Host.SetUp();
+        GameObject prisoner = new GameObject("Prisoner");
+        NPC_References npc = new GameObject("NPC").AddComponent<NPC_References>();
+        npc.transform.SetParent(prisoner.transform);
+        NPCInteractionColliders interaction = new GameObject("Interaction").AddComponent<NPCInteractionColliders>();
+        interaction.transform.SetParent(npc.transform);
+
+        interaction.Initialize(npc);
+
+        Assert.Single(prisoner.GetComponentsInChildren<NPCInteractionColliders>(true));
+        Assert.Same(interaction.HeadCollider, npc.transform.Find("AureNPC HeadCollider").GetComponent<Collider>());
+        Assert.Equal(("AureNPC BodyOnlyCollider", false, 1.4f, 8f), (interaction.BodyCollider.name, interaction.BodyCollider.isTrigger, interaction.BodyCollider.radius, interaction.BodyCollider.height));
     }
 
     [Fact]
@@ -333,5 +381,29 @@ public class Part007JoinedClassesTests
         Assert.Equal(1, unscrewed);
         Assert.Equal((new Vector3(1f, 0f, 0f), LayerMask.NameToLayer("3D Collision"), true), (screw.transform.localPosition, screw.gameObject.layer, collider.enabled));
         Assert.Equal(Color.grey, renderer.material.color);
+    }
+
+    [Fact]
+    public void ScrewRestoredWhileItSlidesOutStaysInItsPlaceUnspunAndHittable()
+    {
+        Start.Host.SetUp();
+        UnscrewedElement screw = new GameObject("Screw").AddComponent<UnscrewedElement>();
+        BoxCollider collider = screw.gameObject.AddComponent<BoxCollider>();
+        MeshRenderer renderer = screw.gameObject.AddComponent<MeshRenderer>();
+        renderer.material = new Material((Shader)null);
+        QuickOutline.Outline outline = screw.gameObject.AddComponent<QuickOutline.Outline>();
+        outline.outlineFillMaterial = new Material((Shader)null);
+        SceneData.Set(screw, "outline", outline);
+        SceneData.Set(screw, "meshRenderer", renderer);
+        screw.unscrewedMoveDuration = 0.25f;
+        int unscrewed = 0;
+        screw.Unscrewed += () => unscrewed++;
+
+        screw.Interact();
+        PlayerLoop.Frames(5);
+        screw.Restore();
+        PlayerLoop.Frames(20);
+
+        Assert.Equal((Vector3.zero, Vector3.zero, LayerMask.NameToLayer("3D Collision"), true, 0), (screw.transform.localPosition, screw.transform.localEulerAngles, screw.gameObject.layer, collider.enabled, unscrewed));
     }
 }
