@@ -31,7 +31,7 @@ public class NPCManager : MonoBehaviour
 			// The native object is allocated by the chained constructor first, then its
 			// parameterless constructor runs here. Swapping the steps would invoke the constructor
 			// on an unallocated pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			// If the native constructor threw, this raises it in managed code, and the wrapper
 			// never reaches a caller half-built.
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
@@ -43,7 +43,7 @@ public class NPCManager : MonoBehaviour
 		{
 			// This call's result is discarded. It is kept only because it throws early when the
 			// wrapper has no native object behind it, before any arguments are marshalled.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			// The argument block is sized in pointer slots. The expression works out to n slots,
 			// so 1 × 8 bytes / 8 = 1 on a 64-bit process. Each slot holds one native object
@@ -52,7 +52,7 @@ public class NPCManager : MonoBehaviour
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
 			// The method pointer is used directly rather than resolved virtually, so the exact
 			// method bound in the static constructor is the one that runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEmptyCellCondition_Internal_Boolean_PrisonerCell_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEmptyCellCondition_Internal_Boolean_PrisonerCell_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			// A native bool is boxed as a single byte. Any nonzero byte reads as true, so only the
 			// first byte of the unboxed value is looked at.
@@ -62,11 +62,11 @@ public class NPCManager : MonoBehaviour
 		[CallerCount(0)]
 		public unsafe bool AddToListCondition(PrisonerInfo x)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToListCondition_Internal_Boolean_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToListCondition_Internal_Boolean_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		}
@@ -196,12 +196,12 @@ public class NPCManager : MonoBehaviour
 		[CallerCount(1)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Dispose is resolved virtually on the runtime object so that the state machine's own
 			// implementation runs.
-			IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0);
+			IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0);
 			IntPtr untypedPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
 
@@ -209,12 +209,12 @@ public class NPCManager : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239333, XrefRangeEnd = 239347)]
 		public unsafe bool MoveNext()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// MoveNext advances the native routine one step. It returns false once the routine has
 			// finished, and a thrown native exception surfaces as a managed one.
-			IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
+			IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
 			IntPtr untypedPtr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 		}
@@ -224,10 +224,10 @@ public class NPCManager : MonoBehaviour
 			[CallerCount(7)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0);
 				IntPtr untypedPtr = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 				Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 				// The current yielded value may be null. A zero pointer is mapped to null rather
 				// than wrapped.
@@ -239,10 +239,10 @@ public class NPCManager : MonoBehaviour
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239347, XrefRangeEnd = 239352)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0);
 			IntPtr untypedPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
 
@@ -251,10 +251,10 @@ public class NPCManager : MonoBehaviour
 			[CallerCount(7)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0);
 				IntPtr untypedPtr = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 				Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 			}
@@ -293,11 +293,11 @@ public class NPCManager : MonoBehaviour
 			{
 				// Reads the raw iterator state at the native field offset. Writing it from outside
 				// changes where the next MoveNext resumes.
-				return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
+				return *(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State));
 			}
 			set
 			{
-				*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
+				*(int*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_State)) = value;
 			}
 		}
 
@@ -305,12 +305,12 @@ public class NPCManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue));
+				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue));
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are written through the garbage collector's write barrier so
 				// the collector sees the new reference. A plain pointer store could let it miss
 				// the object or free it while the field still points to it.
@@ -324,11 +324,11 @@ public class NPCManager : MonoBehaviour
 			{
 				// The native string is converted into a new managed string on every read. Changes
 				// to the returned string never reach the native field.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_url)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_url)));
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A new native string is allocated from the managed value and stored through the
 				// write barrier.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_url)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -339,12 +339,12 @@ public class NPCManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material));
+				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material));
 				return (intPtr == IntPtr.Zero) ? null : new Material(intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
@@ -357,12 +357,12 @@ public class NPCManager : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Loader));
+				IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Loader));
 				return (intPtr == IntPtr.Zero) ? null : new WWW(intPtr);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Loader)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 			}
 		}
@@ -535,9 +535,9 @@ public class NPCManager : MonoBehaviour
 		[CallerCount(604)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FinalBossPrefab_Public_get_NPC_References_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FinalBossPrefab_Public_get_NPC_References_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			// Null is returned when the native getter yields no object.
 			return (intPtr == IntPtr.Zero) ? null : new NPC_References(intPtr);
@@ -549,9 +549,9 @@ public class NPCManager : MonoBehaviour
 		[CallerCount(2)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MiniBossPrefab_Public_get_NPC_References_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MiniBossPrefab_Public_get_NPC_References_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			return (intPtr == IntPtr.Zero) ? null : new NPC_References(intPtr);
 		}
@@ -564,11 +564,11 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			return *(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EXECUTION_TEST)) != 0;
+			return *(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EXECUTION_TEST)) != 0;
 		}
 		set
 		{
-			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EXECUTION_TEST)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EXECUTION_TEST)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -580,11 +580,11 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			return *(byte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EXECUTION_TEST_MODEL));
+			return *(byte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EXECUTION_TEST_MODEL));
 		}
 		set
 		{
-			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EXECUTION_TEST_MODEL)) = (sbyte)value;
+			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EXECUTION_TEST_MODEL)) = (sbyte)value;
 		}
 	}
 
@@ -592,11 +592,11 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			return *(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPAWN_BY_DEFAULT)) != 0;
+			return *(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPAWN_BY_DEFAULT)) != 0;
 		}
 		set
 		{
-			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPAWN_BY_DEFAULT)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPAWN_BY_DEFAULT)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -604,11 +604,11 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			return *(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LETHAL_PERMISSION)) != 0;
+			return *(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LETHAL_PERMISSION)) != 0;
 		}
 		set
 		{
-			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LETHAL_PERMISSION)) = (sbyte)(value ? 1 : 0);
+			*(sbyte*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LETHAL_PERMISSION)) = (sbyte)(value ? 1 : 0);
 		}
 	}
 
@@ -619,12 +619,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__finalBossPrefab));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__finalBossPrefab));
 			return (intPtr == IntPtr.Zero) ? null : new NPC_References(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__finalBossPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -633,12 +633,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__miniBossPrefab));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__miniBossPrefab));
 			return (intPtr == IntPtr.Zero) ? null : new NPC_References(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__miniBossPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -671,12 +671,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__blockBCells));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__blockBCells));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PrisonerCell>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__blockBCells)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -685,12 +685,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExecutionCell));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExecutionCell));
 			return (intPtr == IntPtr.Zero) ? null : new PrisonerCell(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExecutionCell)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -703,12 +703,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockAPrisonersBackingField));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockAPrisonersBackingField));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PrisonerInfo>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockAPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -717,12 +717,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockBPrisonersBackingField));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockBPrisonersBackingField));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PrisonerInfo>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockBPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -731,12 +731,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockCPrisonersBackingField));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockCPrisonersBackingField));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PrisonerInfo>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockCPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -745,12 +745,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockDPrisonersBackingField));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockDPrisonersBackingField));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PrisonerInfo>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockDPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -759,12 +759,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockExecutionPrisonerBackingField));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockExecutionPrisonerBackingField));
 			return (intPtr == IntPtr.Zero) ? null : new PrisonerInfo(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockExecutionPrisonerBackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -777,12 +777,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableAPrisoners));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableAPrisoners));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, bool>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableAPrisoners)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -791,12 +791,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableBPrisoners));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableBPrisoners));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, bool>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableBPrisoners)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -805,12 +805,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableCPrisoners));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableCPrisoners));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, bool>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableCPrisoners)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -819,12 +819,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableDPrisoners));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableDPrisoners));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, bool>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableDPrisoners)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -882,12 +882,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allPrefabs));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allPrefabs));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameObject>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allPrefabs)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -896,12 +896,12 @@ public class NPCManager : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allBodies));
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allBodies));
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<Material>(intPtr);
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allBodies)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 		}
 	}
@@ -955,12 +955,12 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239352, XrefRangeEnd = 239354)]
 	public unsafe void InitSingleton()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The virtual lookup needs a live native object. It happens after the not-null check
 		// above.
-		IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_InitSingleton_Public_Virtual_Final_New_Void_0);
+		IntPtr it = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitSingleton_Public_Virtual_Final_New_Void_0);
 		IntPtr untypedPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(it, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -973,21 +973,21 @@ public class NPCManager : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockAPrisoners_Public_get_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockAPrisoners_Public_get_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PrisonerInfo>(intPtr);
 		}
 		[CallerCount(1)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			// One slot for the single list argument. A null list is passed as a zero pointer.
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockAPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockAPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
 	}
@@ -997,20 +997,20 @@ public class NPCManager : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockBPrisoners_Public_get_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockBPrisoners_Public_get_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PrisonerInfo>(intPtr);
 		}
 		[CallerCount(0)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockBPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockBPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
 	}
@@ -1020,20 +1020,20 @@ public class NPCManager : MonoBehaviour
 		[CallerCount(1)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockCPrisoners_Public_get_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockCPrisoners_Public_get_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PrisonerInfo>(intPtr);
 		}
 		[CallerCount(0)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockCPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockCPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
 	}
@@ -1043,20 +1043,20 @@ public class NPCManager : MonoBehaviour
 		[CallerCount(1)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockDPrisoners_Public_get_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockDPrisoners_Public_get_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<PrisonerInfo>(intPtr);
 		}
 		[CallerCount(0)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockDPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockDPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
 	}
@@ -1066,20 +1066,20 @@ public class NPCManager : MonoBehaviour
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockExecutionPrisoner_Public_get_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlockExecutionPrisoner_Public_get_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			return (intPtr == IntPtr.Zero) ? null : new PrisonerInfo(intPtr);
 		}
 		[CallerCount(0)]
 		set
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockExecutionPrisoner_Public_set_Void_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockExecutionPrisoner_Public_set_Void_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
 	}
@@ -1138,11 +1138,11 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 239451, RefRangeEnd = 239455, XrefRangeStart = 239445, XrefRangeEnd = 239451)]
 	public unsafe int AvailableAmount(Il2CppSystem.Collections.Generic.Dictionary<int, bool> dictionary)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dictionary);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AvailableAmount_Private_Int32_Dictionary_2_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AvailableAmount_Private_Int32_Dictionary_2_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -1155,9 +1155,9 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239455, XrefRangeEnd = 239517)]
 	public unsafe void Start()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1165,9 +1165,9 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 239541, RefRangeEnd = 239542, XrefRangeStart = 239517, XrefRangeEnd = 239541)]
 	public unsafe void InitMarkersMap()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitMarkersMap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitMarkersMap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1175,9 +1175,9 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239542, XrefRangeEnd = 239555)]
 	public unsafe void SetReferences()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetReferences_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetReferences_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1185,9 +1185,9 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239555, XrefRangeEnd = 239570)]
 	public unsafe void CheckData()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1198,9 +1198,9 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 239636, RefRangeEnd = 239640, XrefRangeStart = 239570, XrefRangeEnd = 239636)]
 	public unsafe void SaveData()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1208,9 +1208,9 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 239667, RefRangeEnd = 239668, XrefRangeStart = 239640, XrefRangeEnd = 239667)]
 	public unsafe void SetPrisonersManagers()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPrisonersManagers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPrisonersManagers_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1222,11 +1222,11 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 239687, RefRangeEnd = 239695, XrefRangeStart = 239668, XrefRangeEnd = 239687)]
 	public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, bool> NewAvailableDictionary(Il2CppSystem.Collections.Generic.List<PrisonerInfo> prisoners)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewAvailableDictionary_Private_Dictionary_2_Int32_Boolean_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewAvailableDictionary_Private_Dictionary_2_Int32_Boolean_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, bool>(intPtr);
 	}
@@ -1238,11 +1238,11 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 239753, XrefRangeEnd = 239784)]
 	public unsafe PrisonerInfo GetPrisoner(string block = "")
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(block);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrisoner_Public_PrisonerInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrisoner_Public_PrisonerInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new PrisonerInfo(intPtr);
 	}
@@ -1251,11 +1251,11 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 239838, RefRangeEnd = 239841, XrefRangeStart = 239810, XrefRangeEnd = 239838)]
 	public unsafe PrisonerInfo GetAvailablePrisoner(string block = "")
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(block);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAvailablePrisoner_Public_PrisonerInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAvailablePrisoner_Public_PrisonerInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new PrisonerInfo(intPtr);
 	}
@@ -1268,13 +1268,13 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 239847, RefRangeEnd = 239848, XrefRangeStart = 239841, XrefRangeEnd = 239847)]
 	public unsafe PrisonerInfo FindAvailablePrisoner(Il2CppSystem.Collections.Generic.Dictionary<int, bool> dictionary, Il2CppSystem.Collections.Generic.List<PrisonerInfo> prisoners)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		// Two slots: 2 × 8 bytes / 8 = 2 on a 64-bit process.
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dictionary);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindAvailablePrisoner_Private_PrisonerInfo_Dictionary_2_Int32_Boolean_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindAvailablePrisoner_Private_PrisonerInfo_Dictionary_2_Int32_Boolean_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new PrisonerInfo(intPtr);
 	}
@@ -1286,9 +1286,9 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 239906, RefRangeEnd = 239907, XrefRangeStart = 239879, XrefRangeEnd = 239906)]
 	public unsafe PrisonerCell GetEmptyCell()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEmptyCell_Public_PrisonerCell_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEmptyCell_Public_PrisonerCell_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new PrisonerCell(intPtr);
 	}
@@ -1297,9 +1297,9 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 239970, RefRangeEnd = 239971, XrefRangeStart = 239907, XrefRangeEnd = 239970)]
 	public unsafe void SetBPrisoners()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBPrisoners_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBPrisoners_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1307,9 +1307,9 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 239995, RefRangeEnd = 239997, XrefRangeStart = 239971, XrefRangeEnd = 239995)]
 	public unsafe void SetExecutionPrisoner()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetExecutionPrisoner_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetExecutionPrisoner_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1321,11 +1321,11 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 240019, RefRangeEnd = 240027, XrefRangeStart = 239997, XrefRangeEnd = 240019)]
 	public unsafe Il2CppSystem.Collections.Generic.List<GameObject> GeneratePrisoners(Il2CppSystem.Collections.Generic.List<PrisonerInfo> prisoners)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisoners_Public_List_1_GameObject_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisoners_Public_List_1_GameObject_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameObject>(intPtr);
 	}
@@ -1334,11 +1334,11 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 240041, RefRangeEnd = 240050, XrefRangeStart = 240027, XrefRangeEnd = 240041)]
 	public unsafe GameObject GeneratePrisoner(PrisonerInfo prisoner)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoner);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisoner_Public_GameObject_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisoner_Public_GameObject_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
 	}
@@ -1351,12 +1351,12 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 240079, RefRangeEnd = 240080, XrefRangeStart = 240050, XrefRangeEnd = 240079)]
 	public unsafe Il2CppSystem.Collections.Generic.List<GameObject> GeneratePrisonersWithPrefabs(Il2CppSystem.Collections.Generic.List<PrisonerInfo> prisoners, Il2CppSystem.Collections.Generic.List<GameObject> prefabs)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prefabs);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisonersWithPrefabs_Public_List_1_GameObject_List_1_PrisonerInfo_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisonersWithPrefabs_Public_List_1_GameObject_List_1_PrisonerInfo_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameObject>(intPtr);
 	}
@@ -1365,12 +1365,12 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 240089, RefRangeEnd = 240090, XrefRangeStart = 240080, XrefRangeEnd = 240089)]
 	public unsafe GameObject GeneratePrisonerWithPrefab(PrisonerInfo prisoner, GameObject prefab)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoner);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prefab);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisonerWithPrefab_Public_GameObject_PrisonerInfo_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisonerWithPrefab_Public_GameObject_PrisonerInfo_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
 	}
@@ -1383,12 +1383,12 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 240134, RefRangeEnd = 240135, XrefRangeStart = 240090, XrefRangeEnd = 240134)]
 	public unsafe void SetSkin(GameObject newbie, string playerMaterialsID)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)newbie);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(playerMaterialsID);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSkin_Private_Void_GameObject_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSkin_Private_Void_GameObject_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1461,12 +1461,12 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 240236, RefRangeEnd = 240237, XrefRangeStart = 240223, XrefRangeEnd = 240236)]
 	public unsafe Il2CppSystem.Collections.IEnumerator OutputRoutine(string url, Material material)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(url);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)material);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OutputRoutine_Private_IEnumerator_String_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OutputRoutine_Private_IEnumerator_String_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
 	}
@@ -1478,11 +1478,11 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 240237, XrefRangeEnd = 240241)]
 	public unsafe void RemovePrisoners(Il2CppSystem.Collections.Generic.List<PrisonerInfo> prisoners)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePrisoners_Public_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePrisoners_Public_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1490,11 +1490,11 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 240259, RefRangeEnd = 240261, XrefRangeStart = 240241, XrefRangeEnd = 240259)]
 	public unsafe void RemovePrisoner(PrisonerInfo prisoner)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoner);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePrisoner_Public_Void_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePrisoner_Public_Void_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1505,11 +1505,11 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 240276, RefRangeEnd = 240279, XrefRangeStart = 240261, XrefRangeEnd = 240276)]
 	public unsafe void AddToList(PrisonerInfo prisoner)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoner);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToList_Public_Void_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToList_Public_Void_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1521,12 +1521,12 @@ public class NPCManager : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 240279, XrefRangeEnd = 240312)]
 	public unsafe void AddToList(Il2CppSystem.Collections.Generic.List<PrisonerInfo> prisoners, PrisonerInfo prisoner)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoner);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToList_Private_Void_List_1_PrisonerInfo_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToList_Private_Void_List_1_PrisonerInfo_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 
@@ -1540,7 +1540,7 @@ public class NPCManager : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NPCManager>.NativeClassPtr))
 	{
 		IntPtr untypedPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref untypedPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
 

@@ -30,7 +30,7 @@ public class NPC_Prisoner : NPC
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NPC_Prisoner>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -39,13 +39,13 @@ public class NPC_Prisoner : NPC
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			IntPtr intPtr2 = default;
 			// The native getter returns a boxed int, so the result is unboxed and read as a 32-bit
 			// value; the error slot is checked before the unbox so a thrown native exception
 			// surfaces first.
-			IntPtr intPtr3 = (intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CellFloor_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr2));
+			IntPtr intPtr3 = (intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CellFloor_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2));
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
@@ -55,7 +55,7 @@ public class NPC_Prisoner : NPC
 	[CachedScanResults(RefRangeStart = 240331, RefRangeEnd = 240332, XrefRangeStart = 240316, XrefRangeEnd = 240331, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void DialogueInteract(Transform dialogObj)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		// A null dialogObj is passed as a null native pointer rather than rejected, unlike this
@@ -64,7 +64,7 @@ public class NPC_Prisoner : NPC
 		IntPtr intPtr2;
 		// Arguments go through a one-slot stack array of native pointers, matching the single
 		// Transform parameter of the native method.
-		IntPtr intPtr3 = (intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DialogueInteract_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, ref intPtr));
+		IntPtr intPtr3 = (intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DialogueInteract_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr));
 		// Any exception raised inside the game code comes back in intPtr and is rethrown here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -73,20 +73,20 @@ public class NPC_Prisoner : NPC
 	[CallerCount(0)]
 	public unsafe void PissOff()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2;
-		IntPtr intPtr3 = (intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PissOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr));
+		IntPtr intPtr3 = (intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PissOff_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	[CallerCount(1)]
 	public unsafe void DialogueAttacked()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2;
-		IntPtr intPtr3 = (intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DialogueAttacked_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr));
+		IntPtr intPtr3 = (intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DialogueAttacked_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -94,10 +94,10 @@ public class NPC_Prisoner : NPC
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 240332, XrefRangeEnd = 240335, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void CountPrisoner()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2;
-		IntPtr intPtr3 = (intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountPrisoner_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr));
+		IntPtr intPtr3 = (intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountPrisoner_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -142,12 +142,12 @@ public class NPC_Prisoner : NPC
 		{
 			// Reads the field in place at its runtime offset from the object base, so the value is
 			// always the live native one and nothing is cached on the managed side.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cellFloor));
+			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cellFloor));
 			return *(int*)(void*)intPtr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cellFloor)) = value;
+			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cellFloor)) = value;
 		}
 	}
 
@@ -159,12 +159,12 @@ public class NPC_Prisoner : NPC
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPissState));
+			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPissState));
 			return *(bool*)(void*)intPtr;
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPissState)) = value;
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isPissState)) = value;
 		}
 	}
 }

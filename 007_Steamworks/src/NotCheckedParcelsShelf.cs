@@ -564,12 +564,12 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 			{
 				// The field is read at this instance's base pointer plus the runtime's field
 				// offset; Il2CppObjectBaseToPtrNotNull throws if the wrapper has no native object.
-				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_owner));
+				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_owner));
 				return (intPtr != IntPtr.Zero) ? new NPC_References(intPtr) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_owner)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_owner)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -577,12 +577,12 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_owners));
+				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_owners));
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Queue<NPC_References>(intPtr) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_owners)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_owners)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -590,12 +590,12 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_spaces));
+				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_spaces));
 				return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<ParcelSpace>(intPtr) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_spaces)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_spaces)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 			}
 		}
 
@@ -607,11 +607,11 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 		{
 			get
 			{
-				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_contrabandChance));
+				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_contrabandChance));
 			}
 			set
 			{
-				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_contrabandChance)) = value;
+				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr_contrabandChance)) = value;
 			}
 		}
 
@@ -619,12 +619,12 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr___4__this));
+				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr___4__this));
 				return (intPtr != IntPtr.Zero) ? new NotCheckedParcelsShelf(intPtr) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr___4__this)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.__c__DisplayClass33_0.NativeFieldInfoPtr___4__this)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 			}
 		}
 	}
@@ -734,12 +734,12 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelsPrefabs));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelsPrefabs));
 			return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<Parcel>(intPtr) : null;
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelsPrefabs)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelsPrefabs)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -747,12 +747,12 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelSpaces));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelSpaces));
 			return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<ParcelSpace>(intPtr) : null;
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelSpaces)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelSpaces)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -764,12 +764,12 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__currentParcels));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__currentParcels));
 			return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.List<Parcel>(intPtr) : null;
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__currentParcels)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__currentParcels)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -783,11 +783,11 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 		{
 			// Reads the struct in place at the field offset, with no boxing, since it is stored
 			// inline in the object.
-			return *(MinMaxInt*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__spawnAmount));
+			return *(MinMaxInt*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__spawnAmount));
 		}
 		set
 		{
-			*(MinMaxInt*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__spawnAmount)) = value;
+			*(MinMaxInt*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__spawnAmount)) = value;
 		}
 	}
 
@@ -799,12 +799,12 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__bombEventChance));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__bombEventChance));
 			return (intPtr != IntPtr.Zero) ? new AnimationCurve(intPtr) : null;
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__bombEventChance)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__bombEventChance)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -815,12 +815,12 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelWithBomb));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelWithBomb));
 			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Parcel>(intPtr) : null;
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelWithBomb)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__parcelWithBomb)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -832,12 +832,12 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__ObjectInHands_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__ObjectInHands_k__BackingField));
 			return (intPtr != IntPtr.Zero) ? new ObjectInHands(intPtr) : null;
 		}
 		set
 		{
-			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__ObjectInHands_k__BackingField)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__ObjectInHands_k__BackingField)), ((Il2CppObjectBase)value)?.Pointer ?? IntPtr.Zero);
 		}
 	}
 
@@ -848,11 +848,11 @@ public class NotCheckedParcelsShelf : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__RandomAmount_k__BackingField));
+			return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__RandomAmount_k__BackingField));
 		}
 		set
 		{
-			*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__RandomAmount_k__BackingField)) = value;
+			*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(NotCheckedParcelsShelf.NativeFieldInfoPtr__RandomAmount_k__BackingField)) = value;
 		}
 	}
 }

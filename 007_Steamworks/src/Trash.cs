@@ -15,12 +15,12 @@ public class Trash : ObjectToThrow
         [CallerCount(1)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
             // Takes no arguments, so the argument pointer stays null; the result comes back boxed
             // and must be unboxed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrashType_Public_get_TrashType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TrashType_Public_get_TrashType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // Rethrows any exception the native getter raised before the boxed result is read, so
             // a failed call never unboxes a bad pointer.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -34,19 +34,19 @@ public class Trash : ObjectToThrow
     [CachedScanResults(RefRangeStart = 211735, RefRangeEnd = 211738, XrefRangeStart = 211724, XrefRangeEnd = 211735, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void DestroyWithDelay()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = null;
         // Any delay, and the removal itself, happen on the native side; this wrapper returns as
         // soon as the invoke returns.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyWithDelay_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyWithDelay_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 211738, XrefRangeEnd = 211766, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnCollisionEnter(Collision collision)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // A one-slot argument array on the stack holds the collision pointer for the native call.
         IntPtr* ptr = stackalloc IntPtr[1];
@@ -55,7 +55,7 @@ public class Trash : ObjectToThrow
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collision);
         // Resolves the override on the runtime type of this object before invoking, so a derived
         // native class's override runs instead of Trash's own.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnCollisionEnter_Protected_Virtual_Void_Collision_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCollisionEnter_Protected_Virtual_Void_Collision_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -66,7 +66,7 @@ public class Trash : ObjectToThrow
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     private static readonly IntPtr NativeFieldInfoPtr_trashType;
@@ -109,14 +109,14 @@ public class Trash : ObjectToThrow
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trashType));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trashType));
             return *(TrashType*)(void*)intPtr;
         }
         // A value-type store needs no GC write barrier, unlike the reference fields in the other
         // classes.
         set
         {
-            *(TrashType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trashType)) = value;
+            *(TrashType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trashType)) = value;
         }
     }
 }

@@ -15,12 +15,12 @@ public class TrashGroup : ScriptableObject
         [CallerCount(7)]
         get
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = null;
             // Goes through the native getter, which may hand back a view other than the raw list
             // field below.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Trash_Public_get_IReadOnlyList_1_Trash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Trash_Public_get_IReadOnlyList_1_Trash_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero pointer maps to null, so callers must check for a missing list.
             return (!(result == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.IReadOnlyList<Trash>(result) : null;
@@ -33,7 +33,7 @@ public class TrashGroup : ScriptableObject
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     private static readonly IntPtr NativeFieldInfoPtr_trash;
@@ -66,14 +66,14 @@ public class TrashGroup : ScriptableObject
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trash));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trash));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             // The wrapper shares the native list, so changes through it change the asset.
             return (!(intPtr2 == IntPtr.Zero)) ? new Il2CppSystem.Collections.Generic.List<Trash>(intPtr2) : null;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the GC write barrier so the collector sees the new reference; a null
             // value writes a zero pointer.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trash)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));

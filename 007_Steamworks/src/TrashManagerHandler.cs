@@ -14,12 +14,12 @@ public class TrashManagerHandler : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 211767, XrefRangeEnd = 211776, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void FillPrisonWithTrash()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = null;
         // All filling work runs natively; the wrapper only forwards the call and rethrows native
         // errors.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillPrisonWithTrash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillPrisonWithTrash_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -27,10 +27,10 @@ public class TrashManagerHandler : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 211776, XrefRangeEnd = 211782, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnValidate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -40,7 +40,7 @@ public class TrashManagerHandler : MonoBehaviour
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     private static readonly IntPtr NativeFieldInfoPtr_trashManagers;
@@ -77,7 +77,7 @@ public class TrashManagerHandler : MonoBehaviour
         {
             // Address of the array field inside the native object, from the runtime-reported
             // offset.
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trashManagers));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trashManagers));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             // The wrapper shares the native array rather than copying it; a zero pointer becomes
             // null.
@@ -85,7 +85,7 @@ public class TrashManagerHandler : MonoBehaviour
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier is needed because a managed reference is stored into a native
             // object; passing null clears the field.
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trashManagers)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));

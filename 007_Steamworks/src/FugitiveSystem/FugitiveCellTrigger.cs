@@ -82,7 +82,7 @@ namespace FugitiveSystem
         {
             get
             {
-                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fugitiveController);
+                IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fugitiveController);
                 object result;
                 // A zero slot means no controller was linked yet, so null is returned instead of
                 // wrapping a null pointer.
@@ -102,7 +102,7 @@ namespace FugitiveSystem
 
             set
             {
-                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Storing a reference into a managed object must go through the GC write barrier,
                 // or the collector may miss the new reference and free the controller.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__fugitiveController), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));

@@ -80,12 +80,12 @@ public class EmphasisSetting : Il2CppSystem.Object
 		{
 			// The field offset comes from the runtime on every access, so the address is always
 			// taken relative to the current native instance.
-			void* value = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
+			void* value = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
 			return *(Color*)value;
 		}
 		set
 		{
-			void* value2 = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
+			void* value2 = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_color));
 			*(Color*)value2 = value;
 		}
 	}
@@ -94,14 +94,14 @@ public class EmphasisSetting : Il2CppSystem.Object
 	{
 		get
 		{
-			void* value = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bold));
+			void* value = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bold));
 			// The native field is stored as one byte; any nonzero value reads as true, and the
 			// setter writes only 0 or 1.
 			return *(byte*)value != 0;
 		}
 		set
 		{
-			void* value2 = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bold));
+			void* value2 = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bold));
 			*(byte*)value2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -110,12 +110,12 @@ public class EmphasisSetting : Il2CppSystem.Object
 	{
 		get
 		{
-			void* value = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_italic));
+			void* value = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_italic));
 			return *(byte*)value != 0;
 		}
 		set
 		{
-			void* value2 = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_italic));
+			void* value2 = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_italic));
 			*(byte*)value2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}
@@ -124,12 +124,12 @@ public class EmphasisSetting : Il2CppSystem.Object
 	{
 		get
 		{
-			void* value = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_underline));
+			void* value = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_underline));
 			return *(byte*)value != 0;
 		}
 		set
 		{
-			void* value2 = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_underline));
+			void* value2 = (void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_underline));
 			*(byte*)value2 = (value ? ((byte)1) : ((byte)0));
 		}
 	}

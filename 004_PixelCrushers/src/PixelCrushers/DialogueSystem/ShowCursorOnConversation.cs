@@ -31,14 +31,14 @@ public class ShowCursorOnConversation : MonoBehaviour
 	{
 		// Called first so a wrapper with no native object throws before any arguments are
 		// marshalled.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// One argument slot holding the native pointer of actor; a null actor is passed as a zero
 		// pointer rather than rejected, because only the call target goes through the NotNull
 		// conversion.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)actor);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShowCursorOnConversation.NativeMethodInfoPtr_OnConversationStart_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShowCursorOnConversation.NativeMethodInfoPtr_OnConversationStart_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		// Rethrows any exception raised inside the native method as a managed exception; without
 		// it native failures would be silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -48,10 +48,10 @@ public class ShowCursorOnConversation : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe Il2CppSystem.Collections.IEnumerator ShowCursorAfterOneFrame()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShowCursorOnConversation.NativeMethodInfoPtr_ShowCursorAfterOneFrame_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShowCursorOnConversation.NativeMethodInfoPtr_ShowCursorAfterOneFrame_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Collections.IEnumerator result;
@@ -70,11 +70,11 @@ public class ShowCursorOnConversation : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe void OnConversationEnd(Transform actor)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)actor);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShowCursorOnConversation.NativeMethodInfoPtr_OnConversationEnd_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShowCursorOnConversation.NativeMethodInfoPtr_OnConversationEnd_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -84,7 +84,7 @@ public class ShowCursorOnConversation : MonoBehaviour
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** param = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShowCursorOnConversation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShowCursorOnConversation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -123,11 +123,11 @@ public class ShowCursorOnConversation : MonoBehaviour
 		{
 			// The native field is a single byte; any nonzero byte reads as true, and the setter
 			// always writes exactly 0 or 1.
-			return *(byte*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation.NativeFieldInfoPtr_wasCursorVisible)) != 0;
+			return *(byte*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation.NativeFieldInfoPtr_wasCursorVisible)) != 0;
 		}
 		set
 		{
-			*(byte*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation.NativeFieldInfoPtr_wasCursorVisible)) = (byte)(value ? 1 : 0);
+			*(byte*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation.NativeFieldInfoPtr_wasCursorVisible)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -139,11 +139,11 @@ public class ShowCursorOnConversation : MonoBehaviour
 	{
 		get
 		{
-			return *(CursorLockMode*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation.NativeFieldInfoPtr_savedLockState));
+			return *(CursorLockMode*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation.NativeFieldInfoPtr_savedLockState));
 		}
 		set
 		{
-			*(CursorLockMode*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation.NativeFieldInfoPtr_savedLockState)) = value;
+			*(CursorLockMode*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation.NativeFieldInfoPtr_savedLockState)) = value;
 		}
 	}
 
@@ -153,10 +153,10 @@ public class ShowCursorOnConversation : MonoBehaviour
 		[CallerCount(1)]
 		public unsafe void System_IDisposable_Dispose()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -166,10 +166,10 @@ public class ShowCursorOnConversation : MonoBehaviour
 		[CallerCount(0)]
 		public unsafe bool MoveNext()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed bool, so the result is unboxed and its first byte
 			// compared with zero rather than used directly as a pointer.
@@ -185,10 +185,10 @@ public class ShowCursorOnConversation : MonoBehaviour
 			[CallerCount(7)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** param = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -206,10 +206,10 @@ public class ShowCursorOnConversation : MonoBehaviour
 		[CallerCount(0)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void** param = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -222,10 +222,10 @@ public class ShowCursorOnConversation : MonoBehaviour
 			[CallerCount(7)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** param = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object result;
@@ -286,11 +286,11 @@ public class ShowCursorOnConversation : MonoBehaviour
 		{
 			get
 			{
-				return *(int*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeFieldInfoPtr___1__state));
+				return *(int*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeFieldInfoPtr___1__state));
 			}
 			set
 			{
-				*(int*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -299,7 +299,7 @@ public class ShowCursorOnConversation : MonoBehaviour
 			get
 			{
 				// A zero pointer means no current value and is returned as null.
-				IntPtr value = *(IntPtr*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeFieldInfoPtr___2__current));
+				IntPtr value = *(IntPtr*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)(nuint)IL2CPP.il2cpp_field_get_offset(ShowCursorOnConversation._ShowCursorAfterOneFrame_d__3.NativeFieldInfoPtr___2__current));
 				IntPtr intPtr = value;
 				Il2CppSystem.Object result;
 				if (!(value == IntPtr.Zero))
@@ -312,7 +312,7 @@ public class ShowCursorOnConversation : MonoBehaviour
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Writing a managed reference into a native object must go through the GC write
 				// barrier; a raw pointer store here could let the collector miss the new
 				// reference.

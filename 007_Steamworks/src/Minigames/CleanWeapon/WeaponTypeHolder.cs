@@ -26,7 +26,7 @@ namespace Minigames.CleanWeapon
 			public unsafe __c()
 				: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = 0;
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, ref exception);
 				// Turns any exception reported by the native call into a managed throw, so a
@@ -41,7 +41,7 @@ namespace Minigames.CleanWeapon
 			[CallerCount(0)]
 			public unsafe int _OrderByLevel_b__4_0(WeaponToSpawnData x)
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint* ptr2 = stackalloc nint[1];
 				// A null entry is passed as a zero pointer rather than rejected here, so how null
 				// is handled is left to the native side.
@@ -161,7 +161,7 @@ namespace Minigames.CleanWeapon
 		{
 			get
 			{
-				nint intPtr = ((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponData)));
+				nint intPtr = ((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponData)));
 				nint intPtr2 = *(nint*)(void*)intPtr;
 				List<WeaponToSpawnData> result;
 				if (intPtr2 == 0)
@@ -176,7 +176,7 @@ namespace Minigames.CleanWeapon
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Goes through the GC write barrier so the native collector sees the new
 				// reference; a plain memory write could let the list be collected or missed.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -191,7 +191,7 @@ namespace Minigames.CleanWeapon
 			[CallerCount(7)]
 			get
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = 0;
 				nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WeaponData_Public_get_IReadOnlyList_1_WeaponToSpawnData_0, ptr, null, ref exception);
 				// An exception raised inside the native getter is rethrown here, before the result
@@ -209,7 +209,7 @@ namespace Minigames.CleanWeapon
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 338032, XrefRangeEnd = 338033, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void OnValidate()
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, ptr, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -223,7 +223,7 @@ namespace Minigames.CleanWeapon
 		[CachedScanResults(RefRangeStart = 338062, RefRangeEnd = 338063, XrefRangeStart = 338033, XrefRangeEnd = 338062, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void OrderByLevel()
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OrderByLevel_Public_Void_0, ptr, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -233,7 +233,7 @@ namespace Minigames.CleanWeapon
 		public unsafe WeaponTypeHolder()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WeaponTypeHolder>.NativeClassPtr))
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -29,7 +29,7 @@ namespace Minigames.CleanWeapon
 		{
 			get
 			{
-				nint intPtr = ((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list)));
+				nint intPtr = ((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list)));
 				nint intPtr2 = *(nint*)(void*)intPtr;
 				List<WeaponTypeHolder> result;
 				if (intPtr2 == 0)
@@ -44,7 +44,7 @@ namespace Minigames.CleanWeapon
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier is needed so the native GC tracks the newly stored list
 				// reference.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
@@ -60,7 +60,7 @@ namespace Minigames.CleanWeapon
 			[CallerCount(7)]
 			get
 			{
-				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A separate zeroed exception slot is passed, and it is only checked for
 				// an exception after this call.
 				nint exception = 0;
@@ -75,7 +75,7 @@ namespace Minigames.CleanWeapon
 		public unsafe WeaponTypeList()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WeaponTypeList>.NativeClassPtr))
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -21,7 +21,7 @@ namespace PixelCrushers.DialogueSystem.UnityGUI
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(GUIImage.NativeFieldInfoPtr_image));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(GUIImage.NativeFieldInfoPtr_image));
                 IntPtr intPtr = *(IntPtr*)(void*)num;
                 // A zero pointer reads as null. Every read builds a new wrapper, so two reads are
                 // never the same managed reference.
@@ -30,7 +30,7 @@ namespace PixelCrushers.DialogueSystem.UnityGUI
 
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier keeps the native garbage collector aware of the new reference,
                 // which a plain pointer store would hide from it. A null value stores a zero
                 // pointer and clears the field.
@@ -42,14 +42,14 @@ namespace PixelCrushers.DialogueSystem.UnityGUI
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(GUIImage.NativeFieldInfoPtr_imageAnimation));
+                IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(GUIImage.NativeFieldInfoPtr_imageAnimation));
                 IntPtr intPtr = *(IntPtr*)(void*)num;
                 return (intPtr == IntPtr.Zero) ? null : new ImageAnimation(intPtr);
             }
 
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(GUIImage.NativeFieldInfoPtr_imageAnimation), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
@@ -67,11 +67,11 @@ namespace PixelCrushers.DialogueSystem.UnityGUI
         [CallerCount(0)]
         public unsafe void Refresh()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             // The method is looked up on the object's runtime class, so an override in a native
             // subclass runs instead of this class's version.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), GUIImage.NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GUIImage.NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             // A native exception left in intPtr is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -84,7 +84,7 @@ namespace PixelCrushers.DialogueSystem.UnityGUI
             IntPtr intPtr = default(IntPtr);
             // The native object is allocated first, and this call then runs its constructor.
             // Without it, its fields would keep their zeroed defaults.
-            IL2CPP.il2cpp_runtime_invoke(GUIImage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(GUIImage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
