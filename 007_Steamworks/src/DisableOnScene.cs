@@ -78,7 +78,7 @@ public class DisableOnScene : UnityEngine.MonoBehaviour
 			// The write goes through the GC write barrier so the collector sees the new reference;
 			// a plain pointer store could let the list be collected while still referenced.
 			// Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneNames)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sceneNames)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

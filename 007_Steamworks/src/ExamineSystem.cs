@@ -283,7 +283,7 @@ public partial class ExamineSystem : MonoBehaviour
             // There is one stack slot for the single argument. The native object pointer goes in
             // it; a null value becomes a zero pointer, which the native setter receives as is.
             void** ptrToStruct = stackalloc void*[1];
-            *(IntPtr*)ptrToStruct = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+            *(IntPtr*)ptrToStruct = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The setter is native-protected, yet it is reachable from here. Whatever rules the
             // game attaches to changing contraband are enforced only inside the native method.
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_set_ContrabandObject_Protected_set_Void_Contraband_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToStruct, ref exc);
@@ -299,7 +299,7 @@ public partial class ExamineSystem : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** ptrToStruct = stackalloc void*[1];
-        *(IntPtr*)ptrToStruct = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        *(IntPtr*)ptrToStruct = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_add_OnInspect_Public_add_Void_StatusChanged_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToStruct, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -312,7 +312,7 @@ public partial class ExamineSystem : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** ptrToStruct = stackalloc void*[1];
-        *(IntPtr*)ptrToStruct = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        *(IntPtr*)ptrToStruct = IL2CPP.Il2CppObjectBaseToPtr(value);
         // An unsubscribe matches by native delegate identity. A handler that was wrapped twice may
         // stay registered.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_remove_OnInspect_Public_rem_Void_StatusChanged_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToStruct, ref exc);
@@ -327,7 +327,7 @@ public partial class ExamineSystem : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** ptrToStruct = stackalloc void*[1];
-        *(IntPtr*)ptrToStruct = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        *(IntPtr*)ptrToStruct = IL2CPP.Il2CppObjectBaseToPtr(value);
         // Native callers subscribe to OnCancel as well, so handlers added here run alongside the
         // game's own handlers.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_add_OnCancel_Public_add_Void_StatusChanged_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToStruct, ref exc);
@@ -342,7 +342,7 @@ public partial class ExamineSystem : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         void** ptrToStruct = stackalloc void*[1];
-        *(IntPtr*)ptrToStruct = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+        *(IntPtr*)ptrToStruct = IL2CPP.Il2CppObjectBaseToPtr(value);
         // Removing a handler that was never added is left to the native event to handle.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke((IntPtr)NativeMethodInfoPtr_remove_OnCancel_Public_rem_Void_StatusChanged_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToStruct, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -49,7 +49,7 @@ public class NPCManager : MonoBehaviour
 			// so 1 × 8 bytes / 8 = 1 on a 64-bit process. Each slot holds one native object
 			// pointer in parameter order.
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
 			// The method pointer is used directly rather than resolved virtually, so the exact
 			// method bound in the static constructor is the one that runs.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEmptyCellCondition_Internal_Boolean_PrisonerCell_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
@@ -65,7 +65,7 @@ public class NPCManager : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToListCondition_Internal_Boolean_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 			return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
@@ -123,7 +123,7 @@ public class NPCManager : MonoBehaviour
 			set
 			{
 				// Writing null stores a zero pointer, which clears the native slot.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Singleton, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Singleton, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -141,7 +141,7 @@ public class NPCManager : MonoBehaviour
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EmptyCellPredicate, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_EmptyCellPredicate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -159,7 +159,7 @@ public class NPCManager : MonoBehaviour
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AddToListPredicate, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AddToListPredicate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -314,7 +314,7 @@ public class NPCManager : MonoBehaviour
 				// Reference fields are written through the garbage collector's write barrier so
 				// the collector sees the new reference. A plain pointer store could let it miss
 				// the object or free it while the field still points to it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentValue)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -345,7 +345,7 @@ public class NPCManager : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_material)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -363,7 +363,7 @@ public class NPCManager : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Loader)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Loader)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -625,7 +625,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__finalBossPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__finalBossPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -639,7 +639,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__miniBossPrefab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__miniBossPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -659,7 +659,7 @@ public class NPCManager : MonoBehaviour
 		{
 			// Assigning here replaces the native static reference directly. No native setter logic
 			// runs.
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -677,7 +677,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__blockBCells)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__blockBCells)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -691,7 +691,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExecutionCell)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExecutionCell)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -709,7 +709,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockAPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockAPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -723,7 +723,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockBPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockBPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -737,7 +737,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockCPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockCPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -751,7 +751,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockDPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockDPrisonersBackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -765,7 +765,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockExecutionPrisonerBackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BlockExecutionPrisonerBackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -783,7 +783,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableAPrisoners)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableAPrisoners)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -797,7 +797,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableBPrisoners)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableBPrisoners)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -811,7 +811,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableCPrisoners)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableCPrisoners)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -825,7 +825,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableDPrisoners)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__availableDPrisoners)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -888,7 +888,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allPrefabs)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allPrefabs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -902,7 +902,7 @@ public class NPCManager : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allBodies)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allBodies)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -920,7 +920,7 @@ public class NPCManager : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OnPrisonersGenerated, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OnPrisonersGenerated, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -986,7 +986,7 @@ public class NPCManager : MonoBehaviour
 			IntPtr untypedPtr = default(IntPtr);
 			// One slot for the single list argument. A null list is passed as a zero pointer.
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockAPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
@@ -1009,7 +1009,7 @@ public class NPCManager : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockBPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
@@ -1032,7 +1032,7 @@ public class NPCManager : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockCPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
@@ -1055,7 +1055,7 @@ public class NPCManager : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockDPrisoners_Private_set_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
@@ -1078,7 +1078,7 @@ public class NPCManager : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr untypedPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlockExecutionPrisoner_Public_set_Void_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 			Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		}
@@ -1141,7 +1141,7 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dictionary);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AvailableAmount_Private_Int32_Dictionary_2_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -1225,7 +1225,7 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(prisoners);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewAvailableDictionary_Private_Dictionary_2_Int32_Boolean_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, bool>(intPtr);
@@ -1272,8 +1272,8 @@ public class NPCManager : MonoBehaviour
 		IntPtr untypedPtr = default(IntPtr);
 		// Two slots: 2 × 8 bytes / 8 = 2 on a 64-bit process.
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dictionary);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(dictionary);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(prisoners);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindAvailablePrisoner_Private_PrisonerInfo_Dictionary_2_Int32_Boolean_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new PrisonerInfo(intPtr);
@@ -1324,7 +1324,7 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(prisoners);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisoners_Public_List_1_GameObject_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameObject>(intPtr);
@@ -1337,7 +1337,7 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoner);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(prisoner);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisoner_Public_GameObject_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
@@ -1354,8 +1354,8 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prefabs);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(prisoners);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(prefabs);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisonersWithPrefabs_Public_List_1_GameObject_List_1_PrisonerInfo_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.List<GameObject>(intPtr);
@@ -1368,8 +1368,8 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoner);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prefab);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(prisoner);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrisonerWithPrefab_Public_GameObject_PrisonerInfo_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
@@ -1386,7 +1386,7 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)newbie);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(newbie);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(playerMaterialsID);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSkin_Private_Void_GameObject_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
@@ -1401,7 +1401,7 @@ public class NPCManager : MonoBehaviour
 	{
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)npc);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(npc);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(playerMaterialsID);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBlendShape_Public_Static_Void_NPC_References_String_0, IntPtr.Zero, (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
@@ -1431,7 +1431,7 @@ public class NPCManager : MonoBehaviour
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(4u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(id);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)workshopDirectoryInfo);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(workshopDirectoryInfo);
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(filePrefix);
 		ptr[3] = IL2CPP.ManagedStringToIl2Cpp(fileExtension);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExploreWorkshopContentToFindItem_Private_Static_String_String_DirectoryInfo_String_String_0, IntPtr.Zero, (void**)ptr, ref untypedPtr);
@@ -1465,7 +1465,7 @@ public class NPCManager : MonoBehaviour
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(url);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)material);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(material);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OutputRoutine_Private_IEnumerator_String_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
@@ -1481,7 +1481,7 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(prisoners);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePrisoners_Public_Void_List_1_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
@@ -1493,7 +1493,7 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoner);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(prisoner);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePrisoner_Public_Void_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
@@ -1508,7 +1508,7 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(1u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoner);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(prisoner);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToList_Public_Void_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}
@@ -1524,8 +1524,8 @@ public class NPCManager : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr untypedPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[checked((int)(2u * (uint)sizeof(IntPtr))) / sizeof(IntPtr)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoners);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)prisoner);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(prisoners);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(prisoner);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToList_Private_Void_List_1_PrisonerInfo_PrisonerInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref untypedPtr);
 		Il2CppException.RaiseExceptionIfNecessary(untypedPtr);
 	}

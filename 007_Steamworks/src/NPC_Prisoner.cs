@@ -60,7 +60,7 @@ public class NPC_Prisoner : NPC
 		void** ptr = stackalloc void*[1];
 		// A null dialogObj is passed as a null native pointer rather than rejected, unlike this
 		// instance, which must not be null.
-		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dialogObj);
+		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dialogObj);
 		IntPtr intPtr2;
 		// Arguments go through a one-slot stack array of native pointers, matching the single
 		// Transform parameter of the native method.

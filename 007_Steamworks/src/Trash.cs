@@ -52,7 +52,7 @@ public class Trash : ObjectToThrow
         IntPtr* ptr = stackalloc IntPtr[1];
         // Uses the non-throwing conversion, so a null collision is passed to the native method as
         // a zero pointer.
-        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collision);
+        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
         // Resolves the override on the runtime type of this object before invoking, so a derived
         // native class's override runs instead of Trash's own.
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCollisionEnter_Protected_Virtual_Void_Collision_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);

@@ -37,7 +37,7 @@ public class CC_Help : ConsoleCommandBase
 	{
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
-		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)consoleView);
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(consoleView);
 		// Called directly, because constructors take no part in virtual dispatch.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConsoleView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

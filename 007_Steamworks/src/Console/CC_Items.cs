@@ -52,9 +52,9 @@ public class CC_Items : ConsoleCommandOptions
 		IntPtr intPtr = default(IntPtr);
 		// Two slots, in parameter order: the console view, then the holder.
 		IntPtr* intPtr2 = stackalloc IntPtr[2];
-		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)consoleView);
+		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(consoleView);
 		// A null holder becomes a zero pointer and reaches the native constructor as null.
-		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)holder);
+		intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(holder);
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConsoleView_ContrabandHolder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -80,7 +80,7 @@ public class CC_Items : ConsoleCommandOptions
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the garbage collector's write barrier; a raw memory write here could
 			// let the collector miss the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__holder)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__holder)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

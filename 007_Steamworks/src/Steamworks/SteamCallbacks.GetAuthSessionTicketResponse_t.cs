@@ -77,7 +77,7 @@ namespace Steamworks
                 // One-slot argument array on the stack, holding the native pointer of the single
                 // argument.
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(action);
                 // The returned pointer is unused because the native method returns void; only the
                 // exception slot matters.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_GetAuthSessionTicketResponse_t_0, IntPtr.Zero, (void**)intPtr, ref exc);
@@ -90,7 +90,7 @@ namespace Steamworks
             {
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(action);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_GetAuthSessionTicketResponse_t_0, IntPtr.Zero, (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -176,7 +176,7 @@ namespace Steamworks
                 {
                     // Setting null stores a zero pointer, which the getter then reads back as
                     // null.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -197,7 +197,7 @@ namespace Steamworks
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -226,7 +226,7 @@ namespace Steamworks
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -301,7 +301,7 @@ namespace Steamworks
             {
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(action);
                 // Register and unregister must be given wrappers over the same native delegate for
                 // removal to find the entry.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_GameWebCallback_t_0, IntPtr.Zero, (void**)intPtr, ref exc);
@@ -314,7 +314,7 @@ namespace Steamworks
             {
                 IntPtr exc = default(IntPtr);
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+                *intPtr = IL2CPP.Il2CppObjectBaseToPtr(action);
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_GameWebCallback_t_0, IntPtr.Zero, (void**)intPtr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -386,7 +386,7 @@ namespace Steamworks
                 set
                 {
                     // Storing null writes a zero pointer, which clears the native field.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -17,7 +17,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			// native pointer of the action, so the count here must match the native parameter
 			// count of one.
 			IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
-			*(IntPtr*)((ulong)ptr + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+			*(IntPtr*)((ulong)ptr + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(action);
 			// A static method has no instance, so IntPtr.Zero is passed as the target. Any native
 			// exception is written into intPtr rather than thrown.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_HTML_URLChanged_t_0, IntPtr.Zero, (void**)ptr, ref intPtr);
@@ -124,7 +124,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			{
 				// Only the native pointer of the value is stored in the static field. The managed
 				// wrapper itself is not kept.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -152,7 +152,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -191,7 +191,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -281,7 +281,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			// One slot holds the action's native pointer. The native register method receives the
 			// same native object that the caller wraps.
 			IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
-			*(IntPtr*)((ulong)ptr + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+			*(IntPtr*)((ulong)ptr + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(action);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_HTML_FinishedRequest_t_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 			// A failed registration surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -293,7 +293,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[(int)(UIntPtr)1];
-			*(IntPtr*)((ulong)ptr + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+			*(IntPtr*)((ulong)ptr + (ulong)((nint)0 * (nint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(action);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_HTML_FinishedRequest_t_0, IntPtr.Zero, (void**)ptr, ref intPtr);
 			// Unregistering only reaches the native side through the same single-argument invoke
 			// used by RegisterCallback.
@@ -375,7 +375,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -401,7 +401,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -436,7 +436,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

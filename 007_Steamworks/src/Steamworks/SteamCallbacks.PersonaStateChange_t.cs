@@ -212,7 +212,7 @@ namespace Steamworks
 				// One slot per argument of the native signature; the runtime reads each slot as a
 				// pointer to an object, so the order must match the parameter order.
 				void** ptr = stackalloc void*[1];
-				*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+				*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(action);
 				// Registering and unregistering must use the same delegate object, since the
 				// native side matches handlers by reference.
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_PersonaStateChange_t_0, IntPtr.Zero, ptr, ref exception);
@@ -225,7 +225,7 @@ namespace Steamworks
 			{
 				IntPtr exception = default(IntPtr);
 				void** ptr = stackalloc void*[1];
-				*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+				*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(action);
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_PersonaStateChange_t_0, IntPtr.Zero, ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
@@ -406,7 +406,7 @@ namespace Steamworks
 			{
 				IntPtr exception = default(IntPtr);
 				void** ptr = stackalloc void*[1];
-				*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+				*(IntPtr*)((byte*)ptr + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(action);
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_GameOverlayActivated_t_0, IntPtr.Zero, ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}

@@ -47,7 +47,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -67,7 +67,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -91,7 +91,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -220,7 +220,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			void** ptr = stackalloc void*[1];
 			// The native side receives the wrapped object's pointer, not the managed wrapper
 			// itself.
-			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCallback_Public_Static_Void_Action_1_FriendsEnumerateFollowingList_t_0, 0, (void**)ptr, ref exc);
 			// Native exceptions surface here as managed ones. Registration therefore either
 			// completes or throws.
@@ -235,7 +235,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			void** ptr = stackalloc void*[1];
 			// Passes the native pointer of the action. Whether the native side matches the earlier
 			// registration depends on the pointer it receives.
-			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
 			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCallback_Public_Static_Void_Action_1_FriendsEnumerateFollowingList_t_0, 0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -284,7 +284,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			{
 				// Stores the native pointer of the value, so the native field refers to the same
 				// native object as the wrapper passed in.
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackAction, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -298,7 +298,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callResultActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -323,7 +323,7 @@ public abstract partial class SteamCallbacks : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__callbackBase, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

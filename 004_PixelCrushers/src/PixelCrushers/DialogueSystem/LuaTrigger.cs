@@ -85,7 +85,7 @@ namespace PixelCrushers.DialogueSystem
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // A null value stores a zero pointer, which clears the field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -104,7 +104,7 @@ namespace PixelCrushers.DialogueSystem
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -281,7 +281,7 @@ namespace PixelCrushers.DialogueSystem
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_condition)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_condition)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -410,7 +410,7 @@ namespace PixelCrushers.DialogueSystem
             // One stack slot holds the single argument. The native side reads exactly as many
             // slots as its signature declares, so the count must match.
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)actor);
+            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(actor);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBarkEnd_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -425,7 +425,7 @@ namespace PixelCrushers.DialogueSystem
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)actor);
+            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(actor);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnConversationEnd_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -440,7 +440,7 @@ namespace PixelCrushers.DialogueSystem
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)actor);
+            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(actor);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSequenceEnd_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -455,7 +455,7 @@ namespace PixelCrushers.DialogueSystem
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)actor);
+            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(actor);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUse_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -503,7 +503,7 @@ namespace PixelCrushers.DialogueSystem
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)other);
+            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Public_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -515,7 +515,7 @@ namespace PixelCrushers.DialogueSystem
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)other);
+            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerExit_Public_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -531,7 +531,7 @@ namespace PixelCrushers.DialogueSystem
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collision);
+            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollisionEnter_Public_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -543,7 +543,7 @@ namespace PixelCrushers.DialogueSystem
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collision);
+            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(collision);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollisionExit_Public_Void_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -661,7 +661,7 @@ namespace PixelCrushers.DialogueSystem
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)actor);
+            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(actor);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryStart_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

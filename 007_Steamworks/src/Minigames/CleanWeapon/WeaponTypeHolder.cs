@@ -45,7 +45,7 @@ namespace Minigames.CleanWeapon
 				nint* ptr2 = stackalloc nint[1];
 				// A null entry is passed as a zero pointer rather than rejected here, so how null
 				// is handled is left to the native side.
-				ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
+				ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
 				nint exception = 0;
 				nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OrderByLevel_b__4_0_Internal_Int32_WeaponToSpawnData_0, ptr, (void**)ptr2, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -107,7 +107,7 @@ namespace Minigames.CleanWeapon
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -135,7 +135,7 @@ namespace Minigames.CleanWeapon
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__4_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__4_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}
@@ -179,7 +179,7 @@ namespace Minigames.CleanWeapon
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Goes through the GC write barrier so the native collector sees the new
 				// reference; a plain memory write could let the list be collected or missed.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

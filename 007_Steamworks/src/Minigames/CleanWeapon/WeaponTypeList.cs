@@ -47,7 +47,7 @@ namespace Minigames.CleanWeapon
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier is needed so the native GC tracks the newly stored list
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_list)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

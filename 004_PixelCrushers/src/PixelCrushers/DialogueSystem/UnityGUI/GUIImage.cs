@@ -34,7 +34,7 @@ namespace PixelCrushers.DialogueSystem.UnityGUI
                 // The write barrier keeps the native garbage collector aware of the new reference,
                 // which a plain pointer store would hide from it. A null value stores a zero
                 // pointer and clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(GUIImage.NativeFieldInfoPtr_image), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(GUIImage.NativeFieldInfoPtr_image), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -50,7 +50,7 @@ namespace PixelCrushers.DialogueSystem.UnityGUI
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(GUIImage.NativeFieldInfoPtr_imageAnimation), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(GUIImage.NativeFieldInfoPtr_imageAnimation), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
