@@ -193,27 +193,36 @@ public class Part007JoinedClassesTests
         Assert.Same(holder, mop.HolderObject);
     }
 
+    /// <summary>A monitoring button of the camera, set up as its group sets it up; the action is the camera's out-of-control event.</summary>
+    private static (MonitoringCameraButton_Controller, Action) CameraButton(MonitoringCamerasGroup_Controller group, MonitoringCamera_Controller camera, bool animated)
+    {
+        var outOfControl = new List<IntPtr>();
+        NativeHost.Register<MonitoringCamera_Controller>("NativeMethodInfoPtr_add_outOfControl_Public_Void_Action_0", (self, args) => { outOfControl.Add(args[0]); return IntPtr.Zero; });
+        GameObject buttonObject = new GameObject("CameraButton");
+        buttonObject.SetActive(false);
+        MonitoringCameraButton_Controller button = buttonObject.AddComponent<MonitoringCameraButton_Controller>();
+        button.button = buttonObject.AddComponent<Button>();
+        button.destroyedColor = new Color32(40, 40, 40, 255);
+        button.animated = animated;
+        button.Init(group, camera);
+        buttonObject.SetActive(true);
+        return (button, () => NativeHost.DelegateTarget(outOfControl.Single()).DynamicInvoke());
+    }
+
     [Fact]
     public void CameraGoingOutOfControlKnocksOutItsMonitoringButton()
     {
         Start.Host.SetUp();
         MonitoringCamerasGroup_Controller group = new GameObject("Corridor").AddComponent<MonitoringCamerasGroup_Controller>();
         MonitoringCamera_Controller camera = new GameObject("Camera2").AddComponent<MonitoringCamera_Controller>();
-        var outOfControl = new List<IntPtr>();
-        NativeHost.Register<MonitoringCamera_Controller>("NativeMethodInfoPtr_add_outOfControl_Public_Void_Action_0", (self, args) => { outOfControl.Add(args[0]); return IntPtr.Zero; });
         var colours = new List<(Color32, bool)>();
         NativeHost.Register<MonitoringCameraButton_Controller>("NativeMethodInfoPtr_SetColors_Private_Void_Color32_Boolean_0", (self, args) => { colours.Add((NativeHost.Arg<Color32>(args[0]), NativeHost.Arg<bool>(args[1]))); return IntPtr.Zero; });
-        GameObject buttonObject = new GameObject("CameraButton");
-        buttonObject.SetActive(false);
-        MonitoringCameraButton_Controller button = buttonObject.AddComponent<MonitoringCameraButton_Controller>();
-        button.button = buttonObject.AddComponent<Button>();
-        button.destroyedColor = new Color32(40, 40, 40, 255);
-        button.Init(group, camera);
-        buttonObject.SetActive(true);
+        (MonitoringCameraButton_Controller button, Action outOfControl) = CameraButton(group, camera, false);
+        GameObject buttonObject = button.gameObject;
         int destroyedBefore = Camera_Secund.destroyedCamsCount;
 
         camera.destroyed = true;
-        NativeHost.DelegateTarget(outOfControl.Single()).DynamicInvoke();
+        outOfControl();
         PlayerLoop.Frame();
         button.CheckColors();
 
@@ -230,19 +239,12 @@ public class Part007JoinedClassesTests
         group.blackScreen = new GameObject("BlackScreen").AddComponent<Image>();
         group.blackScreen.gameObject.SetActive(false);
         MonitoringCamera_Controller camera = new GameObject("Camera5").AddComponent<MonitoringCamera_Controller>();
-        var outOfControl = new List<IntPtr>();
-        NativeHost.Register<MonitoringCamera_Controller>("NativeMethodInfoPtr_add_outOfControl_Public_Void_Action_0", (self, args) => { outOfControl.Add(args[0]); return IntPtr.Zero; });
-        GameObject buttonObject = new GameObject("CameraButton");
-        buttonObject.SetActive(false);
-        MonitoringCameraButton_Controller button = buttonObject.AddComponent<MonitoringCameraButton_Controller>();
-        button.button = buttonObject.AddComponent<Button>();
-        button.animated = true;
-        button.Init(group, camera);
-        buttonObject.SetActive(true);
+        (MonitoringCameraButton_Controller button, Action outOfControl) = CameraButton(group, camera, true);
+        GameObject buttonObject = button.gameObject;
         NativeHost.Register<MonitoringCamerasGroup_Controller>("NativeMethodInfoPtr_get_ShownCameraButtons_Public_get_List_1_MonitoringCameraButton_Controller_0", (self, args) =>
             new Il2CppSystem.Collections.Generic.List<MonitoringCameraButton_Controller>(new[] { button }).Pointer);
 
-        NativeHost.DelegateTarget(outOfControl.Single()).DynamicInvoke();
+        outOfControl();
         bool blackedOut = group.blackScreen.gameObject.activeSelf;
         PlayerLoop.Frames(120);
 
@@ -352,18 +354,27 @@ public class Part007JoinedClassesTests
         Assert.Equal(("2.0v", "7"), (display._volts.text, display._ampers.text));
     }
 
-    [Fact]
-    public void ScrewUnscrewedSlidesOutOntoThe2DLayerAndRestoresToItsPlaceAndLook()
+    /// <summary>A grey screw with its collider, renderer and outline, as the scene holds it.</summary>
+    private static UnscrewedElement Screw()
     {
-        Start.Host.SetUp();
         UnscrewedElement screw = new GameObject("Screw").AddComponent<UnscrewedElement>();
-        BoxCollider collider = screw.gameObject.AddComponent<BoxCollider>();
+        screw.gameObject.AddComponent<BoxCollider>();
         MeshRenderer renderer = screw.gameObject.AddComponent<MeshRenderer>();
         renderer.material = new Material((Shader)null) { color = Color.grey };
         QuickOutline.Outline outline = screw.gameObject.AddComponent<QuickOutline.Outline>();
         outline.outlineFillMaterial = new Material((Shader)null);
         SceneData.Set(screw, "outline", outline);
         SceneData.Set(screw, "meshRenderer", renderer);
+        return screw;
+    }
+
+    [Fact]
+    public void ScrewUnscrewedSlidesOutOntoThe2DLayerAndRestoresToItsPlaceAndLook()
+    {
+        Start.Host.SetUp();
+        UnscrewedElement screw = Screw();
+        BoxCollider collider = screw.GetComponent<BoxCollider>();
+        MeshRenderer renderer = screw.GetComponent<MeshRenderer>();
         screw.transform.localPosition = new Vector3(1f, 0f, 0f);
         screw.protrude = new Vector3(1f, -2f, 0f);
         screw.unscrewedMoveDuration = 0.25f;
@@ -387,14 +398,8 @@ public class Part007JoinedClassesTests
     public void ScrewRestoredWhileItSlidesOutStaysInItsPlaceUnspunAndHittable()
     {
         Start.Host.SetUp();
-        UnscrewedElement screw = new GameObject("Screw").AddComponent<UnscrewedElement>();
-        BoxCollider collider = screw.gameObject.AddComponent<BoxCollider>();
-        MeshRenderer renderer = screw.gameObject.AddComponent<MeshRenderer>();
-        renderer.material = new Material((Shader)null);
-        QuickOutline.Outline outline = screw.gameObject.AddComponent<QuickOutline.Outline>();
-        outline.outlineFillMaterial = new Material((Shader)null);
-        SceneData.Set(screw, "outline", outline);
-        SceneData.Set(screw, "meshRenderer", renderer);
+        UnscrewedElement screw = Screw();
+        BoxCollider collider = screw.GetComponent<BoxCollider>();
         screw.unscrewedMoveDuration = 0.25f;
         int unscrewed = 0;
         screw.Unscrewed += () => unscrewed++;

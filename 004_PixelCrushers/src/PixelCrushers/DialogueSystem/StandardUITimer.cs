@@ -47,8 +47,8 @@ namespace PixelCrushers.DialogueSystem
             // The start time is fixed before the first yield, so the frame spent waiting counts
             // against the duration. Real time ignores Time.timeScale, so the countdown keeps
             // running while the game is paused.
-            var endTime = Time.realtimeSinceStartup + duration;
-            m_startTime = endTime - duration;
+            m_startTime = Time.realtimeSinceStartup;
+            var endTime = m_startTime + duration;
             // Waits one frame before the bar is filled.
             yield return null;
             gameObject.SetActive(true);
