@@ -20,9 +20,13 @@ public class Part004LuaTests
     }
 
     [Fact]
-    public void AChunkRunsInTheEnvironmentTableTheProgramFilled()
+    public unsafe void AChunkRunsInTheEnvironmentTableTheProgramFilled()
     {
         Start.Host.SetUp();
+        // The native string keeps the text it was made with.
+        var texts = new Dictionary<IntPtr, IntPtr>();
+        NativeHost.Register<LuaString>("NativeMethodInfoPtr__ctor_Public_Void_String_0", (self, args) => { texts[self] = (IntPtr)args[0]; return IntPtr.Zero; });
+        NativeHost.Register<LuaString>("NativeMethodInfoPtr_get_Text_Public_get_String_0", (self, args) => texts.GetValueOrDefault(self));
         // The interpreter reads the chunk's variable from its environment table: "return rank".
         NativeHost.Register<Chunk>("NativeMethodInfoPtr_Execute_Public_LuaValue_0", (self, args) => new Chunk(self).Enviroment.GetValue("rank").Pointer);
         var rank = new LuaString("warden");
@@ -37,7 +41,9 @@ public class Part004LuaTests
 
         // The environment lacks rank: its metatable answers; a name neither holds reads null.
         Assert.Equal(rank.Pointer, result.Pointer);
+        Assert.Equal(rank.Pointer, environment.GetValue((LuaValue)new LuaString("rank"))?.Pointer);
         Assert.Null(environment.GetValue("cell"));
+        Assert.Null(environment.GetValue((LuaValue)new LuaString("cell")));
     }
 
     [Fact]

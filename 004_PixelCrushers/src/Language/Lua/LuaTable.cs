@@ -274,9 +274,9 @@ namespace Language.Lua
 						return value;
 					}
 
-					// String and int keys return null on a miss; only keys of other types fall
-					// back to the metatable.
-					return null;
+					// A string key missing here is looked up in the metatable, as the string
+					// overload does; int keys return null on a miss.
+					return this.GetValueFromMetaTable(stringKey);
 				case int intKey:
 					// Keys 1..list.Count resolve to the array part before the int cache, so an int
 					// key also written through SetKeyValue is hidden while its index lies inside
