@@ -147,13 +147,23 @@ public class Part007CreatorSteamTests
         MySteamWorkshopManager.WorkshopData missing = Item("Missing", System.IO.Path.Combine(folder, "none"));
         updater.SubmitToWorkshop("Missing", missing);
         PlayerLoop.Frames(3);
+        // A user who has not accepted the workshop's legal agreement is told, and the item is still uploaded.
+        int agreementAsked = 0;
+        updater.UserNeedsToAcceptWorkshopLegalAgreement += () => agreementAsked++;
+        SteamUGC.LegalAgreementAccepted = false;
+        MySteamWorkshopManager.WorkshopData blockC = Item("Block C", folder);
+        updater.SubmitToWorkshop("Block C", blockC);
+        PlayerLoop.Frames(3);
+        SteamUGC.LegalAgreementAccepted = true;
 
         Assert.False(registeredBeforeFrames);
         Assert.True(blockB.isRegisteredToWorkshop);
         Assert.StartsWith("steam://url/CommunityFilePage/", blockB.itemPath);
         Assert.Equal("76561190000000003", blockB.uploadSteamId);
         Assert.False(missing.isRegisteredToWorkshop);
-        Assert.Equal(new[] { EResult.k_EResultOK, EResult.k_EResultFileNotFound }, submitted);
+        Assert.True(blockC.isRegisteredToWorkshop);
+        Assert.Equal(1, agreementAsked);
+        Assert.Equal(new[] { EResult.k_EResultOK, EResult.k_EResultFileNotFound, EResult.k_EResultOK }, submitted);
     }
 
     [Fact]

@@ -26,6 +26,9 @@ namespace Steamworks
             public ulong Bytes;
         }
 
+        /// <summary>Set by the host: whether the logged-on user has accepted the workshop legal agreement.</summary>
+        public static bool LegalAgreementAccepted = true;
+
         private static ulong lastItem;
         private static ulong lastHandle;
         private static readonly Dictionary<ulong, Item> Items = new Dictionary<ulong, Item>();
@@ -35,7 +38,7 @@ namespace Steamworks
         {
             if (!SteamAPI.Initialized) return default;
             Items[++lastItem] = new Item { App = nConsumerAppId };
-            return SteamAPI.Finish(new CreateItemResult_t { m_eResult = EResult.k_EResultOK, m_nPublishedFileId = new PublishedFileId_t(lastItem) });
+            return SteamAPI.Finish(new CreateItemResult_t { m_eResult = EResult.k_EResultOK, m_nPublishedFileId = new PublishedFileId_t(lastItem), m_bUserNeedsToAcceptWorkshopLegalAgreement = !LegalAgreementAccepted });
         }
 
         public static UGCUpdateHandle_t StartItemUpdate(AppId_t nConsumerAppId, PublishedFileId_t nPublishedFileID)

@@ -122,8 +122,8 @@ namespace MySteamWorkshop
                 }
                 return;
             }
-            // The legal-agreement flag is checked only after an OK result, and this path returns
-            // before the upload, so the created item stays empty.
+            // The legal-agreement flag is checked only after an OK result; the user is told, and the
+            // created item is still uploaded.
             if (param.m_bUserNeedsToAcceptWorkshopLegalAgreement)
             {
                 Debug.LogError("Need workshop legal agreement");
@@ -132,7 +132,6 @@ namespace MySteamWorkshop
                 {
                     accept();
                 }
-                return;
             }
             Debug.Log("publishedFileId: " + param.m_nPublishedFileId.ToString());
             // An OK result with a zero file id is treated as a failure. It is only logged and no
