@@ -40,11 +40,15 @@ public class Part007IdentityTests
         PrisonerInfoGenerator generator = WokenGenerator();
         Assert.Same(generator, PrisonerInfoGenerator.Instance);
 
+        PrisonerInfo joe = generator.CreateRandomPrisonerInfo("C01", 0, 0, NPC_Stance.Harmless);
         PrisonerInfo kim = generator.CreateRandomPrisonerInfo("C02", 1, 2, NPC_Stance.Neutral);
-        PrisonerInfo other = generator.CreateRandomPrisonerInfo("C01", 1, 255, NPC_Stance.Aggresive);
+        PrisonerInfo other = generator.CreateRandomPrisonerInfo("C01", 2, 1, NPC_Stance.Aggresive);
         for (int i = 0; i < 200; i++)
         {
             generator.ChangeRandomVariables(kim, out _);
+            generator.ChangeRandomVariables(joe, out _);
+            // Forging an earlier prisoner's name leaves the last one made as he was.
+            Assert.Equal(("Troy", "YOJ"), (other.Name, other.LastName));
         }
 
         Assert.Equal(("Kim", "MIKIN", NPC_Stance.Neutral), (kim.Name, kim.LastName, kim.Stance));

@@ -468,9 +468,10 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
         {
             prisonerInfo.Name = _firstNames[newindex];
             prisonerInfo.FirstNameID = newindex;
-            // Also writes the name into the generator's own _prisonerInfo, not only the object
+            // Also writes the name into the generator's own _prisonerInfo when that is the object
             // passed in.
-            SetPrisonerInfo(newName, prisonerInfo.LastName);
+            if (prisonerInfo == _prisonerInfo)
+                SetPrisonerInfo(newName, prisonerInfo.LastName);
             isChangedID = true;
         }
     }
@@ -490,7 +491,8 @@ public partial class PrisonerInfoGenerator : MonoBehaviour
         {
             prisonerInfo.LastName = _lastNames[newindex];
             prisonerInfo.LastNameID = newindex;
-            SetPrisonerInfo(prisonerInfo.Name, newName);
+            if (prisonerInfo == _prisonerInfo)
+                SetPrisonerInfo(prisonerInfo.Name, newName);
             isChangedID = true;
         }
     }
