@@ -19,8 +19,8 @@ public partial class KeysSpotsManager : MonoBehaviour
 		this.InitSingleton();
 		// This array is replaced in SetKeysSpots by all loaded spots, including inactive ones.
 		this._keySpots = GameObject.FindObjectsOfType<KeysSpot>();
-		this.SetKeysSpots();
 		this.DeactiveEverything();
+		this.SetKeysSpots();
 	}
 
 	private void DeactiveEverything()
