@@ -76,6 +76,7 @@ namespace Tutorial
 
 		private void InitButton(TutorialMenuButton button, Tutorial tutorial)
 		{
+			button.Init(this, tutorial);
 			if (tutorial.IsCompleted)
 			{
 				StyleSheetProvider.RefreshStyling(button.gameObject, false);
