@@ -6,10 +6,9 @@ namespace MySteam.Achievements
     public class OneTwoThreeAchievement : AchievementEvaluator
     {
         /// <summary>
-        /// Hides the base requiredValue; a static readonly field with no initializer stays zero
-        /// unless set elsewhere.
+        /// Hides the base requiredValue: three completed levels, as the achievement's name counts.
         /// </summary>
-        public static new readonly int requiredValue;
+        public static new readonly int requiredValue = 3;
 
         public static new string steamStatAPIName;
 
@@ -35,8 +34,8 @@ namespace MySteam.Achievements
             this.GetSteamStats();
             // PlayerPrefs.GetInt returns 0 when the key is missing.
             int totalLevels = PlayerPrefs.GetInt("CurrentCompletedLevel");
-            // Only the completed-level count is compared here, with no check of currentValue.
-            if (totalLevels >= OneTwoThreeAchievement.requiredValue)
+            // Skips the write once currentValue has reached requiredValue.
+            if ((this.currentValue < OneTwoThreeAchievement.requiredValue) && (totalLevels >= OneTwoThreeAchievement.requiredValue))
             {
                 OneTwoThreeAchievement.steamStatAPIName = base.steamStatName;
                 this.SetSteamStats();
