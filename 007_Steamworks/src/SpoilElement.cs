@@ -197,18 +197,17 @@ public partial class SpoilElement : MonoBehaviour
     }
 
     /// <summary>
-    /// This sets the same property once per frame across cleanDuration. The increment divides
-    /// cleanPower by cleanDuration and then scales it by time / cleanDuration. For example, power 1
-    /// over 2 s ends at currentDirt + 0.5.
+    /// This sets the same property once per frame across cleanDuration. The increment is cleanPower
+    /// scaled by time / cleanDuration. For example, power 1 over 2 s ends at currentDirt + 1.
     /// </summary>
     IEnumerator CleanSequneceUsingCuttOff(float cleanPower, float cleanDuration, CleaningItem cleaningItem)
     {
-        var partialCleanPower = cleanPower / cleanDuration;
+        var partialCleanPower = cleanPower;
         gameObject.GetComponentInChildren<ClearZone>()._cleanEffect.SetFloat("SpawnRate", gameObject.GetComponentInChildren<ClearZone>().EffectRate);
         var time = 0f;
         var currentDirt = GetComponentInChildren<Renderer>().material.GetFloat(UniversalDirtShaderPropertiesID.StartCutOffDirtAlphaID);
         // The loop runs while time is at most cleanDuration and still runs once when cleanDuration
-        // is 0. In that case the division by zero makes partialCleanPower infinite or NaN.
+        // is 0. In that case time / cleanDuration divides zero by zero, giving NaN.
         while (time <= cleanDuration)
         {
             GetComponentInChildren<Renderer>().material.SetFloat(UniversalDirtShaderPropertiesID.StartCutOffDirtAlphaID, currentDirt + (time / cleanDuration) * partialCleanPower);
@@ -230,7 +229,7 @@ public partial class SpoilElement : MonoBehaviour
     /// </summary>
     IEnumerator CleanSequnece(float cleanPower, float cleanDuration, CleaningItem cleaningItem)
     {
-        var partialCleanPower = cleanPower / cleanDuration;
+        var partialCleanPower = cleanPower;
         gameObject.GetComponentInChildren<ClearZone>()._cleanEffect.SetFloat("SpawnRate", gameObject.GetComponentInChildren<ClearZone>().EffectRate);
         var time = 0f;
         var currentDirt = GetComponentInChildren<Renderer>().material.GetFloat(UniversalDirtShaderPropertiesID.StartDirtAlpha);
