@@ -10,7 +10,7 @@ namespace Bets.Darts.GolfModes
         {
         }
 
-        public override EDartGameMode Mode { get; } = EDartGameMode.GolfHard;
+        public override EDartGameMode Mode { get; } = EDartGameMode.Hard;
         protected override int _perfectMinStrokes { get; } = 6;
         protected override int _perfectMaxStrokes { get; } = 7;
         protected override int _goodMinStrokes { get; } = 8;

@@ -10,7 +10,7 @@ namespace Bets.Darts.GolfModes
         {
         }
 
-        public override EDartGameMode Mode { get; } = EDartGameMode.GolfMedium;
+        public override EDartGameMode Mode { get; } = EDartGameMode.Medium;
         protected override int _perfectMinStrokes { get; } = 6;
         protected override int _perfectMaxStrokes { get; } = 7;
         protected override int _goodMinStrokes { get; } = 8;
